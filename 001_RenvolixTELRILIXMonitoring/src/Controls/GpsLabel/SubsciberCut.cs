@@ -1,0 +1,17 @@
+using Renvolix.Core;
+using Renvolix.Core.SecurityLayer.Monitoring;
+using Renvolix.Belvatix.GIS;
+using Renvolix.Belvatix.ICCS;
+using Renvolix.Belvatix.ICCS.Monitoring;
+
+namespace Renvolix.TELRILIX.Monitoring.Controls.GpsLabel
+{
+    /// <summary>
+    /// Holds a subscriber's numeric ID and display name for labels and lists.
+    /// </summary>
+    public class SubsciberCut
+    {
+         public long ID { get; set; }
+        public string Name { get; set; }
+    }
+}

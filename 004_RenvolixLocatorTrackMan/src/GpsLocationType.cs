@@ -1,0 +1,16 @@
+using System;
+
+namespace Renvolix.Locator.TrackMan
+{
+    /// <summary>
+    /// TrackPoint is 0; the other values are distinct bits, e.g. BreakStart | ParkingStart = 20.
+    /// </summary>
+    [Flags]
+    public enum GpsLocationType
+    {
+        TrackPoint = 0,
+        BreakStart = 4,
+        ParkingStart = 16,
+        PossibleStart = 64
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Renvolix.Monitoring.Core.b2b;
+
+namespace Renvolix.Monitoring.Core
+{
+    public class CoreBindingList<T>:BindingList<T>
+        where T:Entity
+    {
+        public object Sync= new object();
+
+        protected override void OnListChanged(ListChangedEventArgs e)
+        {
+            if(Cache.AppInstance != null && Cache.AppInstance.InvokeRequired)
+            {
+                MethodInvoker m = delegate { base.OnListChanged(e); };
+                Cache.AppInstance.Invoke(m);
+            }
+            else
+                base.OnListChanged(e);
+        }
+        public void ResetItem(T item)
+        {
+            ResetItem(IndexOf(item));
+        }
+        public T GetByKey(Guid id)
+        {
+            T r= null;
+            while (true)
+            {
+                try
+                {
+                    r = this.FirstOrDefault(x => x.Id == id);
+                    break;
+                }
+                catch(Exception)
+                {
+                    continue;
+                }
+            }
+            return r;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Renvolix.Monitoring.Core
+{
+    class Exceptions
+    {
+    }
+    public class LoginException:Exception
+    {
+        public LoginException(string message)
+            :base(message)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Renvolix.Monitoring.Core.b2b
+{
+    using System;
+    using Renvolix.Monitoring.Core;
+    using System.Xml.Serialization;
+    using System.Xml;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://it.tracking.example/monitoring")]
+    public class Group : BLEntity {
+        
+        private string nameField;
+        
+        private int colorField;
+        
+        private string commentField;
+
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public int Color {
+            get {
+                return this.colorField;
+            }
+            set {
+                this.colorField = value;
+            }
+        }
+        
+        public string Comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml;
+
+namespace Renvolix.Monitoring.Core.b2b
+{
+    [Serializable]
+    [GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace = "http://it.fleetvendor.example/monitoring")]
+    public class UserObject : Entity
+    {
+        private System.Guid userIdField;
+
+        private System.Guid objectIdField;
+
+        private bool canReadField;
+
+        private bool canEditField;
+
+        public System.Guid UserId
+        {
+            get
+            {
+                return this.userIdField;
+            }
+            set
+            {
+                this.userIdField = value;
+            }
+        }
+
+        public System.Guid ObjectId
+        {
+            get
+            {
+                return this.objectIdField;
+            }
+            set
+            {
+                this.objectIdField = value;
+            }
+        }
+
+        public bool CanRead
+        {
+            get
+            {
+                return this.canReadField;
+            }
+            set
+            {
+                this.canReadField = value;
+            }
+        }
+
+        public bool CanEdit
+        {
+            get
+            {
+                return this.canEditField;
+            }
+            set
+            {
+                this.canEditField = value;
+            }
+        }
+    }
+}
