@@ -10,6 +10,7 @@ namespace Renvolix.Locator.TrackMan
     {
         TrackPoint = 0,
         BreakStart = 4,
+        BreakEnd = 8,
         ParkingStart = 16,
         PossibleStart = 64
     }
