@@ -71,10 +71,9 @@ namespace Renvolix.Locator.TrackMan
 			// to equal the raw code also falls through to the percentage path.
 			if (res == code)
 			{
-				// ft == 1 treats code as a percentage of fuelTank. code / 100 is integer division,
-				// so 55 with a 60 l tank gives 0 * 60 = 0 rather than 33.
+				// ft == 1 treats code as a percentage of fuelTank: 55 with a 60 l tank gives 33.
 				if (ft.HasValue && ft == 1 && fuelTank > 0)
-					res = code / 100 * fuelTank;
+					res = code / 100.0 * fuelTank;
 				else
 					res = code;
 			}

@@ -635,11 +635,9 @@ namespace Renvolix.Locator.TrackMan
             // left at default(T).
             if (!string.IsNullOrEmpty(curParams))
             {
-                // XElement.Parse throws on text that is not well-formed XML, so a malformed Params
-                // string raises an exception out of this method instead of coming back as
-                // descriptError; callers that fall back to defaults only do so for errors reported
-                // through descriptError.
-                XElement params1 = XElement.Parse(curParams);
+                // Text that is not well-formed XML is reported as "Params not in xml format." below.
+                XElement params1 = null;
+                try { params1 = XElement.Parse(curParams); } catch (System.Xml.XmlException) { }
                 if (params1 != null)
                 {
                     // Only the first <param> at any depth whose id matches case-insensitively and

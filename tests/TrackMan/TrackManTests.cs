@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using Renvolix.Locator.TrackMan;
+using Xunit;
+
+namespace Monitoring.Tests.TrackMan
+{
+    public class TrackManTests
+    {
+        class Point : IGpsLocation
+        {
+            public long LocationID { get; set; }
+            public object SubscriberId => 1;
+            public DateTime PositionDate { get; set; }
+            public int DistanceDiff { get; set; }
+            public int Distance { get; set; }
+            public double Lon { get; set; }
+            public double Lat { get; set; }
+            public int Sensors { get; set; }
+            public double Velocity { get; set; }
+            public bool IsValid { get; set; } = true;
+            public int MsgNum { get; set; }
+            public GpsLocationType LocationType { get; set; }
+            public int FSensor { get; set; }
+            public byte? FuelType { get; set; }
+            public double? AccelMaxNeg => null;
+            public double? AccelMaxPos => null;
+            public int Angle { get; set; }
+            public IGpsLocation Clone() => (IGpsLocation)MemberwiseClone();
+        }
+
+        class FuelMark : IFuelMark
+        {
+            public double Mark1;
+            public double Value { get; set; }
+            public double Mark => Mark1;
+            public int TankNumber => 1;
+        }
+
+        class Reading : ICalibrateAngle
+        {
+            public int Angle { get; set; }
+            public int Count { get; set; }
+            public int CountBreak { get; set; }
+            public int CountPos { get; set; }
+            public int CountNeg { get; set; }
+        }
+
+        static readonly DateTime Start = new DateTime(2026, 3, 10, 8, 0, 0);
+
+        // Ten points a minute apart, each 0.005° of latitude (about 556 m) north of the one before.
+        static IEnumerable<Point> Drive(int fromMinute, double fromLat)
+        {
+            for (int i = 0; i < 10; i++)
+                yield return new Point { PositionDate = Start.AddMinutes(fromMinute + i), Lat = fromLat + i * 0.005, Lon = 37.6, Velocity = 33 };
+        }
+
+        [Fact]
+        public void GetTracks_SplitsAtLongParkingAndSumsEachTrip()
+        {
+            var points = new List<IGpsLocation>();
+            points.AddRange(Drive(0, 55.0));
+            // Parked for an hour at the end of the first trip, then the second trip starts there.
+            points.Add(new Point { PositionDate = Start.AddMinutes(10), Lat = 55.045, Lon = 37.6, Velocity = 0 });
+            points.AddRange(Drive(70, 55.045));
+
+            var tracks = new TrackAlgorithm().GetTracks(points, false, 0, false);
+
+            Assert.Equal(2, tracks.Count);
+            foreach (var t in tracks)
+                Assert.InRange(t.Distance, 4950, 5060);
+            Assert.Equal(Start.AddMinutes(70), tracks[1].StartDate);
+            Assert.InRange(tracks[0].ParkingTime.TotalMinutes, 59, 61);
+        }
+
+        [Fact]
+        public void GetAngle_FindsTheAxisOfTheReactions_AndNeedsTwoReadings()
+        {
+            Assert.Equal(-1, CalibrateAngle.GetAngle(new List<ICalibrateAngle> { new Reading { Angle = 90, Count = 5 } }));
+
+            // Reactions along the 90°-270° axis: the first candidate whose ±10° windows hold it wins.
+            var readings = new List<ICalibrateAngle> { new Reading { Angle = 90, Count = 50 }, new Reading { Angle = 270, Count = 40 } };
+            Assert.Equal(80, CalibrateAngle.GetAngle(readings));
+            // Negative reactions on the 90° side turn the answer to the opposite direction.
+            readings[0].CountNeg = 5;
+            Assert.Equal(260, CalibrateAngle.GetAngle(readings));
+        }
+
+        [Fact]
+        public void Calibrate_InterpolatesBetweenMarks_AndKeepsTheEnds()
+        {
+            var marks = new IFuelMark[] { new FuelMark { Mark1 = 100, Value = 10 }, new FuelMark { Mark1 = 200, Value = 30 }, new FuelMark { Mark1 = 400, Value = 50 } };
+            var fuel = new FuelAlgorithm();
+
+            Assert.Equal(20, fuel.Calibrate(marks, 150), 6);
+            Assert.Equal(40, fuel.Calibrate(marks, 300), 6);
+            Assert.Equal(50, fuel.Calibrate(marks, 900), 6);   // beyond the last mark: its value
+            Assert.Equal(50, fuel.Calibrate(marks, 50), 6);    // at or below the first: the code itself
+            // Not calibrated, with a percentage sensor: 55 % of a 60 l tank.
+            Assert.Equal(33, fuel.Calibrate(new IFuelMark[0], 55, Start, 1, 60f), 6);
+        }
+
+        [Fact]
+        public void GetThresholdFromXmlParams_ReadsValues_AndReportsBrokenParams()
+        {
+            const string xml = "<params><param id='NightMode' value='22:30'/><param id='Accel' value='0,35'/><param id='Speed' value='x'/></params>";
+            string error;
+
+            Assert.Equal(new TimeSpan(22, 30, 0), NeedMethods.GetThresholdFromXmlParams<TimeSpan>(xml, "nightmode", out error));
+            Assert.Null(error);
+            Assert.Equal(0.35, (double)NeedMethods.GetThresholdFromXmlParams<double>(xml, "Accel", out error), 6);
+            Assert.Null(error);
+
+            Assert.Equal(0, NeedMethods.GetThresholdFromXmlParams<int>(xml, "Speed", out error));
+            Assert.Contains("Can't parse value to int", error);
+            NeedMethods.GetThresholdFromXmlParams<int>(xml, "Missing", out error);
+            Assert.Contains("doesn't contain", error);
+            NeedMethods.GetThresholdFromXmlParams<int>("<params><param", "Speed", out error);
+            Assert.Equal("Params not in xml format.", error);
+        }
+    }
+}
