@@ -17,7 +17,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
     using DevExpress.XtraGrid;
     using DevExpress.XtraEditors;
 
-    public class TransportList : ListControl
+    public class TransportList : Controls.ListControl
     {
         private GridColumn colCode;
         private GridColumn colNumber;
