@@ -691,5 +691,90 @@ namespace Renvolix.Monitoring.Core.b2b {
         public void GetSensorTemplatesAsync() {
             this.GetSensorTemplatesAsync(null);
         }
+        
+        public void GetSensorTemplatesAsync(object userState) {
+            if ((this.GetSensorTemplatesOperationCompleted == null)) {
+                this.GetSensorTemplatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSensorTemplatesOperationCompleted);
+            }
+            this.InvokeAsync("GetSensorTemplates", new object[0], this.GetSensorTemplatesOperationCompleted, userState);
+        }
+        
+        private void OnGetSensorTemplatesOperationCompleted(object arg) {
+            if ((this.GetSensorTemplatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSensorTemplatesCompleted(this, new GetSensorTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetMonitorUsers", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public User[] GetMonitorUsers(System.Guid accountId) {
+            object[] results = this.Invoke("GetMonitorUsers", new object[] {
+                        accountId});
+            return ((User[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetMonitorTransports", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public Transport[] GetMonitorTransports(System.Guid accountId) {
+            object[] results = this.Invoke("GetMonitorTransports", new object[] {
+                        accountId});
+            return ((Transport[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetMonitorDrivers", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public Driver[] GetMonitorDrivers(System.Guid accountId) {
+            object[] results = this.Invoke("GetMonitorDrivers", new object[] {
+                        accountId});
+            return ((Driver[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetMonitorRoutesNotStarted", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public Route[] GetMonitorRoutesNotStarted(System.Guid accountId) {
+            object[] results = this.Invoke("GetMonitorRoutesNotStarted", new object[] {
+                        accountId});
+            return ((Route[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetMonitorRoutesInMonitoring", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public Route[] GetMonitorRoutesInMonitoring(System.Guid accountId) {
+            object[] results = this.Invoke("GetMonitorRoutesInMonitoring", new object[] {
+                        accountId});
+            return ((Route[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetMonitorEventStates", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public Log[] GetMonitorEventStates(System.Guid accountId) {
+            object[] results = this.Invoke("GetMonitorEventStates", new object[] {
+                        accountId});
+            return ((Log[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetLogsByTransportAsReport", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public Log[] GetLogsByTransportAsReport(System.Guid id, System.DateTime utcFrom, System.DateTime utcTo) {
+            object[] results = this.Invoke("GetLogsByTransportAsReport", new object[] {
+                        id,
+                        utcFrom,
+                        utcTo});
+            return ((Log[])(results[0]));
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

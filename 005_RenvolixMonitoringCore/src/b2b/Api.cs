@@ -10,10 +10,6 @@ namespace Renvolix.Monitoring.Core.b2b {
     using System.Net;
     using System.IO.Compression;
     using System.Text;
-    using Renvolix.Core.Utilities.Extensions;
-    using Renvolix.Primitives;
-    using Renvolix.Enums;
-    using Renvolix.RepositoryData;
     
     
     /// <remarks/>

@@ -1,0 +1,85 @@
+namespace Renvolix.Monitoring.Core.b2b {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://it.renvolix.ru/monitoring")]
+    public enum EntityStatus {
+        
+        /// <remarks/>
+        NotSet,
+        
+        /// <remarks/>
+        Normal,
+        
+        /// <remarks/>
+        New,
+        
+        /// <remarks/>
+        Draft,
+        
+        /// <remarks/>
+        Active,
+        
+        /// <remarks/>
+        ACTIVE=Active,
+        
+        /// <remarks/>
+        Activity,
+        
+        /// <remarks/>
+        Approved,
+        
+        /// <remarks/>
+        NeedApprove,
+        
+        /// <remarks/>
+        Ready,
+        
+        /// <remarks/>
+        Working,
+        
+        /// <remarks/>
+        Works,
+        
+        /// <remarks/>
+        Enabled,
+        
+        /// <remarks/>
+        ENABLED=Enabled,
+        
+        /// <remarks/>
+        Disabled,
+        
+        /// <remarks/>
+        Inactive,
+        
+        /// <remarks/>
+        Blocked,
+        
+        /// <remarks/>
+        Error,
+        
+        /// <remarks/>
+        Archive,
+        
+        /// <remarks/>
+        Archived,
+        
+        /// <remarks/>
+        Delete,
+        
+        /// <remarks/>
+        Deleted,
+        
+        /// <remarks/>
+        Removed,
+        
+        /// <remarks/>
+        Unaccessible,
+        
+        /// <remarks/>
+        Unknown
+    }
+}

@@ -1,0 +1,34 @@
+namespace Renvolix.Monitoring.Core.b2b {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://it.renvolix.ru/monitoring")]
+    public enum RequestStatus {
+        
+        /// <remarks/>
+        Draft,
+        
+        /// <remarks/>
+        Incoming,
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        Running,
+        
+        /// <remarks/>
+        Performs,
+        
+        /// <remarks/>
+        Deferred,
+        
+        /// <remarks/>
+        Finished,
+        
+        /// <remarks/>
+        Completed
+    }
+}

@@ -1,0 +1,22 @@
+namespace Renvolix.Monitoring.Core.b2b_monitor {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum TransportType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Passenger,
+        
+        /// <remarks/>
+        Middle,
+        
+        /// <remarks/>
+        Cargo
+    }
+}

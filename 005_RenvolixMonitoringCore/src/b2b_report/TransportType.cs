@@ -1,0 +1,22 @@
+namespace Renvolix.Monitoring.Core.b2b_report {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://it.renvolix.ru/monitoring")]
+    public enum TransportType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Passenger,
+        
+        /// <remarks/>
+        Middle,
+        
+        /// <remarks/>
+        Cargo
+    }
+}
