@@ -292,6 +292,12 @@ namespace Renvolix.Monitoring.Core
             KeyValuePair<string, Entry>[] entries;
             lock (lists)
                 entries = lists.Where(e => e.Value.List is CoreBindingList<T>).ToArray();
+            List<FilterBindingList<T>> filtered = AliveViews().OfType<FilterBindingList<T>>().ToList();
+            OnUi(() => Apply(id, item, addTo, entries, filtered));
+        }
+
+        private static void Apply<T>(Guid id, T item, string addTo, KeyValuePair<string, Entry>[] entries, List<FilterBindingList<T>> filtered) where T : Entity
+        {
             foreach (var e in entries)
             {
                 CoreBindingList<T> list = (CoreBindingList<T>)e.Value.List;
@@ -307,7 +313,7 @@ namespace Renvolix.Monitoring.Core
                         Put(list, old, item);
                 }
             }
-            foreach (FilterBindingList<T> view in AliveViews().OfType<FilterBindingList<T>>())
+            foreach (FilterBindingList<T> view in filtered)
             {
                 if (item != null && view.FilterComparer == null)
                     continue;
@@ -353,14 +359,30 @@ namespace Renvolix.Monitoring.Core
         {
             List<T> items = (fresh ?? new T[0]).Where(x => x != null).ToList();
             HashSet<Guid> ids = new HashSet<Guid>(items.Select(x => x.Id));
-            lock (list.Sync)
+            OnUi(() =>
             {
-                for (int i = list.Count - 1; i >= 0; i--)
-                    if (!ids.Contains(list[i].Id))
-                        list.RemoveAt(i);
-                foreach (T item in items)
-                    Put(list, list.GetByKey(item.Id), item);
-            }
+                lock (list.Sync)
+                {
+                    for (int i = list.Count - 1; i >= 0; i--)
+                        if (!ids.Contains(list[i].Id))
+                            list.RemoveAt(i);
+                    foreach (T item in items)
+                        Put(list, list.GetByKey(item.Id), item);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Списки меняются в потоке главного окна: так фоновое обновление не держит блокировку списка,
+        /// пока окно обрабатывает ListChanged.
+        /// </summary>
+        private static void OnUi(Action action)
+        {
+            Form form = AppInstance;
+            if (form != null && form.InvokeRequired)
+                form.Invoke(action);
+            else
+                action();
         }
 
         private static string Xml(object o)
