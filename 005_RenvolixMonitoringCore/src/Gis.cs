@@ -1,5 +1,5 @@
 using System;
-using Renvolix.Monitoring.Core.gis;
+using Renvolix.Monitoring.Core.b2b_search;
 using System.Data;
 using System.Net;
 

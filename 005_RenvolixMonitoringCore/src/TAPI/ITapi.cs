@@ -17,8 +17,25 @@ namespace Renvolix.Monitoring.Core.TAPI
         DIALTONE,
         PROCEEDING,
         CALLEDID,
-        ERROR
+        ERROR,
+        // Names PhoneForm reads for the states above.
+        Busy = BUSY,
+        Esstablish = CONNECTED,
+        Finish = DISCONNECTED,
+        Free = IDLE,
+        Hold = DIALTONE,
+        Ring = PROCEEDING
 	}
+
+    /// <summary>
+    /// Параметры события TAPI
+    /// </summary>
+    public class TapiEventArgs : System.EventArgs
+    {
+        public TapiEvent Event { get; set; }
+        public string Phone { get; set; }
+        public bool Listen { get; set; }
+    }
 
     /// <summary>
     /// Интерфейс работы с телефонией.
