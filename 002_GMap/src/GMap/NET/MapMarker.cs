@@ -129,7 +129,7 @@ namespace GMap.NET
                 // A polygon zone takes precedence; Radius is used only when Zone is null or empty.
                 if (Zone != null && Zone.Count > 0)
                 {
-                    List<Point> pArray = new List<Point>();
+                    List<System.Drawing.Point> pArray = new List<System.Drawing.Point>();
                     for (int i = 0; i < Zone.Count; i++)
                     {
                         MapObject mo = Zone[i];
