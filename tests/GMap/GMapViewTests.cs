@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using GMap.NET;
+using Xunit;
+using MapPoint = GMap.NET.Point;
+
+namespace Monitoring.Tests.GMap
+{
+    public class GMapViewTests
+    {
+        /// <summary>
+        /// Web Mercator global pixel of a point, 256-pixel tiles.
+        /// </summary>
+        static double[] Pixel(double lat, double lng, int zoom)
+        {
+            double size = 256.0 * (1 << zoom);
+            double s = Math.Sin(lat * Math.PI / 180);
+            return new[] { (lng + 180) / 360 * size, (0.5 - Math.Log((1 + s) / (1 - s)) / (4 * Math.PI)) * size };
+        }
+
+        static GMapView NewMap()
+        {
+            GMapView map = new GMapView();
+            map.Size = new System.Drawing.Size(600, 400);
+            return map;
+        }
+
+        [Fact]
+        public void MarkerSitsAtProjectedPixelAndMapsBack()
+        {
+            using (GMapView map = NewMap())
+            {
+                MapLayer layer = new MapLayer(map, "Objects");
+                map.Layers.Add(layer);
+                MapMarker marker = new MapMarker(Guid.NewGuid(), "", new PointLatLng(55.80, 37.70));
+                layer.Markers.Add(marker);
+
+                map.Zoom = 11;
+                map.CurrentPosition = new PointLatLng(55.75, 37.62);
+
+                double[] c = Pixel(55.75, 37.62, 11), m = Pixel(55.80, 37.70, 11);
+                Assert.Equal(new MapPoint(300, 200), map.FromLatLngToLocal(map.CurrentPosition));
+                Assert.InRange(marker.LocalPosition.X, 300 + m[0] - c[0] - 1, 300 + m[0] - c[0] + 1);
+                Assert.InRange(marker.LocalPosition.Y, 200 + m[1] - c[1] - 1, 200 + m[1] - c[1] + 1);
+
+                PointLatLng back = map.FromLocalToLatLng(marker.LocalPosition.X, marker.LocalPosition.Y);
+                Assert.InRange(back.Lat, 55.80 - 0.001, 55.80 + 0.001);
+                Assert.InRange(back.Lng, 37.70 - 0.001, 37.70 + 0.001);
+            }
+        }
+
+        [Fact]
+        public void ZoomToFitTwoPointsKeepsBothInView()
+        {
+            using (GMapView map = NewMap())
+            {
+                PointLatLng a = new PointLatLng(55.60, 37.30), b = new PointLatLng(55.90, 37.90);
+                Assert.True(map.ZoomAndCenterPoints(new List<PointLatLng> { a, b }));
+
+                foreach (PointLatLng p in new[] { a, b })
+                {
+                    MapPoint px = map.FromLatLngToLocal(p);
+                    Assert.InRange(px.X, 0, 599);
+                    Assert.InRange(px.Y, 0, 399);
+                }
+                // The best zoom: one level closer the pair no longer fits.
+                double[] pa = Pixel(a.Lat, a.Lng, map.Zoom + 1), pb = Pixel(b.Lat, b.Lng, map.Zoom + 1);
+                Assert.True(pb[0] - pa[0] >= 600 || pa[1] - pb[1] >= 400);
+            }
+        }
+    }
+}
