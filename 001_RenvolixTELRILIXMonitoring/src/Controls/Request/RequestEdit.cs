@@ -101,7 +101,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Request
         private DevExpress.XtraBars.PopupMenu popupMenu1;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
         private DevExpress.XtraBars.BarButtonItem btnRequestFinish;
-        private DevExpress.XtraEditors.EditorButton viewClient = 
+        private DevExpress.XtraEditors.Controls.EditorButton viewClient = 
             new EditorButton(
                 ButtonPredefines.Glyph, 
                 "", -1, true, true, false, 
