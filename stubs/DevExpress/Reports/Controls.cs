@@ -109,6 +109,11 @@ namespace DevExpress.XtraReports.UI
         public XRColumnSortOrder SortOrder { get; }
     }
 
+    public class GroupFieldCollection : Collection<GroupField>
+    {
+        public void AddRange(GroupField[] items) { foreach (var f in items) Add(f); }
+    }
+
     public class XRControl : Component, ISupportInitialize
     {
         public XRControl() { Controls = new XRCollection<XRControl>(this); }
@@ -219,15 +224,13 @@ namespace DevExpress.XtraReports.UI
 
     public class DetailBand : Band
     {
-        public DetailBand() { SortFields = new Collection<GroupField>(); }
-        public Collection<GroupField> SortFields { get; }
+        public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
         public bool KeepTogetherWithDetailReports { get; set; }
     }
 
     public class GroupHeaderBand : Band
     {
-        public GroupHeaderBand() { GroupFields = new Collection<GroupField>(); }
-        public Collection<GroupField> GroupFields { get; }
+        public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
         public GroupUnion GroupUnion { get; set; }
     }
 
