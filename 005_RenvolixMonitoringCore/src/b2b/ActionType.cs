@@ -23,6 +23,10 @@ namespace Renvolix.Monitoring.Core.b2b
         /// <summary>
         /// Удалить
         /// </summary>
-        Delete
+        Delete,
+
+        // Names the client reads for the actions above.
+        Creation = Create,
+        Destroy = Delete
     }
 }

@@ -38,6 +38,33 @@ namespace Renvolix.Monitoring.Core.b2b
         /// <summary>
         /// Активный крит
         /// </summary>
-        ActiveAlert
+        ActiveAlert,
+
+        /// <summary>
+        /// Слежение
+        /// </summary>
+        Tracking,
+
+        /// <summary>
+        /// Уведомление
+        /// </summary>
+        Notice,
+
+        /// <summary>
+        /// Тревожная кнопка
+        /// </summary>
+        AlarmButton,
+
+        // Names the client reads for the levels above.
+        Normal = NormalGreen,
+        NORMAL = NormalGreen,
+        Information = NormalBlue,
+        Info = NormalBlue,
+        INFO = NormalBlue,
+        WARNING = Warning,
+        Alarm = Alert,
+        ALARM = Alert,
+        Critical = Alert,
+        ActiveAlarm = ActiveAlert
     }
 }

@@ -230,6 +230,9 @@ namespace Renvolix.Monitoring.Core.b2b {
         extYear,
         
         /// <remarks/>
-        monitoring_TS_and_routes
+        monitoring_TS_and_routes,
+        
+        /// <remarks/>
+        Транспортное_средство=Transport
     }
 }

@@ -10,6 +10,8 @@ namespace Renvolix.Monitoring.Core.b2b {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://it.example/monitoring")]
     public partial class Location {
         
+        private long idField;
+        
         private System.DateTime createdDateField;
         
         private System.DateTime actionDateField;
@@ -55,6 +57,16 @@ namespace Renvolix.Monitoring.Core.b2b {
         private System.Nullable<float> fuelField;
         
         private System.Nullable<byte> fuelTypeField;
+        
+        /// <remarks/>
+        public long Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
         
         /// <remarks/>
         public System.DateTime CreatedDate {
@@ -287,39 +299,6 @@ namespace Renvolix.Monitoring.Core.b2b {
             }
             set {
                 this.fuelTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsValid {
-            get {
-                return this.Valid;
-            }
-            set {
-                this.Valid = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public int MsgNum {
-            get {
-                return this.MessageNumber;
-            }
-            set {
-                this.MessageNumber = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public int Distance {
-            get {
-                return this.TotalDistance;
-            }
-            set {
-                this.TotalDistance = value;
             }
         }
     }

@@ -467,6 +467,18 @@ namespace Renvolix.Monitoring.Core.b2b {
         ZoneMinus,
         
         /// <remarks/>
-        ZonePlus
+        ZonePlus,
+        
+        /// <remarks/>
+        GPSЛокация=Location,
+        
+        /// <remarks/>
+        ЗонаGPSSTATUS=LBS,
+        
+        /// <remarks/>
+        Нет_GPS=Location,
+        
+        /// <remarks/>
+        Инфо=LBS
     }
 }

@@ -30,6 +30,10 @@ namespace Renvolix.Monitoring.Core.b2b {
         
         private string parentRouteField;
         
+        private RoutePoint[] pointsField;
+        
+        private GeoZone[] geoZoneField;
+        
         /// <remarks/>
         public string Code {
             get {
@@ -127,6 +131,26 @@ namespace Renvolix.Monitoring.Core.b2b {
             }
             set {
                 this.parentRouteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public RoutePoint[] Points {
+            get {
+                return this.pointsField;
+            }
+            set {
+                this.pointsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GeoZone[] GeoZone {
+            get {
+                return this.geoZoneField;
+            }
+            set {
+                this.geoZoneField = value;
             }
         }
     }

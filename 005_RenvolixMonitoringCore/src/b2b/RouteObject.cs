@@ -14,6 +14,8 @@ namespace Renvolix.Monitoring.Core.b2b {
         
         private string nameField;
         
+        private int iconField;
+        
         private double xField;
         
         private double yField;
@@ -35,6 +37,16 @@ namespace Renvolix.Monitoring.Core.b2b {
             }
             set {
                 this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int Icon {
+            get {
+                return this.iconField;
+            }
+            set {
+                this.iconField = value;
             }
         }
         

@@ -1,4 +1,5 @@
 namespace Renvolix.Monitoring.Core.b2b_report {
+    using Renvolix.Monitoring.Core.b2b;
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;

@@ -1,4 +1,6 @@
 namespace Renvolix.Monitoring.Core.b2b_report {
+    using Renvolix.Locator.TrackMan;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://it.renvolix.ru/monitoring")]

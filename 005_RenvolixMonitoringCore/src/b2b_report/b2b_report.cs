@@ -1,4 +1,5 @@
 namespace Renvolix.Monitoring.Core.b2b_report {
+    using Renvolix.Monitoring.Core.b2b;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
