@@ -13,6 +13,7 @@ using System.Windows.Forms;
 
 namespace Renvolix.Monitoring.Reports
 {
+    using Renvolix.Monitoring.Core; // binds Singleton<…> to the project's own before GMap.NET's
     public static class Utils
     {
         public static List<TransportSelector> GetRequestFinishedGroups(DateTime from, DateTime to, EntityType type)

@@ -84,7 +84,7 @@ namespace GMap.NET
     /// <summary>
     /// One shared instance per type, created on first use.
     /// </summary>
-    public class Singleton<T> where T : new()
+    internal class Singleton<T> where T : new()
     {
         public static T Instance
         {

@@ -11,6 +11,8 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using GMap.NET;
+using Size = System.Drawing.Size;
+using Rectangle = System.Drawing.Rectangle;
 using Renvolix.TELRILIX.Monitoring.Controls.Map;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;

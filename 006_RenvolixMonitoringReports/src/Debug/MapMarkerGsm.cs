@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using GMap.NET;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Renvolix.Monitoring.Reports.Debug
 {

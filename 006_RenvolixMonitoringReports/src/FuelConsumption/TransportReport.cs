@@ -6,6 +6,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Renvolix.Monitoring.Reports.Map;
 using GMap.NET;
+using Point = System.Drawing.Point;
+using Size = System.Drawing.Size;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Filtering;

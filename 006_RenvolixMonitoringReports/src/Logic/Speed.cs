@@ -4,6 +4,7 @@ namespace Renvolix.Monitoring.Reports.Logic {
     using System.Drawing;
     using System.Linq;
     using GMap.NET;
+    using Point = System.Drawing.Point;
     using Renvolix.Monitoring.Reports.Data;
 
     /// <summary>

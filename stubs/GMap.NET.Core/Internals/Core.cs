@@ -3,8 +3,8 @@
 // tile loading. Tiles are blank placeholders made here (no network); loading runs on the calling
 // (UI) thread.
 using System.Collections.Generic;
-using System.Drawing.Imaging;
 using System.IO;
+using GMap.NET.MapProviders;
 
 namespace GMap.NET.Internals
 {
@@ -55,7 +55,6 @@ namespace GMap.NET.Internals
         Point dragStart;
         Point dragStartOffset;
         bool started;
-        static byte[] placeholderTile;
 
         public Core()
         {
@@ -284,29 +283,9 @@ namespace GMap.NET.Internals
             byte[] data;
             if (mode != AccessMode.ServerOnly && cache.Tiles.TryGetValue(key, out data)) return data;
             if (mode == AccessMode.CacheOnly) return null;
-            data = PlaceholderTile();
+            data = PlaceholderProvider.GetTile();
             if (mode == AccessMode.ServerAndCache) cache.Tiles[key] = data;
             return data;
-        }
-
-        /// <summary>
-        /// A blank PNG tile: plain background with a faint edge, so the tile grid stays visible.
-        /// </summary>
-        static byte[] PlaceholderTile()
-        {
-            if (placeholderTile == null)
-            {
-                using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(256, 256))
-                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp))
-                using (MemoryStream ms = new MemoryStream())
-                {
-                    g.Clear(System.Drawing.Color.FromArgb(242, 239, 233));
-                    g.DrawRectangle(System.Drawing.Pens.Gainsboro, 0, 0, 255, 255);
-                    bmp.Save(ms, ImageFormat.Png);
-                    placeholderTile = ms.ToArray();
-                }
-            }
-            return placeholderTile;
         }
 
         static int FloorDiv(int a, int b)

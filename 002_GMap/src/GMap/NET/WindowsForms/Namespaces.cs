@@ -1,0 +1,15 @@
+// The program imports these namespaces of the map control (001 ObjectEdit, GpsLabelActivity)
+// without using a type from them; the types below only make the namespaces exist.
+namespace GMap.NET.WindowsForms
+{
+    internal static class NamespaceInfo
+    {
+    }
+}
+
+namespace GMap.NET.WindowsForms.Markers
+{
+    internal static class NamespaceInfo
+    {
+    }
+}
