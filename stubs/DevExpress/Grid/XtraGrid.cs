@@ -1,0 +1,421 @@
+// Stands in for DevExpress (DevExpress.XtraGrid): the grid control. It hosts a Windows Forms DataGridView
+// that its main view fills with rows; the view (Views.Grid) holds the rows, sorting, filtering and selection.
+// Written from the callers in 001 and 006.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnFilterMode { Value, DisplayText }
+
+    public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
+
+    public class ViewOperationEventArgs : EventArgs
+    {
+        public ViewOperationEventArgs(BaseView view) { View = view; }
+        public BaseView View { get; private set; }
+    }
+
+    /// <summary>A total shown in a column's footer cell.</summary>
+    public class GridSummaryItem
+    {
+        public SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
+        {
+            SummaryType = summaryType;
+            FieldName = fieldName;
+            DisplayFormat = displayFormat;
+        }
+    }
+
+    /// <summary>A detail level: the view template used for a relation's child rows.</summary>
+    public class GridLevelNode
+    {
+        public BaseView LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+    }
+
+    public class GridLevelNodeCollection : Collection<GridLevelNode>
+    {
+        public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
+    }
+
+    public class GridLevelTree
+    {
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+    }
+
+    public class ViewRepositoryCollection : Collection<BaseView>
+    {
+        public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
+    }
+
+    public class ControlNavigator
+    {
+        public string TextStringFormat { get; set; }
+    }
+
+    public class GridControl : Control, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        object dataSource;
+        BaseView mainView;
+        bool loaded;
+        internal readonly GridHost Host;
+        internal readonly Panel FooterPanel;
+        internal readonly Panel FilterRowPanel;
+
+        public GridControl()
+        {
+            Host = new GridHost { Dock = DockStyle.Fill };
+            FooterPanel = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
+            FilterRowPanel = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
+            Controls.Add(Host);
+            Controls.Add(FilterRowPanel);
+            Controls.Add(FooterPanel);
+            Size = new Size(400, 200);
+        }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (ReferenceEquals(dataSource, value)) return;
+                dataSource = value;
+                (mainView as GridView)?.OnDataSourceChanged();
+            }
+        }
+
+        public string DataMember { get; set; }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                if (mainView == value) return;
+                var old = mainView as GridView;
+                mainView = value;
+                old?.Detach();
+                if (value != null)
+                {
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    value.SetGridControl(this);
+                    (value as GridView)?.Attach();
+                }
+            }
+        }
+
+        /// <summary>The view shown (the main view).</summary>
+        public BaseView FocusedView { get { return mainView; } }
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public IDXMenuManager MenuManager { get; set; }
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+
+        /// <summary>Raised once, when the control is first created on screen.</summary>
+        public event EventHandler Load;
+        public event ViewOperationEventHandler ViewRegistered;
+
+        public void ShowPrintPreview() { (mainView as GridView)?.ShowPrintPreview(); }
+
+        public void BeginInit() { (mainView as GridView)?.BeginInit(); }
+        public void EndInit() { (mainView as GridView)?.EndInit(); }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (loaded) return;
+            loaded = true;
+            (mainView as GridView)?.SyncGrid();
+            Load?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal void RaiseViewRegistered(BaseView view) { ViewRegistered?.Invoke(this, new ViewOperationEventArgs(view)); }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            Host.Focus();
+        }
+    }
+
+    /// <summary>The DataGridView that shows a view's rows. It hands Enter to the view instead of moving down.</summary>
+    internal class GridHost : DataGridView
+    {
+        internal GridView View;
+
+        public GridHost()
+        {
+            VirtualMode = true;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            AllowUserToResizeRows = false;
+            AllowUserToOrderColumns = false;
+            RowHeadersVisible = false;
+            MultiSelect = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            BackgroundColor = SystemColors.Window;
+            BorderStyle = BorderStyle.None;
+            ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            ColumnHeadersHeight = 24;
+            RowTemplate.Height = 20;
+            StandardTab = true;
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (View != null && !IsCurrentCellInEditMode && (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Add || e.KeyCode == Keys.Subtract || e.KeyCode == Keys.Space))
+            {
+                if (View.HandleKey(e)) return true;
+                if (e.KeyCode == Keys.Enter) return true;
+            }
+            return base.ProcessDataGridViewKey(e);
+        }
+
+        internal bool VScrollVisible { get { return VerticalScrollBar.Visible; } }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (View != null && !IsCurrentCellInEditMode && (keyData & Keys.KeyCode) == Keys.Enter)
+            {
+                View.HandleKey(new KeyEventArgs(keyData));
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+    }
+
+    /// <summary>Turns cell values into text, images and check states, and compares them for sorting.</summary>
+    internal static class GridEditors
+    {
+        public static string Format(object value, DevExpress.Utils.FormatInfo format)
+        {
+            if (value == null || value is DBNull) return "";
+            string fs = format == null || format.FormatType == DevExpress.Utils.FormatType.None ? null : format.FormatString;
+            try
+            {
+                if (!string.IsNullOrEmpty(fs))
+                {
+                    if (fs.Contains("{0")) return string.Format(fs, value);
+                    var f = value as IFormattable;
+                    if (f != null) return f.ToString(fs, null);
+                }
+                if (value is DateTime) return ((DateTime)value).ToString("d");
+            }
+            catch (FormatException) { }
+            return value.ToString();
+        }
+
+        public static string GetDisplayText(RepositoryItem edit, object value)
+        {
+            return edit.GetDisplayText(value) ?? "";
+        }
+
+        public static Image GetItemImage(RepositoryItem edit, object value)
+        {
+            var combo = edit as RepositoryItemImageComboBox;
+            return combo == null ? null : combo.GetImage(value);
+        }
+
+        public static object CreateViewInfo(RepositoryItem edit, object value, Rectangle bounds)
+        {
+            var check = edit as RepositoryItemCheckEdit;
+            if (check == null) return null;
+            var info = check.CreateViewInfo();
+            info.EditValue = value;
+            info.Bounds = bounds;
+            return info;
+        }
+
+        public static bool IsCheck(DevExpress.XtraGrid.Columns.GridColumn c, PropertyDescriptorCollection props)
+        {
+            if (c.ColumnEdit != null) return c.ColumnEdit is RepositoryItemCheckEdit;
+            if (c.UnboundType == UnboundColumnType.Boolean) return true;
+            if (c.IsUnbound) return false;
+            var pd = props == null ? null : props.Find(c.FieldName, false);
+            return pd != null && (pd.PropertyType == typeof(bool) || pd.PropertyType == typeof(bool?));
+        }
+
+        public static bool ToBool(RepositoryItem edit, object value)
+        {
+            var check = edit as RepositoryItemCheckEdit;
+            if (check != null) return check.GetCheckState(value) == CheckState.Checked;
+            if (value is bool) return (bool)value;
+            if (value is CheckState) return (CheckState)value == CheckState.Checked;
+            return false;
+        }
+
+        public static Image ToImage(object value) { return RepositoryItemPictureEdit.GetImage(value); }
+
+        public static int CompareValues(object a, object b)
+        {
+            bool na = a == null || a is DBNull, nb = b == null || b is DBNull;
+            if (na || nb) return na == nb ? 0 : na ? -1 : 1;
+            if (a is string && b is string) return string.Compare((string)a, (string)b, StringComparison.CurrentCultureIgnoreCase);
+            if (a.GetType() == b.GetType() && a is IComparable) return ((IComparable)a).CompareTo(b);
+            try { return Comparer<object>.Default.Compare(a, b); }
+            catch (ArgumentException) { return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCultureIgnoreCase); }
+        }
+
+        public static DataGridViewContentAlignment ToAlignment(DevExpress.Utils.HorzAlignment h)
+        {
+            return h == DevExpress.Utils.HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight
+                : h == DevExpress.Utils.HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        public static object Convert(object value, Type type)
+        {
+            var t = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value is DBNull || (value is string && ((string)value).Length == 0 && t != typeof(string)))
+                return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
+            if (t.IsInstanceOfType(value)) return value;
+            if (t.IsEnum) return value is string ? Enum.Parse(t, (string)value) : Enum.ToObject(t, value);
+            if (t == typeof(Guid)) return new Guid(value.ToString());
+            return System.Convert.ChangeType(value, t, System.Globalization.CultureInfo.CurrentCulture);
+        }
+    }
+
+    /// <summary>Prints the shown columns and rows of a grid view, page by page.</summary>
+    internal class GridPrinting
+    {
+        readonly GridView view;
+        readonly object printingSystem;
+        List<int> rows;
+        List<DevExpress.XtraGrid.Columns.GridColumn> columns;
+        int next;
+
+        public GridPrinting(GridView view, object printingSystem)
+        {
+            this.view = view;
+            this.printingSystem = printingSystem;
+        }
+
+        /// <summary>The printing system of the reports stand-in, when it is built into this assembly.</summary>
+        public static object CreatePrintingSystem()
+        {
+            var type = typeof(GridControl).Assembly.GetType("DevExpress.XtraPrinting.PrintingSystemBase");
+            if (type == null || type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return null;
+            try { return Activator.CreateInstance(type); } catch (Exception) { return null; }
+        }
+
+        static object Get(object o, string name)
+        {
+            var p = o?.GetType().GetProperty(name);
+            return p == null ? null : p.GetValue(o, null);
+        }
+
+        public System.Drawing.Printing.PrintDocument CreateDocument()
+        {
+            var doc = new System.Drawing.Printing.PrintDocument { DocumentName = view.Name };
+            var settings = Get(printingSystem, "PageSettings");
+            if (settings != null)
+            {
+                if (Get(settings, "Landscape") is bool) doc.DefaultPageSettings.Landscape = (bool)Get(settings, "Landscape");
+                var margins = doc.DefaultPageSettings.Margins;
+                if (Get(settings, "LeftMargin") is int) margins.Left = (int)Get(settings, "LeftMargin");
+                if (Get(settings, "RightMargin") is int) margins.Right = (int)Get(settings, "RightMargin");
+                if (Get(settings, "TopMargin") is int) margins.Top = (int)Get(settings, "TopMargin");
+                if (Get(settings, "BottomMargin") is int) margins.Bottom = (int)Get(settings, "BottomMargin");
+            }
+            doc.BeginPrint += (s, e) => { rows = view.PrintRows; columns = view.PrintColumns; next = 0; };
+            doc.PrintPage += PrintPage;
+            return doc;
+        }
+
+        void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            var g = e.Graphics;
+            var area = e.MarginBounds;
+            var font = view.AppearancePrint.Row.Options.UseFont && view.AppearancePrint.Row.Font != null ? view.AppearancePrint.Row.Font : view.GridControl?.Font ?? Control.DefaultFont;
+            using (var bold = new Font(font, FontStyle.Bold))
+            {
+                int total = Math.Max(1, columns.Sum(c => Math.Max(1, c.Width)));
+                var widths = columns.Select(c => (float)area.Width * Math.Max(1, c.Width) / total).ToList();
+                var format = new StringFormat { Trimming = StringTrimming.EllipsisCharacter };
+                float y = area.Top, x = area.Left;
+                float headerHeight = bold.GetHeight(g) + 6;
+                for (int i = 0; i < columns.Count; i++)
+                {
+                    var r = new RectangleF(x, y, widths[i], headerHeight);
+                    g.FillRectangle(Brushes.Gainsboro, r);
+                    g.DrawRectangle(Pens.Gray, r.X, r.Y, r.Width, r.Height);
+                    g.DrawString(columns[i].Caption ?? "", bold, Brushes.Black, new RectangleF(r.X + 2, r.Y + 3, r.Width - 4, r.Height - 4), format);
+                    x += widths[i];
+                }
+                y += headerHeight;
+                int lineHeight = (int)font.GetHeight(g) + 6;
+                while (next < rows.Count)
+                {
+                    int handle = rows[next];
+                    float h = view.PrintRowHeight(handle, lineHeight);
+                    if (handle >= 0)
+                        for (int i = 0; i < columns.Count; i++)
+                            h = Math.Max(h, g.MeasureString(view.PrintText(handle, columns[i]), font, (int)Math.Max(1, widths[i] - 4)).Height + 6);
+                    if (y + h > area.Bottom && y > area.Top + headerHeight) { e.HasMorePages = true; return; }
+                    x = area.Left;
+                    if (handle < 0)
+                        g.DrawString(view.PrintText(handle, null), bold, Brushes.Black, new RectangleF(x + 2, y + 3, area.Width - 4, h - 4), format);
+                    else
+                        for (int i = 0; i < columns.Count; i++)
+                        {
+                            g.DrawRectangle(Pens.LightGray, x, y, widths[i], h);
+                            g.DrawString(view.PrintText(handle, columns[i]), font, Brushes.Black, new RectangleF(x + 2, y + 3, widths[i] - 4, h - 4));
+                            x += widths[i];
+                        }
+                    y += h;
+                    next++;
+                }
+                e.HasMorePages = false;
+            }
+        }
+    }
+
+    /// <summary>Shows the child rows of a master row in a window of their own.</summary>
+    internal static class GridDetailForm
+    {
+        public static void Show(GridControl owner, string title, GridView template, System.Collections.IList childList)
+        {
+            var form = new Form { Text = title ?? "", Width = Math.Max(400, owner.Width), Height = 300, StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
+            var grid = new GridControl { Dock = DockStyle.Fill };
+            form.Controls.Add(grid);
+            var view = template ?? new GridView();
+            var oldGrid = view.GridControl;
+            grid.DataSource = childList;
+            grid.MainView = view;
+            form.FormClosed += (s, e) =>
+            {
+                grid.MainView = null;
+                if (oldGrid != null) view.GridControl = oldGrid;
+            };
+            form.ShowDialog(owner.FindForm());
+            form.Dispose();
+        }
+    }
+}
