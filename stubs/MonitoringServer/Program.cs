@@ -1,0 +1,43 @@
+// Stand-in for the monitoring back-end (the SOAP services Api, Report, Monitor and the address search):
+// a console program that serves them on 127.0.0.1 from a store seeded by seed.xml.
+// Usage: mono MonitoringServer.exe [port] [seed file]; the default port 8731 is the one the program's settings use.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using Renvolix.Monitoring.Core;
+using Renvolix.Monitoring.Core.b2b;
+
+namespace MonitoringServer
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            int port = args.Length > 0 ? int.Parse(args[0]) : 8731;
+            string seed = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml");
+            var store = new Store(typeof(Api).Assembly);
+            store.Load(seed);
+            Guid company = store.Of(nameof(Account)).Cast<Account>().First().Id;
+            foreach (BLEntity e in store.All.OfType<BLEntity>().Where(e => e.AccountId == null && !(e is Account)))
+                e.AccountId = company;
+            foreach (User u in store.Of(nameof(User)))
+                u.Password = "!" + Crypt.HashString(u.Login.ToLower() + u.Password);
+            foreach (Transport t in store.Of(nameof(Transport)))
+                t.CurrentLocation = t.LastLocation = store.Of(nameof(Log)).Cast<Log>().Where(l => l.TransportId == t.Id && l.Location != null)
+                    .OrderBy(l => l.ActionDate).LastOrDefault()?.Location;
+            var service = new Service(store);
+            var operations = Soap.Operations(typeof(Api).Assembly);
+            var listener = new HttpListener();
+            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Start();
+            Console.WriteLine($"MonitoringServer: http://127.0.0.1:{port}/service/api.asmx, {operations.Count} operations, {store.All.Count()} items");
+            while (true)
+            {
+                var context = listener.GetContext();
+                ThreadPool.QueueUserWorkItem(_ => Soap.Serve(context, operations, service.Handle));
+            }
+        }
+    }
+}

@@ -1,0 +1,160 @@
+// Stand-in for the monitoring back-end (the SOAP services Api, Report, Monitor and the address search):
+// what its operations do. Entity operations are served by family (Get*, Save*, Delete*) over the store, by the
+// entity class the proxy method names; an operation that needs more has a method of its own name here (or in
+// Reports), whose parameters are bound by name to the request's arguments.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using Renvolix.Monitoring.Core;
+using Renvolix.Monitoring.Core.b2b;
+
+namespace MonitoringServer
+{
+    public partial class Service
+    {
+        readonly Store store;
+        /// <summary>The user whose credentials the current call carries (calls are served one at a time).</summary>
+        User user;
+
+        public Service(Store store) { this.store = store; }
+
+        IEnumerable<T> All<T>() => store.Of(typeof(T).Name).Cast<T>();
+        Account Company => All<Account>().FirstOrDefault();
+        string UserName => user?.Login ?? "";
+
+        static SoapFault NotServed(Call c) => new SoapFault($"Операция «{c.Op.Name}» не поддерживается сервером.");
+
+        public object Handle(Call c)
+        {
+            lock (store)
+            {
+                user = Authenticate(c);
+                var own = GetType().GetMethod(c.Op.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                object result = own != null ? own.Invoke(this, own.GetParameters().Select(p => p.ParameterType == typeof(Call) ? c
+                        : Store.Convert(c.Has(p.Name) ? c[p.Name] : null, p.ParameterType) ?? (p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null)).ToArray())
+                    : c.Op.Name.StartsWith("Get") ? Query(c)
+                    : c.Op.Name.StartsWith("Save") ? Save(c)
+                    : c.Op.Name.StartsWith("Delete") ? Delete(c)
+                    : throw NotServed(c);
+                return Store.Convert(result, c.Op.Method.ReturnType);
+            }
+        }
+
+        /// <summary>Checks the login and password of the call's SecurityHeader, where the operation carries one.
+        /// The operations of the login itself check their own arguments.</summary>
+        User Authenticate(Call c)
+        {
+            var header = c.Headers.OfType<SecurityHeader>().FirstOrDefault();
+            User caller = header == null ? null : FindUser(header.Login, header.Password);
+            if (c.Op.HeaderTypes.Length > 0 && caller == null && !new[] { "GetServerInfo", "UserLoginDomain", "UserExistsME" }.Contains(c.Op.Name))
+                throw new SoapFault("Доступ запрещён: неверный логин или пароль.");
+            return caller;
+        }
+
+        /// <summary>The enabled user with that login and password; the store keeps passwords as the client's
+        /// UserEdit sends them: "!" and the hash of the lower-cased login followed by the password.</summary>
+        User FindUser(string login, string password) => All<User>().FirstOrDefault(u =>
+            string.Equals(u.Login, login, StringComparison.OrdinalIgnoreCase) && u.Status == EntityStatus.ENABLED
+            && u.Password == "!" + Crypt.HashString((login ?? "").ToLower() + password));
+
+        // ---- the families -------------------------------------------------------------------------------------
+
+        static Type ElementType(Type t) => t.IsArray ? t.GetElementType() : t;
+
+        /// <summary>Get*: the stored items of the class the operation returns, those whose like-named members
+        /// equal the Guid and text arguments, dated within the two date arguments if there are two.</summary>
+        object Query(Call c)
+        {
+            Type returns = c.Op.Method.ReturnType, type = ElementType(returns);
+            if (!store.Items.ContainsKey(type.Name) && Store.Prop(type, "Id") == null && store.ModelType(type.Name) == null)
+                throw NotServed(c);
+            var items = Filter(store.Of(type.Name), c);
+            return returns.IsArray ? items.ToArray() : items.FirstOrDefault() ?? (object)null;
+        }
+
+        IEnumerable<object> Filter(IEnumerable<object> items, Call c)
+        {
+            var dates = new List<DateTime>();
+            for (int i = 0; i < c.Args.Length; i++)
+            {
+                string name = c.Op.InParams[i].Name;
+                object value = c.Args[i];
+                if (value is DateTime d) dates.Add(d.ToUniversalTime());
+                else if ((value is Guid || value is string) && name != "accountId")
+                    items = items.Where(x => Equals(Store.Get(x, name), value)
+                        || value is string s && string.Equals(Store.Get(x, name) as string, s, StringComparison.OrdinalIgnoreCase));
+            }
+            if (dates.Count == 2)
+                items = items.Where(x => DateOf(x) is DateTime d && d >= dates[0] && d <= dates[1]);
+            return items;
+        }
+
+        static DateTime? DateOf(object item) =>
+            new[] { "ActionDate", "StartDate", "Date", "CreatedDate" }.Select(n => Store.Get(item, n) as DateTime?).FirstOrDefault(d => d != null);
+
+        /// <summary>Save*: inserts each entity argument (with a new id when it has none) or replaces the stored one;
+        /// answers its id.</summary>
+        object Save(Call c)
+        {
+            var items = c.Args.SelectMany(a => a is Array array ? array.Cast<object>() : new[] { a })
+                .Where(a => a != null && Store.Prop(a.GetType(), "Id") != null).ToList();
+            if (items.Count == 0) throw NotServed(c);
+            object id = null;
+            foreach (var item in items) id = Put(item);
+            return id;
+        }
+
+        object Put(object item)
+        {
+            item = Store.Convert(item, store.ModelType(item.GetType().Name));
+            object id = Store.Get(item, "Id");
+            object old = null;
+            if (id is Guid g)
+            {
+                if (g == Guid.Empty) Store.Set(item, "Id", id = Guid.NewGuid());
+                else old = store.Find(g);
+            }
+            else if (id is int n && n == 0)
+                Store.Set(item, "Id", id = store.Of(item.GetType().Name).Select(x => (int)Store.Get(x, "Id")).DefaultIfEmpty().Max() + 1);
+            if (item is BLEntity e)
+            {
+                var before = old as BLEntity;
+                e.CreatedDate = before?.CreatedDate ?? DateTime.UtcNow;
+                e.CreatedUser = before?.CreatedUser ?? UserName;
+                e.ModifiedDate = DateTime.UtcNow;
+                e.ModifiedUser = UserName;
+                if (e.AccountId == null && !(e is Account)) e.AccountId = Company?.Id;
+                if (before == null && e.Status == EntityStatus.NotSet) e.Status = EntityStatus.ENABLED;
+            }
+            if (item is User u)
+            {
+                if (u.Password == null) u.Password = (old as User)?.Password;
+                else if (u.Password != "" && u.Password != "domain" && !u.Password.StartsWith("!"))
+                    u.Password = "!" + Crypt.HashString(u.Login.ToLower() + u.Password);
+            }
+            store.Put(item);
+            if (id is Guid entityId) Remember(item, entityId, old == null ? ActionType.Create : ActionType.Edit);
+            return id;
+        }
+
+        void Remember(object item, Guid id, ActionType action) => store.Of(nameof(History)).Add(new History
+        {
+            Id = Guid.NewGuid(), EntityId = id, Action = action, CreatedDate = DateTime.UtcNow, User = UserName,
+            EntityType = (item as BLEntity)?.EntityType ?? EntityType.None
+        });
+
+        /// <summary>Delete*: moves the item with the given id to the bin.</summary>
+        object Delete(Call c)
+        {
+            Guid id = c.Args.OfType<Guid>().FirstOrDefault();
+            object item = store.Find(id) ?? throw new SoapFault("Запись не найдена или уже удалена.");
+            store.Remove(item);
+            if (item is Entity e) e.Deleted = user?.Id ?? Guid.Empty;
+            store.Bin.Add((item, DateTime.UtcNow, UserName));
+            Remember(item, id, ActionType.Delete);
+            return true;
+        }
+    }
+}

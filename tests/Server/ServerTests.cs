@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using System.Web.Services.Protocols;
+using Renvolix.Monitoring.Core;
+using Renvolix.Monitoring.Core.b2b;
+using Xunit;
+using Report = Renvolix.Monitoring.Core.b2b_report.Report;
+
+namespace Monitoring.Tests.Server
+{
+    /// <summary>The program's own proxies against the server stand-in, seeded from stubs/MonitoringServer/seed.xml.</summary>
+    public class ServerTests : IClassFixture<TestServer>
+    {
+        readonly TestServer server;
+
+        public ServerTests(TestServer server) { this.server = server; }
+
+        Api Api(string login = "demo01", string password = "demo01") =>
+            new Api { Url = server.BaseUrl + "api.asmx", SecurityHeaderValue = new SecurityHeader { Login = login, Password = password } };
+
+        Guid TransportId(string number) => Api().GetTransports(true).Single(t => t.Number == number).Id;
+
+        [Fact]
+        public void LoginWithTheRightPasswordAnswersTheUserOfTheCompany()
+        {
+            User user = Api().UserLoginDomain("Demo01", "demo01", Guid.Empty, "", "", out string message);
+
+            Assert.Equal("demo01", user.Login);
+            Assert.Equal(EntityStatus.ENABLED, user.Status);
+            Assert.Equal(user.AccountId, Api().GetAccounts().Single().Id);
+        }
+
+        [Fact]
+        public void WrongPasswordAnswersNoUserAndAMessageAndItsHeaderIsRefused()
+        {
+            User user = Api("demo01", "wrong").UserLoginDomain("demo01", "wrong", Guid.Empty, "", "", out string message);
+
+            Assert.Null(user);
+            Assert.False(string.IsNullOrEmpty(message));
+            Assert.ThrowsAny<SoapException>(() => Api("demo01", "wrong").GetTransports(true));
+        }
+
+        [Fact]
+        public void ListAnswersTheSeededItems()
+        {
+            Transport[] transports = Api().GetTransports(true);
+
+            Assert.Equal(new[] { "А123ВС77", "В456ОР77" }, transports.Select(t => t.Number).OrderBy(n => n));
+            Assert.Equal(55.7, transports.Single(t => t.Number == "А123ВС77").CurrentLocation.Y, 3);
+        }
+
+        [Fact]
+        public void SavedItemShowsInTheNextListWithItsNewIdAndDeletedItemLeavesIt()
+        {
+            Guid id = Api("admin1", "admin123").SaveObject(new GeoObject { Name = "Новая точка", Address = "Москва, ул. Новая, д. 2", X = 37.5, Y = 55.6 });
+
+            GeoObject saved = Api().GetObjects().Single(o => o.Id == id);
+            Assert.Equal("Новая точка", saved.Name);
+            Assert.Equal("admin1", saved.CreatedUser);
+
+            Api("admin1", "admin123").DeleteObject(id);
+            Assert.DoesNotContain(Api().GetObjects(), o => o.Id == id);
+        }
+
+        [Fact]
+        public void ReportsOfTheSeededTrackGiveItsDistanceAndStops()
+        {
+            var report = new Report { Url = server.BaseUrl + "report.asmx" };
+            Guid id = TransportId("А123ВС77");
+            DateTime day = DateTime.UtcNow.Date.AddDays(-1);
+
+            // 18 steps of 0.01° along a meridian: 0.18° on the sphere of TrackAlgorithm.EarthRadiusKm.
+            var tracks = report.GetDrivingByDay(id, day, day.AddDays(1), 0, false);
+            Assert.InRange(Assert.Single(tracks).Distance, 20030, 20045);
+            Assert.Equal(3600, tracks[0].ParkingTime);
+
+            var stops = report.GetStopReport(id, day, day.AddDays(1), 5, false);
+            Assert.Equal(2, stops.Length);
+            Assert.Equal(day.AddHours(8).AddMinutes(18), stops[0].StartDate.ToUniversalTime());
+            Assert.Equal(TimeSpan.FromHours(1).Ticks, stops[0].ParkingTime);
+        }
+
+        [Fact]
+        public void OperationTheServerDoesNotServeAnswersAFault()
+        {
+            var ex = Assert.ThrowsAny<SoapException>(() => Api().GetRequestFinishedGroups(DateTime.UtcNow, DateTime.UtcNow, EntityType.Request));
+            Assert.Contains("GetRequestFinishedGroups", ex.Message);
+        }
+    }
+}
