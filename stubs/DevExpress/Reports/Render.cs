@@ -25,9 +25,10 @@ namespace DevExpress.XtraReports.UI
         public string Text;
         public Image Image;
         public XRControl Source;
+        public int Unit; // the items of one band of a subreport stay on one page when they fit
         public RenderItem Moved(float dx, float dy)
         {
-            return new RenderItem { Bounds = new RectangleF(Bounds.X + dx, Bounds.Y + dy, Bounds.Width, Bounds.Height), Text = Text, Image = Image, Source = Source };
+            return new RenderItem { Bounds = new RectangleF(Bounds.X + dx, Bounds.Y + dy, Bounds.Width, Bounds.Height), Text = Text, Image = Image, Source = Source, Unit = Unit };
         }
     }
 
@@ -42,6 +43,7 @@ namespace DevExpress.XtraReports.UI
     {
         class Block { public float Height; public bool BreakBefore; public List<RenderItem> Items = new List<RenderItem>(); }
         class Context { public object Row; public List<object> All, Group; public XtraReport Report; }
+        int units;
 
         public static RenderedReport Render(XtraReport report)
         {
@@ -77,11 +79,13 @@ namespace DevExpress.XtraReports.UI
                     y += b.Height;
                     continue;
                 }
-                float cut = 0; // a band taller than a page is cut between its items
-                foreach (var it in b.Items.OrderBy(i => i.Bounds.Y))
+                float cut = 0; // a band taller than a page is cut between the bands of its subreports, or its items
+                foreach (var unit in b.Items.Select((it, n) => new { it, key = it.Unit != 0 ? it.Unit : -1 - n }).GroupBy(u => u.key, u => u.it)
+                    .OrderBy(u => u.Min(i => i.Bounds.Y)))
                 {
-                    if (y + it.Bounds.Bottom - cut > avail && y + it.Bounds.Y - cut > 0) { NewPage(); cut = it.Bounds.Y; }
-                    pages.Last().Add(it.Moved(0, y - cut));
+                    float first = unit.Min(i => i.Bounds.Y), last = unit.Max(i => i.Bounds.Bottom);
+                    if (y + last - cut > avail && y + first - cut > 0) { NewPage(); cut = first; }
+                    pages.Last().AddRange(unit.Select(i => i.Moved(0, y - cut)));
                 }
                 y += b.Height - cut;
             }
@@ -212,7 +216,12 @@ namespace DevExpress.XtraReports.UI
                     float h = 0;
                     foreach (var b in Content(s.ReportSource, null, s.ReportSource, true))
                     {
-                        items.AddRange(b.Items.Select(i => i.Moved(x, y + h)));
+                        int unit = ++units;
+                        foreach (var i in b.Items.Select(i => i.Moved(x, y + h)))
+                        {
+                            if (i.Unit == 0) i.Unit = unit;
+                            items.Add(i);
+                        }
                         h += b.Height;
                     }
                     return h;
@@ -646,7 +655,12 @@ namespace DevExpress.XtraReports.UI
         public static void Show(XtraReport report)
         {
             var doc = ReportRenderer.Render(report);
-            using (var form = new Form { Text = doc.Title, Width = 1000, Height = 760, StartPosition = FormStartPosition.CenterScreen })
+            var screen = Screen.PrimaryScreen.WorkingArea;
+            using (var form = new Form
+            {
+                Text = doc.Title, StartPosition = FormStartPosition.CenterScreen,
+                Width = Math.Min((int)doc.PageSize.Width + 60, screen.Width), Height = Math.Min((int)doc.PageSize.Height + 80, screen.Height)
+            })
             {
                 var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
                 foreach (var page in doc.Pages)
