@@ -69,5 +69,57 @@ namespace Monitoring.Tests.GMap
                 Assert.True(pb[0] - pa[0] >= 600 || pa[1] - pb[1] >= 400);
             }
         }
+        /// <summary>
+        /// Feeds mouse input to the control as Windows Forms does.
+        /// </summary>
+        class MouseMap : GMapView
+        {
+            public void Drag(int x0, int y0, int x1, int y1)
+            {
+                OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x0, y0, 0));
+                OnMouseMove(new MouseEventArgs(MouseButtons.Left, 0, x1, y1, 0));
+                OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x1, y1, 0));
+            }
+        }
+
+        [Fact]
+        public void PanDragMovesMapAndMarkersWithThePointer()
+        {
+            using (MouseMap map = new MouseMap())
+            {
+                map.Size = new System.Drawing.Size(600, 400);
+                map.Zoom = 12;
+                map.CurrentPosition = new PointLatLng(55.75, 37.62);
+                MapLayer layer = new MapLayer(map, "Objects");
+                map.Layers.Add(layer);
+                MapMarker marker = new MapMarker(Guid.NewGuid(), "", new PointLatLng(55.76, 37.64));
+                layer.Markers.Add(marker);
+                marker.UpdateLocalPosition(map);
+                MapPoint before = marker.LocalPosition;
+                PointLatLng underPointer = map.FromLocalToLatLng(400, 300);
+
+                map.CurrentTool = "Pan";
+                map.Drag(400, 300, 300, 250);
+
+                Assert.Equal(new MapPoint(before.X - 100, before.Y - 50), marker.LocalPosition);
+                Assert.Equal(new MapPoint(300, 250), map.FromLatLngToLocal(underPointer));
+                Assert.Equal(new MapPoint(300, 200), map.FromLatLngToLocal(map.CurrentPosition));
+                Assert.False(map.IsDragging);
+            }
+        }
+
+        [Fact]
+        public void ZoomStaysWithinBoundsAndEmptyFitIsRefused()
+        {
+            using (GMapView map = NewMap())
+            {
+                map.Zoom = 10;
+                map.Zoom = map.MaxZoom + 1;
+                map.Zoom = map.MinZoom - 1;
+                Assert.Equal(10, map.Zoom);
+                Assert.False(map.ZoomAndCenterPoints(new List<PointLatLng>()));
+                Assert.Equal(10, map.Zoom);
+            }
+        }
     }
 }
