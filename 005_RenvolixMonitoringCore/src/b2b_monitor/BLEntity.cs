@@ -1,5 +1,6 @@
 namespace Renvolix.Monitoring.Core.b2b_monitor
 {
+    using Renvolix.Monitoring.Core.b2b;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Xml.Serialization;

@@ -1,5 +1,6 @@
 namespace Renvolix.Monitoring.Core.b2b_monitor
 {
+    using Renvolix.Monitoring.Core.b2b;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]

@@ -1,4 +1,5 @@
 namespace Renvolix.Monitoring.Core.b2b_monitor {
+    using Renvolix.Monitoring.Core.b2b;
     using System.Xml.Serialization;
     
     
