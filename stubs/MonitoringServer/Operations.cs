@@ -195,9 +195,16 @@ namespace MonitoringServer
             log.ActionDate = actionDate.ToUniversalTime();
         }
 
-        public string GetSensorData(Guid logId, DateTime actionDate, Call c)
+        /// <summary>Api: the sensors of a log point as text. Report (id, from, to, key): the values of the sensor
+        /// named key at the transport's log points.</summary>
+        public object GetSensorData(Guid logId, DateTime actionDate, Call c)
         {
-            if (c.Service != "api") throw NotServed(c);
+            if (c.Service == "report")
+            {
+                var sensor = All<Sensor>().FirstOrDefault(s => s.Name == (string)c["key"] && s.Number != null) ?? throw new SoapFault("Датчик не найден.");
+                return Track((Guid)c["id"], (DateTime)c["from"], (DateTime)c["to"])
+                    .Select(l => new { Date = l.ActionDate, Value = (double)(l.Location.Sensors >> sensor.Number.Value & 1) }).ToArray();
+            }
             var location = Logs.FirstOrDefault(l => l.Id == logId)?.Location;
             return location == null ? null : string.Join("; ", All<Sensor>().Where(s => s.Number != null)
                 .Select(s => $"{s.Name}: {((location.Sensors >> s.Number.Value & 1) == 1 ? s.SensorOn : s.SensorOff)}"));
@@ -217,6 +224,24 @@ namespace MonitoringServer
             AddLog(new Log { Type = LogType.Command, RouteId = routeId, TransportId = route.TransportId, Info = command });
             return true;
         }
+
+        public void SetServiceMessageEventStateSensor(Guid transportId, string serviceMessage)
+        {
+            var t = All<Transport>().FirstOrDefault(x => x.Id == transportId) ?? throw new SoapFault("Транспорт не найден.");
+            t.ServiceMessage = serviceMessage;
+            t.ServiceMessageDate = DateTime.UtcNow;
+        }
+
+        /// <summary>The transport has no camera in the store: no recordings, no images.</summary>
+        public DateTime[] GetCamerasDates(Guid transportId) => new DateTime[0];
+
+        public byte[] GetImage(string cameraIP, string fileName) => null;
+
+        /// <summary>The names of the given kind (Transport, Driver, Partner, Direction, Client) among the requests finished in the period.</summary>
+        public string[] GetRequestFinishedGroups(DateTime from, DateTime to, EntityType type) => All<RequestFinished>()
+            .Where(r => r.StartDate >= from.ToUniversalTime() && r.StartDate <= to.ToUniversalTime())
+            .Select(r => Store.Get(r, type == EntityType.Client ? "ClientName" : type.ToString()) as string)
+            .Where(n => !string.IsNullOrEmpty(n)).Distinct().ToArray();
 
         public void SendError(string user, string message, string details) => Console.Error.WriteLine($"client error from {user}: {message}\n{details}");
 

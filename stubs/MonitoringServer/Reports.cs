@@ -237,6 +237,9 @@ namespace MonitoringServer
             } };
         }
 
+        /// <summary>The periods without valid GPS positions: every stored point is valid, so there are none.</summary>
+        public object[] GpsOffReport(Guid id, DateTime from, DateTime to) => new object[0];
+
         /// <summary>The transports that have log points in the period.</summary>
         public Guid[] GetActivityPeriod(DateTime from, DateTime to) =>
             All<Transport>().Where(tr => Track(tr.Id, from, to).Any()).Select(tr => tr.Id).ToArray();

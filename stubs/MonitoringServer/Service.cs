@@ -32,8 +32,7 @@ namespace MonitoringServer
             {
                 user = Authenticate(c);
                 var own = GetType().GetMethod(c.Op.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                object result = own != null ? own.Invoke(this, own.GetParameters().Select(p => p.ParameterType == typeof(Call) ? c
-                        : Store.Convert(c.Has(p.Name) ? c[p.Name] : null, p.ParameterType) ?? (p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null)).ToArray())
+                object result = own != null ? own.Invoke(this, Bind(own.GetParameters(), c))
                     : c.Op.Name.StartsWith("Get") ? Query(c)
                     : c.Op.Name.StartsWith("Save") ? Save(c)
                     : c.Op.Name.StartsWith("Delete") ? Delete(c)
@@ -41,6 +40,16 @@ namespace MonitoringServer
                 return Store.Convert(result, c.Op.Method.ReturnType);
             }
         }
+
+        /// <summary>A handler's arguments: the request's argument of the same name, else the one in the same place
+        /// among those of its type; the call itself for a Call parameter.</summary>
+        static object[] Bind(ParameterInfo[] parameters, Call c) => parameters.Select(p =>
+        {
+            if (p.ParameterType == typeof(Call)) return c;
+            object value = c.Has(p.Name) ? c[p.Name] : c.Args.Where((a, i) => c.Op.InParams[i].ParameterType == p.ParameterType)
+                .ElementAtOrDefault(parameters.Where(q => q.ParameterType == p.ParameterType).ToList().IndexOf(p));
+            return Store.Convert(value, p.ParameterType) ?? (p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null);
+        }).ToArray();
 
         /// <summary>Checks the login and password of the call's SecurityHeader, where the operation carries one.
         /// The operations of the login itself check their own arguments.</summary>

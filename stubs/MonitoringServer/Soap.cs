@@ -59,13 +59,11 @@ namespace MonitoringServer
                 var outMembers = (Method.ReturnType == typeof(void) ? new XmlReflectionMember[0]
                         : new[] { Member(Name + "Result", Method.ReturnType, Method.ReturnTypeCustomAttributes) })
                     .Concat(OutParams.Select(p => Member(p.Name, p.ParameterType, p))).ToArray();
-                var serializers = XmlSerializer.FromMappings(new XmlMapping[]
-                {
-                    importer.ImportMembersMapping(Or(attr.RequestElementName, Name), Or(attr.RequestNamespace, bindingNs), inMembers, true),
-                    importer.ImportMembersMapping(Or(attr.ResponseElementName, Name + "Response"), Or(attr.ResponseNamespace, bindingNs), outMembers, true)
-                });
-                response = serializers[1];
-                request = serializers[0];
+                // One mapping per call: mono keys a members mapping by its members, and two empty ones would clash.
+                response = XmlSerializer.FromMappings(new XmlMapping[] { importer.ImportMembersMapping(
+                    Or(attr.ResponseElementName, Name + "Response"), Or(attr.ResponseNamespace, bindingNs), outMembers, true) })[0];
+                request = XmlSerializer.FromMappings(new XmlMapping[] { importer.ImportMembersMapping(
+                    Or(attr.RequestElementName, Name), Or(attr.RequestNamespace, bindingNs), inMembers, true) })[0];
             }
         }
 

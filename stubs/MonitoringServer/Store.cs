@@ -76,6 +76,7 @@ namespace MonitoringServer
                 return array;
             }
             if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(type)) return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+            if (type.IsValueType) return Activator.CreateInstance(type);
             if (type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return null;
             var copy = Activator.CreateInstance(type);
             foreach (var p in type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
