@@ -23,15 +23,11 @@ using DevExpress.Utils;
 using Renvolix.TELRILIX.Monitoring.Controls;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Core.b2b.Services.Query;
-using Renvolix.Monitoring.Core.b2b.Http.Query;
 using System.Threading;
 using Renvolix.TELRILIX.Monitoring.Controls.UserMessage;
 using DevExpress.XtraBars;
 using System.Xml.Serialization;
 using Renvolix.TELRILIX.Monitoring.Properties;
-using Renvolix.Monitoring.Core.Tasks.Status;
-using Renvolix.Monitoring.Core.Tasks;
 using Renvolix.TELRILIX.Monitoring.Controls.Transport;
 using Renvolix.TELRILIX.Monitoring.Controls.Route;
 using Renvolix.TELRILIX.Monitoring.Controls.Route.Wizard.RouteCreateType;
@@ -40,7 +36,6 @@ using Renvolix.TELRILIX.Monitoring.Controls.MonitoredObject;
 using Renvolix.TELRILIX.Monitoring.Controls.User;
 using GMap.NET.MapProviders;
 using GMap.NET;
-using Renvolix.Monitoring.Core.b2b.Routes;
 using Renvolix.Locator.TrackMan;
 
 namespace Renvolix.TELRILIX.Monitoring

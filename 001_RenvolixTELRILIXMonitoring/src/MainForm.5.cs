@@ -23,7 +23,6 @@ using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 using Renvolix.TELRILIX.Monitoring.Controls.Route.Work;
 using Renvolix.TELRILIX.Monitoring.Controls.SensorTemplate;
-using Renvolix.TELRILIX.Monitoring.Network;
 using Renvolix.TELRILIX.Monitoring.Controls.Category;
 using Renvolix.TELRILIX.Monitoring.Controls.ObjectImport;
 using Renvolix.TELRILIX.Monitoring.Controls.Log;

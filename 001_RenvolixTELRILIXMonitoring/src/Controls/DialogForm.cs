@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Core.Util;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls
 {

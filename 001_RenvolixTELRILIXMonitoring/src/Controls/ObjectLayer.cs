@@ -1,7 +1,6 @@
 using GMap.NET;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Core.logging;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Renvolix.TELRILIX.Monitoring.Controls.Route.Classes;
 using Renvolix.TELRILIX.Monitoring.Controls.Route.Interfaces;
-using Renvolix.TELRILIX.Monitoring.Source.Controls.MapControl.Classes;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls
 {

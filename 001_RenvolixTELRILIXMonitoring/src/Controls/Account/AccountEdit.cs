@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Renvolix.Monitoring.Controls;
 using Renvolix.Monitoring.Core.b2b;
 using Renvolix.TELRILIX.Monitoring.Properties;
 using System.Web;

@@ -9,7 +9,6 @@ using Renvolix.TELRILIX.Monitoring.Properties;
 using Renvolix.TELRILIX.Monitoring.Controls.Transport;
 using DevExpress.XtraEditors;
 using Renvolix.Monitoring.Core;
-using Renvolix.Monitoring.Core.SystemDirectories;
 using Renvolix.TELRILIX.Monitoring.Controls.Route;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.AllTransportRoutes

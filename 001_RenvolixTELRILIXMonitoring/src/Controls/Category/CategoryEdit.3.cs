@@ -10,8 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using Renvolix.Monitoring.Core;
-using Renvolix.Monitoring.Core.Containers;
-using Renvolix.Monitoring.Core.Services;
 using Renvolix.Monitoring.Core.b2b;
 using log4net;
 using DevExpress.XtraEditors.DXErrorProvider;

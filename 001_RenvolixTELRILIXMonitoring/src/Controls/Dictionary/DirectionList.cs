@@ -4,21 +4,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using Renvolix.Telrilix.Print.Controls.PrintView.RepositoryItems;
-using Renvolix.TELRILIX.Monitoring.Services;
-using Renvolix.TELRILIX.Monitoring.Services.Reports;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Core.c2c;
-using Renvolix.Monitoring.Core.Exception;
-using Renvolix.Monitoring.Core.Helper;
-using Renvolix.Service.Common;
 using Renvolix.Monitoring.Reports;
 using Renvolix.Telrilix.Print.Controls;
 using Renvolix.TELRILIX.Monitoring.Controls.Dictionary.Editors;
 using System.Linq;
 using DevExpress.XtraBars;
-using Renvolix.Monitoring.Core.TrackMan.Entity.Order;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Dictionary
 {

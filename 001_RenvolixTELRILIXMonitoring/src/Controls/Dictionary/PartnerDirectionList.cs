@@ -5,12 +5,10 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
-using Renvolix.Service.Common;
 using Renvolix.Monitoring.Core;
 using System.Collections.Concurrent;
 using DevExpress.XtraEditors.Repository;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Core.Exception;
 using DevExpress.XtraBars;
 using Renvolix.TELRILIX.Monitoring.Controls.Contracts;
 using Renvolix.TELRILIX.Monitoring.Controls.Dictionary.Editors;

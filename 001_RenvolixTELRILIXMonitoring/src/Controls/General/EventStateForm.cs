@@ -13,7 +13,6 @@ using Renvolix.TELRILIX.Monitoring.Controls.Log;
 using Renvolix.TELRILIX.Monitoring.Properties;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Core.b2b.ClientServerChanges;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,8 +1,3 @@
-using Renvolix.Core;
-using Renvolix.Core.SecurityLayer.Monitoring;
-using Renvolix.Belvatix.GIS;
-using Renvolix.Belvatix.ICCS;
-using Renvolix.Belvatix.ICCS.Monitoring;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.GpsLabel
 {

@@ -1,7 +1,6 @@
 using Renvolix.TELRILIX.Monitoring.Utils;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Monitoring.Utils;
 using System;
 using System.Drawing;
 using System.IO;

@@ -9,8 +9,6 @@ using Renvolix.TELRILIX.Monitoring.Controls;
 using Renvolix.TELRILIX.Monitoring.Properties;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Core.Map;
-using Renvolix.Monitoring.Reports.Controls;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using Renvolix.TELRILIX.Monitoring.Controls.TrackMan;

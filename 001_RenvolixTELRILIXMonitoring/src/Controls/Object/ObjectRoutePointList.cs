@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using System.Collections.Generic;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Core.Util;
 using DevExpress.Data;
 using Renvolix.TELRILIX.Monitoring.Properties;
 using Renvolix.TELRILIX.Monitoring.Controls.Route;

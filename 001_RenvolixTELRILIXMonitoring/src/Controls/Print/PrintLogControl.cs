@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using Renvolix.TELRILIX.Monitoring.Controls.Transport.Info;
 using Renvolix.Telrilix.Print;
 using Renvolix.Telrilix.Print.Data;
-using Renvolix.TELRILIX.Administration.Controls;
 using Renvolix.Monitoring.Core;
 using LogType = Renvolix.Monitoring.Core.b2b.LogType;
-using Renvolix.Monitoring.Core.Integration;
 
 // ReSharper disable once CheckNamespace
 namespace Renvolix.TELRILIX.Monitoring.Controls.Print

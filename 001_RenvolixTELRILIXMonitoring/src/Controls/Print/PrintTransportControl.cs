@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Renvolix.Monitoring.Core;
-using Renvolix.TELRILIX.Monitoring.Classes;
 using Renvolix.TELRILIX.Monitoring.Controls;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Print

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.Monitoring.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using Renvolix.TELRILIX.Monitoring.Core.b2b;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 {

@@ -21,7 +21,6 @@ using Renvolix.TELRILIX.Monitoring.Controls.Device.Sensor;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Layout;
-using Renvolix.Monitoring.Core.NetFramework;
 using DevExpress.XtraEditors.Repository;
 using Renvolix.TELRILIX.Monitoring.Properties;
 using System.Timers;

@@ -8,7 +8,6 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
     using Renvolix.Monitoring.Core;
     using Renvolix.Monitoring.Core.b2b;
     using Renvolix.TELRILIX.Monitoring.Properties;
-    using Renvolix.TELRILIX.Resources;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.Utils;

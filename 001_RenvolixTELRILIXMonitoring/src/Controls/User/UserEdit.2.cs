@@ -6,8 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using Renvolix.Monitoring.Core;
 using System.Collections;
 using System.Drawing;
-using Renvolix.Monitoring.Controls;
-using Renvolix.TELRILIX.Reports;
 using System.Windows.Forms;
 using Renvolix.Monitoring.Reports;
 using Renvolix.Telrilix.Print;

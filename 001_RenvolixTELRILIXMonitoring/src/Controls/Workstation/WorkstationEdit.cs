@@ -6,7 +6,6 @@ using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout.Utils;
-using Renvolix.Telrilix.Monitoring.Core;
 using DevExpress.XtraEditors.Mask;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Workstation
