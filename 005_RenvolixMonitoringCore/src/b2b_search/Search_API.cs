@@ -70,6 +70,18 @@ namespace Renvolix.Monitoring.Core.b2b_search {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Search", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public SearchResult[] Search(string address, double lon, double lat, int providerId, int localeId) {
+            object[] results = this.Invoke("Search", new object[] {
+                        address,
+                        lon,
+                        lat,
+                        providerId,
+                        localeId});
+            return ((SearchResult[])(results[0]));
+        }
+        
+        /// <remarks/>
         public void SearchAsync(string address, double lon, double lat, int providerId, int localeId, object userState) {
             if ((this.SearchOperationCompleted == null)) {
                 this.SearchOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSearchOperationCompleted);
@@ -87,6 +99,18 @@ namespace Renvolix.Monitoring.Core.b2b_search {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.SearchCompleted(this, new SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SearchOnline", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public SearchResult[] SearchOnline(string address, double lon, double lat, int providerId, int localeId) {
+            object[] results = this.Invoke("SearchOnline", new object[] {
+                        address,
+                        lon,
+                        lat,
+                        providerId,
+                        localeId});
+            return ((SearchResult[])(results[0]));
         }
         
         /// <remarks/>
