@@ -83,8 +83,8 @@ namespace Monitoring.Tests.Server
         [Fact]
         public void OperationTheServerDoesNotServeAnswersAFault()
         {
-            var ex = Assert.ThrowsAny<SoapException>(() => Api().GetRequestFinishedGroups(DateTime.UtcNow, DateTime.UtcNow, EntityType.Request));
-            Assert.Contains("GetRequestFinishedGroups", ex.Message);
+            var ex = Assert.ThrowsAny<SoapException>(() => Api().DownloadRI_FileContent(1));
+            Assert.Contains("DownloadRI_FileContent", ex.Message);
         }
     }
 }
