@@ -756,11 +756,11 @@ namespace Renvolix.Monitoring.Core.b2b {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetLogsByTransportAsReport", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
-        public Log[] GetLogsByTransportAsReport(System.Guid id, System.DateTime utcFrom, System.DateTime utcTo) {
+        public Log[] GetLogsByTransportAsReport(System.Guid transportId, System.DateTime from, System.DateTime to) {
             object[] results = this.Invoke("GetLogsByTransportAsReport", new object[] {
-                        id,
-                        utcFrom,
-                        utcTo});
+                        transportId,
+                        from,
+                        to});
             return ((Log[])(results[0]));
         }
         
