@@ -132,6 +132,15 @@ namespace Renvolix.Monitoring.Core
         public void Start()
         {
             started = true;
+            if (lastLogId < 0)
+                try
+                {
+                    lastLogId = api.GetLastLogId();
+                }
+                catch (Exception ex)
+                {
+                    logger.Error("Ошибка получения номера последней записи журнала", ex);
+                }
             Run();
         }
 
