@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors
 
             Action pick = () =>
             {
-                object row = view.GetRow(view.FocusedRowHandle);
+                object row = view.FocusedRowHandle >= 0 ? view.GetRow(view.FocusedRowHandle) : null;
                 if (row != null) AcceptPopupValue(Properties.GetKeyValue(row));
             };
             RowClickEventHandler click = (s, e) => { if (e.Button == MouseButtons.Left) pick(); };

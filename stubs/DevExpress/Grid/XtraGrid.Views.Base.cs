@@ -211,7 +211,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class PrintInitializeEventArgs : EventArgs
     {
         public PrintInitializeEventArgs(object printingSystem) { PrintingSystem = printingSystem; }
-        /// <summary>The printing system of the preview (a DevExpress.XtraPrinting.PrintingSystemBase when that stand-in is built in).</summary>
+        /// <summary>The printing system of the preview (a DevExpress.XtraPrinting.PrintingSystemBase): its page settings apply.</summary>
         public object PrintingSystem { get; private set; }
     }
 }

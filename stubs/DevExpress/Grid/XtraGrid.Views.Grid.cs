@@ -550,9 +550,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowCount { get { EnsureData(); return visible.Count; } }
         public int DataRowCount { get { EnsureData(); return dataRows.Count; } }
 
+        /// <summary>The list object of a data row; for a group row, that of its first data row.</summary>
         public object GetRow(int rowHandle)
         {
             EnsureData();
+            if (IsGroupRowCore(rowHandle)) rowHandle = DataRowsOf(rowHandle).DefaultIfEmpty(Invalid).First();
             if (rowHandle < 0 || rowHandle >= dataRows.Count) return null;
             return list[dataRows[rowHandle]];
         }
@@ -836,8 +838,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             var keep = SortInfo.Take(GroupCount).ToList();
             var g = keep.FirstOrDefault(k => k.Column == column);
             if (g != null) { g.SortOrder = order; OnSortChanged(); return; }
-            SortInfo.Clear();
-            SortInfo.AddRange(keep.Concat(new[] { new GridColumnSortInfo(column, order) }).ToArray());
+            initCount++;
+            try
+            {
+                SortInfo.Clear();
+                SortInfo.AddRange(keep.Concat(new[] { new GridColumnSortInfo(column, order) }).ToArray());
+            }
+            finally { initCount--; }
+            OnSortChanged();
         }
         #endregion
 
@@ -1648,11 +1656,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ShowPrintPreview()
         {
             EnsureData();
-            object ps = GridPrinting.CreatePrintingSystem();
+            var ps = new DevExpress.XtraPrinting.PrintingSystemBase();
             PrintInitialize?.Invoke(this, new PrintInitializeEventArgs(ps));
-            using (var doc = new GridPrinting(this, ps).CreateDocument())
-            using (var dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700 })
-                dlg.ShowDialog(GridControl?.FindForm());
+            new GridPrinting(this, ps).ShowPreview(GridControl?.FindForm());
         }
 
         internal List<int> PrintRows { get { EnsureData(); return visible.ToList(); } }

@@ -306,53 +306,89 @@ namespace DevExpress.XtraGrid
     internal class GridPrinting
     {
         readonly GridView view;
-        readonly object printingSystem;
+        readonly DevExpress.XtraPrinting.PrintingSystemBase printingSystem;
         List<int> rows;
         List<DevExpress.XtraGrid.Columns.GridColumn> columns;
         int next;
+        bool landscape;
+        System.Drawing.Printing.Margins margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
 
-        public GridPrinting(GridView view, object printingSystem)
+        public GridPrinting(GridView view, DevExpress.XtraPrinting.PrintingSystemBase printingSystem)
         {
             this.view = view;
             this.printingSystem = printingSystem;
         }
 
-        /// <summary>The printing system of the reports stand-in, when it is built into this assembly.</summary>
-        public static object CreatePrintingSystem()
+        /// <summary>Page settings in hundredths of an inch, as at 100 dpi.</summary>
+        void ReadPageSettings()
         {
-            var type = typeof(GridControl).Assembly.GetType("DevExpress.XtraPrinting.PrintingSystemBase");
-            if (type == null || type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return null;
-            try { return Activator.CreateInstance(type); } catch (Exception) { return null; }
+            var settings = printingSystem.PageSettings;
+            landscape = settings.Landscape;
+            margins = new System.Drawing.Printing.Margins(settings.LeftMargin, settings.RightMargin, settings.TopMargin, settings.BottomMargin);
         }
 
-        static object Get(object o, string name)
+        /// <summary>The pages (A4 at 100 dpi), drawn without a printer.</summary>
+        public List<Bitmap> RenderPages()
         {
-            var p = o?.GetType().GetProperty(name);
-            return p == null ? null : p.GetValue(o, null);
+            ReadPageSettings();
+            printingSystem.OnBeforeBuildPages();
+            rows = view.PrintRows;
+            columns = view.PrintColumns;
+            next = 0;
+            var size = landscape ? new Size(1169, 827) : new Size(827, 1169);
+            var area = new Rectangle(margins.Left, margins.Top, size.Width - margins.Left - margins.Right, size.Height - margins.Top - margins.Bottom);
+            var pages = new List<Bitmap>();
+            bool more = true;
+            while (more && pages.Count < 500)
+            {
+                var page = new Bitmap(size.Width, size.Height);
+                using (var g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    more = DrawPage(g, area);
+                }
+                pages.Add(page);
+            }
+            printingSystem.OnAfterBuildPages();
+            return pages;
         }
 
+        /// <summary>A document that prints the same pages on a printer.</summary>
         public System.Drawing.Printing.PrintDocument CreateDocument()
         {
+            ReadPageSettings();
             var doc = new System.Drawing.Printing.PrintDocument { DocumentName = view.Name };
-            var settings = Get(printingSystem, "PageSettings");
-            if (settings != null)
-            {
-                if (Get(settings, "Landscape") is bool) doc.DefaultPageSettings.Landscape = (bool)Get(settings, "Landscape");
-                var margins = doc.DefaultPageSettings.Margins;
-                if (Get(settings, "LeftMargin") is int) margins.Left = (int)Get(settings, "LeftMargin");
-                if (Get(settings, "RightMargin") is int) margins.Right = (int)Get(settings, "RightMargin");
-                if (Get(settings, "TopMargin") is int) margins.Top = (int)Get(settings, "TopMargin");
-                if (Get(settings, "BottomMargin") is int) margins.Bottom = (int)Get(settings, "BottomMargin");
-            }
+            doc.DefaultPageSettings.Landscape = landscape;
+            doc.DefaultPageSettings.Margins = margins;
             doc.BeginPrint += (s, e) => { rows = view.PrintRows; columns = view.PrintColumns; next = 0; };
-            doc.PrintPage += PrintPage;
+            doc.PrintPage += (s, e) => e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds);
             return doc;
         }
 
-        void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        /// <summary>Shows the pages in a window with a print button.</summary>
+        public void ShowPreview(IWin32Window owner)
         {
-            var g = e.Graphics;
-            var area = e.MarginBounds;
+            var pages = RenderPages();
+            using (var form = new Form { Text = "Предварительный просмотр", Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false })
+            {
+                var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+                foreach (var p in pages)
+                    panel.Controls.Add(new PictureBox { Image = p, Size = p.Size, Margin = new Padding(10) });
+                var print = new Button { Text = "Печать", Dock = DockStyle.Top, Height = 28 };
+                print.Click += (s, e) =>
+                {
+                    try { using (var doc = CreateDocument()) doc.Print(); }
+                    catch (Exception ex) { MessageBox.Show(form, ex.Message, form.Text); }
+                };
+                form.Controls.Add(panel);
+                form.Controls.Add(print);
+                form.ShowDialog(owner);
+            }
+            foreach (var p in pages) p.Dispose();
+        }
+
+        bool DrawPage(Graphics g, Rectangle area)
+        {
             var font = view.AppearancePrint.Row.Options.UseFont && view.AppearancePrint.Row.Font != null ? view.AppearancePrint.Row.Font : view.GridControl?.Font ?? Control.DefaultFont;
             using (var bold = new Font(font, FontStyle.Bold))
             {
@@ -378,7 +414,7 @@ namespace DevExpress.XtraGrid
                     if (handle >= 0)
                         for (int i = 0; i < columns.Count; i++)
                             h = Math.Max(h, g.MeasureString(view.PrintText(handle, columns[i]), font, (int)Math.Max(1, widths[i] - 4)).Height + 6);
-                    if (y + h > area.Bottom && y > area.Top + headerHeight) { e.HasMorePages = true; return; }
+                    if (y + h > area.Bottom && y > area.Top + headerHeight) return true;
                     x = area.Left;
                     if (handle < 0)
                         g.DrawString(view.PrintText(handle, null), bold, Brushes.Black, new RectangleF(x + 2, y + 3, area.Width - 4, h - 4), format);
@@ -392,7 +428,7 @@ namespace DevExpress.XtraGrid
                     y += h;
                     next++;
                 }
-                e.HasMorePages = false;
+                return false;
             }
         }
     }
