@@ -491,6 +491,7 @@ namespace DevExpress.XtraBars
             }
         }
         public bool BindableChecked { get => Checked; set => Checked = value; }
+        public bool Down { get => Checked; set => Checked = value; }
 
         internal override BarItemLink NewLink(bool beginGroup) => new BarCheckItemLink(this, beginGroup);
 
@@ -594,7 +595,7 @@ namespace DevExpress.XtraBars
             host.Caption.Text = style == BarItemPaintStyle.Caption || style == BarItemPaintStyle.CaptionGlyph ? Caption : "";
             host.Caption.Image = style == BarItemPaintStyle.Caption ? null : CurrentImage;
             host.Caption.ImageAlign = ContentAlignment.MiddleLeft;
-            host.Caption.TextAlign = ContentAlignment.MiddleRight;
+            host.Caption.TextAlign = ContentAlignment.MiddleLeft;
             if (ItemFont != null) host.Control.Font = ItemFont;
             host.ToolTipText = Hint;
             host.Enabled = Enabled;
