@@ -231,7 +231,7 @@ namespace Renvolix.Monitoring.Core
         public CoreBindingList<User> GetUsersApi()
         {
             CoreBindingList<User> list = new CoreBindingList<User>();
-            Merge(list, api.GetUsers());
+            Fill(list, api.GetUsers());
             return list;
         }
 

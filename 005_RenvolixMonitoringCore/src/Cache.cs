@@ -239,7 +239,7 @@ namespace Renvolix.Monitoring.Core
                 if (lists.TryGetValue(key, out e))
                     return (TList)e.List;
             TList list = new TList();
-            Merge(list, load());
+            Fill(list, load());
             return (TList)Register(key, list, load, allAccounts);
         }
 
@@ -275,7 +275,7 @@ namespace Renvolix.Monitoring.Core
                     return found;
             }
             FilterBindingList<T> list = new FilterBindingList<T> { FilterParams = new FilterParams(p), FilterComparer = comparer };
-            Merge(list, load());
+            Fill(list, load());
             if (refresh != null)
                 viewRefresh.Add(list, o => refresh((FilterBindingList<T>)o));
             lock (views)
@@ -361,6 +361,16 @@ namespace Renvolix.Monitoring.Core
                 Singleton<Cache>.Instance.Copy(old, item);
                 list.ResetItem(old);
             }
+        }
+
+        /// <summary>Заполняет новый, ещё никому не отданный список: без ListChanged и без обращения к окну.</summary>
+        private static void Fill<T>(CoreBindingList<T> list, IEnumerable<T> items) where T : Entity
+        {
+            list.RaiseListChangedEvents = false;
+            foreach (T item in items ?? new T[0])
+                if (item != null)
+                    list.Add(item);
+            list.RaiseListChangedEvents = true;
         }
 
         /// <summary>Приводит список к свежим данным: новые добавляет, изменённые обновляет на месте, пропавшие удаляет.</summary>
