@@ -36,7 +36,7 @@ namespace MonitoringServer
             while (true)
             {
                 var context = listener.GetContext();
-                ThreadPool.QueueUserWorkItem(_ => Soap.Serve(context, operations, service.Handle));
+                ThreadPool.QueueUserWorkItem(_ => Soap.Serve(context, operations, service.Handle, store));
             }
         }
     }

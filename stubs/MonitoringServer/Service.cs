@@ -15,7 +15,7 @@ namespace MonitoringServer
     public partial class Service
     {
         readonly Store store;
-        /// <summary>The user whose credentials the current call carries (calls are served one at a time).</summary>
+        /// <summary>The user whose credentials the current call carries (Soap.Serve runs one call at a time).</summary>
         User user;
 
         public Service(Store store) { this.store = store; }
@@ -28,17 +28,14 @@ namespace MonitoringServer
 
         public object Handle(Call c)
         {
-            lock (store)
-            {
-                user = Authenticate(c);
-                var own = GetType().GetMethod(c.Op.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                object result = own != null ? own.Invoke(this, Bind(own.GetParameters(), c))
-                    : c.Op.Name.StartsWith("Get") ? Query(c)
-                    : c.Op.Name.StartsWith("Save") ? Save(c)
-                    : c.Op.Name.StartsWith("Delete") ? Delete(c)
-                    : throw NotServed(c);
-                return Store.Convert(result, c.Op.Method.ReturnType);
-            }
+            user = Authenticate(c);
+            var own = GetType().GetMethod(c.Op.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            object result = own != null ? own.Invoke(this, Bind(own.GetParameters(), c))
+                : c.Op.Name.StartsWith("Get") ? Query(c)
+                : c.Op.Name.StartsWith("Save") ? Save(c)
+                : c.Op.Name.StartsWith("Delete") ? Delete(c)
+                : throw NotServed(c);
+            return Store.Convert(result, c.Op.Method.ReturnType);
         }
 
         /// <summary>A handler's arguments: the request's argument of the same name, else the one in the same place

@@ -112,8 +112,9 @@ namespace MonitoringServer
             return result;
         }
 
-        /// <summary>Answers one HTTP request: finds the operation, reads it, lets the handler run it, writes the result or a fault.</summary>
-        public static void Serve(HttpListenerContext context, Dictionary<string, Operation> operations, Func<Call, object> handler)
+        /// <summary>Answers one HTTP request: finds the operation, reads it, lets the handler run it, writes the result or a fault.
+        /// The handler runs and its result is written under the gate, one call at a time.</summary>
+        public static void Serve(HttpListenerContext context, Dictionary<string, Operation> operations, Func<Call, object> handler, object gate)
         {
             var response = context.Response;
             try
@@ -142,10 +143,15 @@ namespace MonitoringServer
                     Args = wrapper == null ? new object[op.InParams.Length] : op.ReadRequest(new XmlNodeReader(wrapper)),
                     Headers = doc.SelectNodes("/soap:Envelope/soap:Header/*", ns).Cast<XmlElement>().Select(h => ReadHeader(op, h)).Where(h => h != null).ToArray()
                 };
-                object result = handler(call);
-                var values = (op.Method.ReturnType == typeof(void) ? new object[0] : new[] { result })
-                    .Concat(op.OutParams.Select(p => call.Out.TryGetValue(p.Name, out object v) ? v : null)).ToArray();
-                Write(response, 200, "text/xml; charset=utf-8", Message(w => op.WriteResponse(w, values)));
+                byte[] reply;
+                lock (gate)
+                {
+                    object result = handler(call);
+                    var values = (op.Method.ReturnType == typeof(void) ? new object[0] : new[] { result })
+                        .Concat(op.OutParams.Select(p => call.Out.TryGetValue(p.Name, out object v) ? v : null)).ToArray();
+                    reply = Message(w => op.WriteResponse(w, values));
+                }
+                Write(response, 200, "text/xml; charset=utf-8", reply);
             }
             catch (Exception ex)
             {
@@ -172,9 +178,14 @@ namespace MonitoringServer
             Type type = op.HeaderTypes.FirstOrDefault(t => t.Name == element.LocalName
                 || t.GetCustomAttribute<XmlRootAttribute>()?.ElementName == element.LocalName);
             if (type == null) return null;
-            var root = new XmlRootAttribute(element.LocalName) { Namespace = element.NamespaceURI };
-            return new XmlSerializer(type, root).Deserialize(new XmlNodeReader(element));
+            XmlSerializer serializer;
+            lock (headers)
+                if (!headers.TryGetValue(type, out serializer))
+                    headers[type] = serializer = new XmlSerializer(type, new XmlRootAttribute(element.LocalName) { Namespace = element.NamespaceURI });
+            return serializer.Deserialize(new XmlNodeReader(element));
         }
+
+        static readonly Dictionary<Type, XmlSerializer> headers = new Dictionary<Type, XmlSerializer>();
 
         static byte[] Message(Action<XmlWriter> body)
         {
