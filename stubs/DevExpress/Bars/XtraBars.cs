@@ -157,7 +157,7 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal Bars(BarManager manager) { this.manager = manager; }
-        public new void Add(Bar bar) { base.Add(bar); bar.Manager = manager; }
+        public new void Add(Bar bar) { base.Add(bar); bar.Manager = manager; if (manager.Built) bar.Rebuild(); }
         public new void AddRange(IEnumerable<Bar> bars) { foreach (var b in bars) Add(b); }
     }
 
@@ -193,6 +193,7 @@ namespace DevExpress.XtraBars
         public void EndInit() { initializing = false; Build(); }
 
         internal void EnsureBuilt() { if (!built && !initializing) Build(); }
+        internal bool Built => built && !initializing;
 
         internal void Build()
         {
@@ -371,7 +372,7 @@ namespace DevExpress.XtraBars
         internal virtual void UpdateStripItem(ToolStripItem ti, BarItemLink link, bool inMenu)
         {
             ti.Text = caption;
-            ti.ToolTipText = string.IsNullOrEmpty(hint) ? null : hint;
+            ti.ToolTipText = !string.IsNullOrEmpty(hint) ? hint : SuperTip != null && !SuperTip.IsEmpty ? SuperTip.ToString() : null;
             ti.Enabled = enabled;
             ti.Available = visibility != BarItemVisibility.Never;
             var image = CurrentImage;

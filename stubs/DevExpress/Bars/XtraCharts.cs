@@ -56,10 +56,8 @@ namespace DevExpress.XtraCharts
     public class SeriesPoint
     {
         public SeriesPoint() { }
-        public SeriesPoint(DateTime argument, params double[] values) { DateTimeArgument = argument; Values = values; }
-        public SeriesPoint(double argument, params double[] values) { NumericalArgument = argument; Values = values; }
         public DateTime DateTimeArgument { get; set; }
-        public double NumericalArgument { get; set; }
+        internal double NumericalArgument { get; set; }
         public double[] Values { get; set; } = new double[0];
     }
 
@@ -209,8 +207,7 @@ namespace DevExpress.XtraCharts
         public int Count => list.Count;
         public Series this[int index] => list[index];
         public void Add(Series series) { list.Add(series); Changed(); }
-        public void AddRange(Series[] series) { list.AddRange(series); Changed(); }
-        public void Remove(Series series) { list.Remove(series); Changed(); }
+        internal void AddRange(Series[] series) { list.AddRange(series); Changed(); }
         public void Clear() { list.Clear(); Changed(); }
         public void BeginUpdate() { updating++; }
         public void EndUpdate() { if (updating > 0 && --updating == 0) Changed(); }

@@ -67,7 +67,6 @@ namespace DevExpress.XtraNavBar
         public Image LargeImage { get; set; }
         public Image SmallImage { get; set; }
         public int SmallImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
     }
 
     public class NavBarGroupCollection : List<NavBarGroup>
@@ -76,17 +75,15 @@ namespace DevExpress.XtraNavBar
         internal NavBarGroupCollection(NavBarControl owner) { this.owner = owner; }
         public new void Add(NavBarGroup group) { base.Add(group); group.NavBar = owner; owner.Changed(); }
         public new void AddRange(IEnumerable<NavBarGroup> groups) { foreach (var g in groups) { base.Add(g); g.NavBar = owner; } owner.Changed(); }
-        public NavBarGroup this[string name] => this.FirstOrDefault(g => g.Name == name);
+        internal NavBarGroup Find(string name) => this.FirstOrDefault(g => g.Name == name);
     }
 
     public class NavBarGroup : Component
     {
         string caption; bool visible = true;
         public NavBarGroup() { }
-        public NavBarGroup(string caption) { this.caption = caption; }
         public NavBarControl NavBar { get; internal set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
         public string Caption { get => caption; set { caption = value; NavBar?.Changed(); } }
         public bool Visible { get => visible; set { visible = value; NavBar?.Changed(); } }
         public bool Expanded { get; set; }
@@ -123,7 +120,6 @@ namespace DevExpress.XtraNavBar
         public OptionsNavPane OptionsNavPane { get; }
         public NavBarAppearances Appearance { get; } = new NavBarAppearances();
         public ImageCollection LargeImages { get; set; }
-        public ImageCollection SmallImages { get; set; }
         public NavBarViewKind PaintStyleKind { get; set; }
         public bool StoreDefaultPaintStyleName { get; set; }
         public string ContentButtonHint { get; set; }
@@ -233,10 +229,10 @@ namespace DevExpress.XtraNavBar
             if (int.TryParse((string)root.Attribute("ExpandedWidth"), out int width) && width > 0) OptionsNavPane.ExpandedWidth = width;
             foreach (var g in root.Elements("Group"))
             {
-                var group = Groups[(string)g.Attribute("Name")];
+                var group = Groups.Find((string)g.Attribute("Name"));
                 if (group != null && bool.TryParse((string)g.Attribute("Expanded"), out bool expanded)) group.Expanded = expanded;
             }
-            var active = Groups[(string)root.Attribute("Active") ?? ""];
+            var active = Groups.Find((string)root.Attribute("Active") ?? "");
             if (active != null) ActiveGroup = active;
             if (Enum.TryParse((string)root.Attribute("State"), out NavPaneState state)) OptionsNavPane.NavPaneState = state;
             Changed();

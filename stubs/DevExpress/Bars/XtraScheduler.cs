@@ -69,7 +69,6 @@ namespace DevExpress.XtraScheduler
         public DayOfWeek FirstDayOfWeek { get => firstDay; set { firstDay = value; Invalidate(); } }
         public event CustomDrawDayNumberCellEventHandler CustomDrawDayNumberCell;
         public event EventHandler EditDateModified;
-        public event EventHandler EditValueChanged;
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -87,7 +86,6 @@ namespace DevExpress.XtraScheduler
                 start = end = value.Date;
                 month = new DateTime(start.Year, start.Month, 1);
                 Invalidate();
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
         public object EditValue { get => DateTime; set { if (value is DateTime d) DateTime = d; } }
@@ -184,7 +182,6 @@ namespace DevExpress.XtraScheduler
             dragging = false;
             if (start.Month != month.Month && start == end) month = new DateTime(start.Year, start.Month, 1);
             Invalidate();
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
             EditDateModified?.Invoke(this, EventArgs.Empty);
         }
     }
@@ -198,7 +195,6 @@ namespace DevExpress.XtraScheduler.Native
         public TimeInterval(DateTime start, DateTime end) { Start = start; End = end; }
         public DateTime Start { get; }
         public DateTime End { get; }
-        public TimeSpan Duration => End - Start;
 
         /// <summary>The moments from Start to End, stepMinutes apart, for a time-line track bar.</summary>
         public List<DateTime> CalculateRangeForTrackBar(int stepMinutes)

@@ -46,9 +46,7 @@ namespace DevExpress.XtraTab
         readonly XtraTabControl owner;
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
         public new void Add(XtraTabPage page) { base.Add(page); owner.Attach(page); }
-        public XtraTabPage Add(string text) { var page = new XtraTabPage { Text = text }; Add(page); return page; }
         public new void AddRange(IEnumerable<XtraTabPage> pages) { foreach (var p in pages) Add(p); }
-        public new void Remove(XtraTabPage page) { base.Remove(page); owner.Detach(page); }
     }
 
     public class XtraTabControl : Control, ISupportInitialize
@@ -92,25 +90,11 @@ namespace DevExpress.XtraTab
             }
         }
 
-        public int SelectedTabPageIndex
-        {
-            get => selected == null ? -1 : TabPages.IndexOf(selected);
-            set => SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null;
-        }
-
         internal void Attach(XtraTabPage page)
         {
             page.TabControl = this;
             if (!Controls.Contains(page)) Controls.Add(page);
             if (selected == null && page.PageVisible) selected = page;
-            Arrange();
-        }
-
-        internal void Detach(XtraTabPage page)
-        {
-            Controls.Remove(page);
-            page.TabControl = null;
-            if (selected == page) SelectedTabPage = TabPages.FirstOrDefault(p => p.PageVisible);
             Arrange();
         }
 
