@@ -118,5 +118,35 @@ namespace Monitoring.Tests.Cache
             cache.Stop();
             Assert.False(cache.IsStarted);
         }
+        [Fact]
+        public void SavedDeviceJoinsTheFilteredListOfItsTransportOnly()
+        {
+            Login();
+            Transport[] transports = cache.GetTransports(true).Take(2).ToArray();
+            FilterBindingList<TransportDevice> first = cache.GetTransportDevices(transports[0].Id);
+            FilterBindingList<TransportDevice> second = cache.GetTransportDevices(transports[1].Id);
+            Assert.Same(first, cache.GetTransportDevices(transports[0].Id));
+
+            var device = new TransportDevice { TransportId = transports[0].Id, Identity = "350000000000001", DeviceId = cache.GetDevices()[0].Id };
+            Guid id = cache.SaveTransportDevice(device);
+            Assert.NotNull(first.GetByKey(id));
+            Assert.Null(second.GetByKey(id));
+
+            device.TransportId = transports[1].Id;
+            cache.SaveTransportDevice(device);
+            Assert.Null(first.GetByKey(id));
+            Assert.NotNull(second.GetByKey(id));
+        }
+
+        [Fact]
+        public void AnotherAccountGetsItsOwnLists()
+        {
+            User user = Login().Item1;
+            Transports before = cache.GetTransports(true);
+
+            cache.UserChangeAccount(user.AccountId.Value);
+
+            Assert.NotSame(before, cache.GetTransports(true));
+        }
     }
 }
