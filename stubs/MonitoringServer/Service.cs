@@ -74,10 +74,9 @@ namespace MonitoringServer
         object Query(Call c)
         {
             Type returns = c.Op.Method.ReturnType, type = ElementType(returns);
-            if (!store.Items.ContainsKey(type.Name) && Store.Prop(type, "Id") == null && store.ModelType(type.Name) == null)
-                throw NotServed(c);
+            if (store.ModelType(type.Name) == null) throw NotServed(c);
             var items = Filter(store.Of(type.Name), c);
-            return returns.IsArray ? items.ToArray() : items.FirstOrDefault() ?? (object)null;
+            return returns.IsArray ? items.ToArray() : items.FirstOrDefault();
         }
 
         IEnumerable<object> Filter(IEnumerable<object> items, Call c)
