@@ -39,7 +39,7 @@ namespace Renvolix.Monitoring.Core
         private const int RefreshInterval = 5000;
         private readonly AutoResetEvent wake = new AutoResetEvent(false);
         private Thread worker;
-        private bool started, startedAll;
+        private volatile bool started, startedAll;
         private long lastLogId = -1;
 
         public Cache()

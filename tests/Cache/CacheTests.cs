@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 using Monitoring.Tests.Server;
@@ -147,6 +149,40 @@ namespace Monitoring.Tests.Cache
             cache.UserChangeAccount(user.AccountId.Value);
 
             Assert.NotSame(before, cache.GetTransports(true));
+        }
+        [Fact]
+        public void RefreshRaisesListChangedOnTheWindowsThread()
+        {
+            Login();
+            Transports list = cache.GetTransports(true);
+            Form form = null;
+            var shown = new ManualResetEventSlim();
+            var ui = new Thread(() =>
+            {
+                form = new Form { ShowInTaskbar = false };
+                form.Shown += (s, e) => shown.Set();
+                Application.Run(form);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(shown.Wait(30000));
+            var threads = new List<int>();
+            list.ListChanged += (s, e) => threads.Add(Thread.CurrentThread.ManagedThreadId);
+            try
+            {
+                Renvolix.Monitoring.Core.Cache.AppInstance = form;
+                cache.Start();
+                Other().SaveTransport(new Transport { Number = "Т100ТТ77", Status = EntityStatus.ENABLED });
+                WaitFor(() => threads.Count > 0);
+                Assert.All(threads, id => Assert.Equal(ui.ManagedThreadId, id));
+            }
+            finally
+            {
+                cache.Stop();
+                Renvolix.Monitoring.Core.Cache.AppInstance = null;
+                form.Invoke((MethodInvoker)form.Close);
+                ui.Join();
+            }
         }
     }
 }
