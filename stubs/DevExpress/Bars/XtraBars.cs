@@ -565,7 +565,18 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         object editValue;
-        public RepositoryItem Edit { get; set; }
+        RepositoryItem edit;
+        /// <summary>The editor settings; changing them puts a new editor into every link.</summary>
+        public RepositoryItem Edit
+        {
+            get => edit;
+            set
+            {
+                edit = value;
+                foreach (var l in Links)
+                    if (l.StripItem is EditHost host) { host.SetEditor(value); host.Show(editValue); UpdateStripItem(host, l, false); }
+            }
+        }
         public int EditWidth { get; set; } = 100;
         public int Width { get => EditWidth; set => EditWidth = value; }
         public event EventHandler EditValueChanged;
@@ -610,20 +621,30 @@ namespace DevExpress.XtraBars
         /// <summary>Caption label plus the editor that the RepositoryItem creates.</summary>
         internal class EditHost : ToolStripControlHost
         {
-            readonly BaseEdit editor;
+            readonly BarEditItem item;
+            readonly int width;
+            BaseEdit editor;
             bool showing;
             internal readonly Label Caption;
 
             internal EditHost(BarEditItem item, int width) : base(new Panel { Height = 22, BackColor = Color.Transparent })
             {
+                this.item = item;
+                this.width = width;
                 Caption = new Label { AutoSize = false, Height = 22 };
                 Control.Controls.Add(Caption);
-                if (item.Edit != null)
+                SetEditor(item.Edit);
+            }
+
+            internal void SetEditor(RepositoryItem settings)
+            {
+                if (editor != null) { Control.Controls.Remove(editor); editor.Dispose(); editor = null; }
+                if (settings != null)
                 {
-                    editor = item.Edit.CreateEditor();
-                    editor.Width = width;
-                    editor.EditValueChanged += (s, e) => { if (!showing) item.FromEditor(editor.EditValue); };
-                    Control.Controls.Add(editor);
+                    var e = editor = settings.CreateEditor();
+                    e.Width = width;
+                    e.EditValueChanged += (s, a) => { if (!showing) item.FromEditor(e.EditValue); };
+                    Control.Controls.Add(e);
                 }
                 Layout();
             }
