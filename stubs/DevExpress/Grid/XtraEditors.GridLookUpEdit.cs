@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors
                 view.Columns.Add(new GridColumn { FieldName = Properties.DisplayMember.Length > 0 ? Properties.DisplayMember : Properties.ValueMember, Caption = Properties.DisplayMember, VisibleIndex = 0 });
             var oldGrid = view.GridControl;
             view.OptionsBehavior.Editable = false;
-            grid.DataSource = Properties.GetRows();
+            grid.DataSource = new System.Collections.ArrayList(Properties.GetRows());
             grid.MainView = view;
             int width = Math.Max(Width, Properties.PopupFormWidth);
             int columnsWidth = view.Columns.Cast<GridColumn>().Where(c => c.Visible).Sum(c => c.Width);

@@ -343,7 +343,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var edit = column.ColumnEdit;
             if (edit != null && !(edit is RepositoryItemCheckEdit) && !(edit is RepositoryItemPictureEdit))
-                return GridEditors.GetDisplayText(edit, value);
+                return edit.GetDisplayText(column.DisplayFormat, value) ?? "";
             if (value == null || value is DBNull) return "";
             return GridEditors.Format(value, column.DisplayFormat);
         }
@@ -1018,7 +1018,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.Font = Appearance.Row.Options.UseFont && Appearance.Row.Font != null ? Appearance.Row.Font : grid.Font;
             if (IsCheckBoxSelect)
             {
-                var sel = new DataGridViewCheckBoxColumn { Name = "", HeaderText = "", Width = 26, FillWeight = 1, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable };
+                var sel = new DataGridViewCheckBoxColumn { Name = "", HeaderText = "", Width = 26, ReadOnly = true, FillWeight = 1, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable };
                 sel.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 host.Columns.Add(sel);
             }
@@ -1038,7 +1038,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (c.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 dc.Resizable = c.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
                 dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                dc.ReadOnly = !IsEditable(c);
+                dc.ReadOnly = !IsEditable(c) || c.ColumnEdit is RepositoryItemImageComboBox || c.ColumnEdit is RepositoryItemLookUpEditBase;
                 var h = c.AppearanceCell.TextOptions.HAlignment;
                 if (c.AppearanceCell.Options.UseTextOptions && h != HorzAlignment.Default) dc.DefaultCellStyle.Alignment = GridEditors.ToAlignment(h);
                 if (c.AppearanceCell.Options.UseTextOptions && c.AppearanceCell.TextOptions.WordWrap == WordWrap.Wrap) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
@@ -1077,11 +1077,25 @@ namespace DevExpress.XtraGrid.Views.Grid
             int handle = HandleAt(e.RowIndex);
             var column = HostColumn(e.ColumnIndex);
             if (column == null || handle < 0) return;
+            object value = e.Value;
+            var check = column.ColumnEdit as RepositoryItemCheckEdit;
+            if (check != null && value is bool) value = check.GetValue((bool)value ? CheckState.Checked : CheckState.Unchecked);
+            else if (value is string && column.ColumnEdit != null) value = column.ColumnEdit.RaiseParseEditValue(value);
+            SetCellValue(handle, column, value);
+        }
+
+        /// <summary>Posts an edited value: CellValueChanging, then the property (or the unbound column's handler) takes it.</summary>
+        void SetCellValue(int handle, GridColumn column, object value)
+        {
             int li = dataRows[handle];
             object row = list[li];
-            object value = e.Value;
             if (column.IsUnbound)
             {
+                var type = column.UnboundType == UnboundColumnType.Integer ? typeof(int) : column.UnboundType == UnboundColumnType.Decimal ? typeof(decimal)
+                    : column.UnboundType == UnboundColumnType.DateTime ? typeof(DateTime?) : column.UnboundType == UnboundColumnType.Boolean ? typeof(bool)
+                    : column.UnboundType == UnboundColumnType.String ? typeof(string) : null;
+                try { if (type != null) value = GridEditors.Convert(value, type); }
+                catch (Exception) { return; }
                 CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(handle, column, value));
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, li, row, value, false));
             }
@@ -1089,15 +1103,37 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(column.FieldName, false);
                 if (pd == null || pd.IsReadOnly) return;
-                var check = column.ColumnEdit as RepositoryItemCheckEdit;
-                if (check != null && value is bool) value = check.GetValue((bool)value ? CheckState.Checked : CheckState.Unchecked);
                 try { value = GridEditors.Convert(value, pd.PropertyType); }
                 catch (Exception) { return; }
                 CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(handle, column, value));
                 pd.SetValue(row, value);
             }
-            host.InvalidateRow(e.RowIndex);
-            UpdateFooter();
+            RefreshRow(handle);
+        }
+
+        /// <summary>An editable cell whose editor picks from a list (image combo box, lookup) shows that list to choose from.</summary>
+        bool ShowValueList(int handle, GridColumn column, Point gridPoint)
+        {
+            if (handle < 0 || column == null || !IsEditable(column)) return false;
+            var strip = new ContextMenuStrip();
+            var combo = column.ColumnEdit as RepositoryItemImageComboBox;
+            var lookup = column.ColumnEdit as RepositoryItemLookUpEditBase;
+            if (combo != null)
+                foreach (ImageComboBoxItem item in combo.Items)
+                {
+                    var v = item.Value;
+                    strip.Items.Add(item.Description, DevExpress.Utils.ImageCollection.GetImageListImage(combo.SmallImages, item.ImageIndex), (s, e) => SetCellValue(handle, column, v));
+                }
+            else if (lookup != null)
+                foreach (object r in lookup.GetRows())
+                {
+                    var v = lookup.GetKeyValue(r);
+                    strip.Items.Add(System.Convert.ToString(lookup.GetDisplayValue(r)), null, (s, e) => SetCellValue(handle, column, v));
+                }
+            else { strip.Dispose(); return false; }
+            strip.Closed += (s, e) => GridControl.BeginInvoke((Action)strip.Dispose);
+            strip.Show(GridControl, gridPoint);
+            return true;
         }
 
         void Host_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -1491,6 +1527,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 else if (IsCheckBoxSelect) { if (dataRows.All(li => selected.Contains(li))) ClearSelection(); else SelectAll(); }
             }
             if (hi.InRowCell) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, hi.RowHandle, hi.Column, GetRowCellValue(hi.RowHandle, hi.Column)));
+            if (e.Button == MouseButtons.Left && hi.InRowCell && hi.RowHandle == focused) ShowValueList(hi.RowHandle, hi.Column, args.Location);
             if (hi.InRow) RowClick?.Invoke(this, new RowClickEventArgs(args, hi));
             Click?.Invoke(this, args);
         }

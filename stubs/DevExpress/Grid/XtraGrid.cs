@@ -144,8 +144,8 @@ namespace DevExpress.XtraGrid
 
         public void ShowPrintPreview() { (mainView as GridView)?.ShowPrintPreview(); }
 
-        public void BeginInit() { (mainView as GridView)?.BeginInit(); }
-        public void EndInit() { (mainView as GridView)?.EndInit(); }
+        public void BeginInit() { }
+        public void EndInit() { (mainView as GridView)?.SyncGrid(); }
 
         protected override void OnCreateControl()
         {
@@ -231,11 +231,6 @@ namespace DevExpress.XtraGrid
             }
             catch (FormatException) { }
             return value.ToString();
-        }
-
-        public static string GetDisplayText(RepositoryItem edit, object value)
-        {
-            return edit.GetDisplayText(value) ?? "";
         }
 
         public static Image GetItemImage(RepositoryItem edit, object value)
