@@ -81,6 +81,17 @@ namespace Monitoring.Tests.Server
         }
 
         [Fact]
+        public void AddressSearchAnswersFromTheStoredObjectsAndGeoCodingTheNearest()
+        {
+            var search = new Renvolix.Monitoring.Core.b2b_search.Search_API { Url = server.BaseUrl + "search.asmx" };
+
+            Assert.Equal("Москва, Северный бульвар, д. 7", search.GeoCoding(37.601, 55.789, 500));
+            Assert.Equal("", search.GeoCoding(37.0, 55.0, 500));
+            var found = Assert.Single(search.Search("северный бульвар", 37.6, 55.7, 0, 0));
+            Assert.Equal(55.79, found.Lat, 3);
+        }
+
+        [Fact]
         public void OperationTheServerDoesNotServeAnswersAFault()
         {
             var ex = Assert.ThrowsAny<SoapException>(() => Api().DownloadRI_FileContent(1));
