@@ -964,7 +964,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         string OptionsSignature()
         {
             return string.Join("|", IsCheckBoxSelect, OptionsView.ShowColumnHeaders, OptionsView.ShowFooter, OptionsView.ShowAutoFilterRow, OptionsView.ColumnAutoWidth,
-                OptionsBehavior.Editable, OptionsBehavior.ReadOnly, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight);
+                OptionsBehavior.Editable, OptionsBehavior.ReadOnly, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight, HasPreview);
         }
 
         internal void SyncGrid()
@@ -1013,7 +1013,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.Columns.Clear();
             host.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             if (ColumnPanelRowHeight > 0) host.ColumnHeadersHeight = ColumnPanelRowHeight;
-            if (RowHeight > 0) host.RowTemplate.Height = RowHeight;
+            int divider = HasPreview ? host.Font.Height + 4 : 0;
+            host.RowTemplate.DividerHeight = 0;
+            host.RowTemplate.Height = (RowHeight > 0 ? RowHeight : Math.Max(20, host.Font.Height + 7)) + divider;
+            host.RowTemplate.DividerHeight = divider;
             host.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             host.Font = Appearance.Row.Options.UseFont && Appearance.Row.Font != null ? Appearance.Row.Font : grid.Font;
             if (IsCheckBoxSelect)
@@ -1302,9 +1305,25 @@ namespace DevExpress.XtraGrid.Views.Grid
             return a;
         }
 
+        bool HasPreview { get { return OptionsView.ShowPreview && !string.IsNullOrEmpty(PreviewFieldName); } }
+
+        /// <summary>The preview text of a data row, drawn in the space under its cells.</summary>
+        void DrawPreview(DataGridViewRowPostPaintEventArgs e, int handle)
+        {
+            int h = host.Rows[e.RowIndex].DividerHeight;
+            if (h <= 0) return;
+            object value = GetListValue(dataRows[handle], PreviewFieldName);
+            var r = new Rectangle(e.RowBounds.X + Math.Max(0, PreviewIndent) + 4, e.RowBounds.Bottom - h, host.DisplayRectangle.Width - Math.Max(0, PreviewIndent) - 8, h);
+            var a = CellAppearance(handle, null, e.RowIndex);
+            using (var brush = new SolidBrush(a.BackColor)) e.Graphics.FillRectangle(brush, new Rectangle(e.RowBounds.X, r.Y, host.DisplayRectangle.Width, h));
+            var color = Appearance.Preview.Options.UseForeColor ? Appearance.Preview.ForeColor : Color.SteelBlue;
+            TextRenderer.DrawText(e.Graphics, System.Convert.ToString(value), host.Font, r, color, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+        }
+
         void Host_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             int handle = HandleAt(e.RowIndex);
+            if (handle >= 0 && HasPreview) DrawPreview(e, handle);
             if (!IsGroupRowCore(handle)) return;
             var g = groups[-handle - 1];
             var bounds = new Rectangle(e.RowBounds.X, e.RowBounds.Y, host.DisplayRectangle.Width, e.RowBounds.Height);
@@ -1362,7 +1381,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (handle < 0) return;
             var a = new RowHeightEventArgs(handle, e.Height);
             CalcRowHeight(this, a);
-            if (a.RowHeight > 0) e.Height = Math.Max(a.RowHeight, e.MinimumHeight);
+            if (a.RowHeight > 0) e.Height = Math.Max(a.RowHeight + host.RowTemplate.DividerHeight, e.MinimumHeight);
         }
 
         void Host_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)

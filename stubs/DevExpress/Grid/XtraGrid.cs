@@ -440,6 +440,7 @@ namespace DevExpress.XtraGrid
             var oldGrid = view.GridControl;
             grid.DataSource = childList;
             grid.MainView = view;
+            owner.RaiseViewRegistered(view);
             form.FormClosed += (s, e) =>
             {
                 grid.MainView = null;
