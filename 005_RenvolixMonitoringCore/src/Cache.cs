@@ -80,6 +80,7 @@ namespace Renvolix.Monitoring.Core
         public void SetCredentials(string login, string password)
         {
             api.SecurityHeaderValue = new SecurityHeader { Login = login, Password = password };
+            Singleton<CacheReport>.Instance.api.SecurityHeaderValue = api.SecurityHeaderValue;
         }
 
         public ServerInfo GetServerInfo()

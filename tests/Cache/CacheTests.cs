@@ -55,6 +55,8 @@ namespace Monitoring.Tests.Cache
             Assert.NotEmpty(list);
             Assert.Equal(Other().GetTransports(true).Select(t => t.Id).OrderBy(x => x), list.Select(t => t.Id).OrderBy(x => x));
             Assert.Same(list, cache.GetTransports(true));
+            // The report service checks the same credentials.
+            Assert.NotNull(Singleton<CacheReport>.Instance.GetWorkTransport(list[0].Id, DateTime.UtcNow.AddDays(-2), DateTime.UtcNow, 0));
         }
 
         [Fact]
