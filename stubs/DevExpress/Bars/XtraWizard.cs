@@ -51,6 +51,15 @@ namespace DevExpress.XtraWizard
             return e.Valid;
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Owner?.Invalidate(); }
+
+        /// <summary>Welcome and completion pages show their introduction (or finish) text at their top.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            string text = (this as WelcomeWizardPage)?.IntroductionText ?? (this as CompletionWizardPage)?.FinishText;
+            if (!string.IsNullOrEmpty(text))
+                TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(0, 0, Width, 24), ForeColor, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+        }
     }
 
     public class WizardPage : BaseWizardPage
@@ -85,7 +94,8 @@ namespace DevExpress.XtraWizard
     /// </summary>
     public class WizardControl : Control, ISupportInitialize
     {
-        const int HeaderHeight = 64, ButtonsHeight = 46, Margin = 16, SideBand = 164;
+        // Sizes that give a page the room the designer gave it (590x381 wizard: interior page 558x236, welcome page 373x225).
+        const int HeaderHeight = 76, ButtonsHeight = 48, Margin = 16, SideBand = 185;
         BaseWizardPage selected;
         readonly Button back = new Button(), next = new Button(), cancel = new Button();
         string nextText = "&Next >", finishText = "&Finish", previousText = "< &Back", cancelText = "Cancel";
@@ -193,13 +203,13 @@ namespace DevExpress.XtraWizard
         {
             get
             {
-                int bottom = Height - ButtonsHeight - Margin / 2;
+                int bottom = Height - ButtonsHeight - 13;
                 if (Exterior)
                 {
-                    int top = Margin + 32 + 48;
-                    return new Rectangle(SideBand + Margin, top, Math.Max(0, Width - SideBand - 2 * Margin), Math.Max(0, bottom - top - 24));
+                    int top = Margin + 44;
+                    return new Rectangle(SideBand + Margin, top, Math.Max(0, Width - SideBand - 2 * Margin), Math.Max(0, bottom - top - 23));
                 }
-                return new Rectangle(Margin, HeaderHeight + Margin / 2, Math.Max(0, Width - 2 * Margin), Math.Max(0, bottom - HeaderHeight - Margin / 2));
+                return new Rectangle(Margin, HeaderHeight + 8, Math.Max(0, Width - 2 * Margin), Math.Max(0, bottom - HeaderHeight - 8));
             }
         }
 
@@ -228,16 +238,14 @@ namespace DevExpress.XtraWizard
             using (var pen = new Pen(Color.FromArgb(200, 200, 200)))
                 g.DrawLine(pen, 0, Height - ButtonsHeight, Width, Height - ButtonsHeight);
             if (selected == null) return;
-            using (var title = new Font(Font.FontFamily, Exterior ? 13f : 9.5f, FontStyle.Bold))
+            using (var title = new Font(Font.FontFamily, Exterior ? 12f : 9.5f, FontStyle.Bold))
             {
                 if (Exterior)
                 {
                     using (var band = new SolidBrush(Color.FromArgb(70, 110, 170))) g.FillRectangle(band, 0, 0, SideBand, Height - ButtonsHeight);
                     int x = SideBand + Margin, w = Width - x - Margin;
-                    TextRenderer.DrawText(g, selected.Text ?? "", title, new Rectangle(x, Margin, w, 32), ForeColor, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
-                    string intro = (selected as WelcomeWizardPage)?.IntroductionText ?? (selected as CompletionWizardPage)?.FinishText;
+                    TextRenderer.DrawText(g, selected.Text ?? "", title, new Rectangle(x, Margin - 4, w, 46), ForeColor, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
                     string proceed = (selected as WelcomeWizardPage)?.ProceedText ?? (selected as CompletionWizardPage)?.ProceedText;
-                    TextRenderer.DrawText(g, intro ?? "", Font, new Rectangle(x, Margin + 36, w, 44), ForeColor, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
                     var pb = PageBounds;
                     TextRenderer.DrawText(g, proceed ?? "", Font, new Rectangle(x, pb.Bottom + 4, w, 20), ForeColor, TextFormatFlags.EndEllipsis);
                 }
