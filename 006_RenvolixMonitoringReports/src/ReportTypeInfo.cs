@@ -5,10 +5,10 @@ using DevExpress.XtraReports.UI;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 using Renvolix.Monitoring.Core.b2b_report;
-using Renvolix.Monitoring.Core.Common;
 using Renvolix.Monitoring.Reports.Data;
 using Renvolix.Monitoring.Reports.Properties;
 using System.Drawing;
+using Image = System.Drawing.Image;
 using System.Windows.Forms;
 
 namespace Renvolix.Monitoring.Reports

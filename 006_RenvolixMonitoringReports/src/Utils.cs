@@ -8,6 +8,8 @@ using Renvolix.Monitoring.Reports.Properties;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using Image = System.Drawing.Image;
+using TimeSpan = System.TimeSpan;
 using System.Linq;
 using System.Windows.Forms;
 

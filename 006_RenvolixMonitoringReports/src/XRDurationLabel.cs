@@ -2,7 +2,6 @@ using Renvolix.Monitoring.Core;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using Renvolix.Monitoring.Reports.Properties;
-using Renvolix.Monitoring.Core.Common;
 
 namespace Renvolix.Monitoring.Reports
 {

@@ -93,7 +93,7 @@ namespace Renvolix.Monitoring.Reports.GpsLabel
                                     if(point.X.HasValue && point.Y.HasValue)
                                         points.Add(new LocationPoint { X = point.X.Value, Y = point.Y.Value, Speed = (int)point.Speed.GetValueOrDefault(), ActionDate = point.ActionDate, MaxSpeed = (int)point.Speed.GetValueOrDefault(), isValid = true });
 
-                                Map.Utils.FillTrace(gpsLabel.GpsLabel.Name, points.ToArray(), mapView, "Trace", true, false, 0, true);
+                                Utils.FillTrace(gpsLabel.GpsLabel.Name, points.ToArray(), mapView, "Trace", true, false, 0, true);
                                 // Start (A) and end (B) markers are drawn only when both the first
                                 // and last locations have coordinates. Y is used as latitude and X
                                 // as longitude.

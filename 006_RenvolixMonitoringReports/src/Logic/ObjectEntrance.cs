@@ -4,6 +4,8 @@ namespace Renvolix.Monitoring.Reports.Logic {
     using System.Linq;
     using GMap.NET;
     using Renvolix.Monitoring.Reports.Data;
+    using ObjectSelector = Renvolix.Monitoring.Core.b2b_report.ObjectSelector;
+    using GeoZone = Renvolix.Monitoring.Core.b2b_report.GeoZone;
 
     /// <summary>
     /// Calculation of entrances in controlled zones

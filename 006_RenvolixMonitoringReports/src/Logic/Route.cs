@@ -4,6 +4,7 @@ namespace Renvolix.Monitoring.Reports.Logic {
     using System.Linq;
     using GMap.NET;
     using Renvolix.Monitoring.Reports.Data;
+    using ObjectSelector = Renvolix.Monitoring.Core.b2b_report.ObjectSelector;
     using Renvolix.Locator.TrackMan;
 
     /// <summary>

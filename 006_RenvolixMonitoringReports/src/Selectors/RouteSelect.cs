@@ -9,6 +9,7 @@ using Renvolix.Monitoring.Reports.Data;
 
 namespace Renvolix.Monitoring.Reports.Selectors
 {
+    using Route = Renvolix.Monitoring.Reports.Data.Route; // not the namespace Reports.Route
     public partial class RouteSelect : DevExpress.XtraEditors.XtraUserControl
     {
         public event EventHandler SelectionChanged;
