@@ -32,9 +32,9 @@ namespace Renvolix.Monitoring.Core
         }
 
         private readonly Dictionary<string, Entry> lists = new Dictionary<string, Entry>();
-        private readonly Dictionary<Type, List<WeakReference>> views = new Dictionary<Type, List<WeakReference>>();
+        private readonly Dictionary<System.Type, List<WeakReference>> views = new Dictionary<System.Type, List<WeakReference>>();
         private readonly ConditionalWeakTable<object, Action<object>> viewRefresh = new ConditionalWeakTable<object, Action<object>>();
-        private static readonly Dictionary<Type, XmlSerializer> serializers = new Dictionary<Type, XmlSerializer>();
+        private static readonly Dictionary<System.Type, XmlSerializer> serializers = new Dictionary<System.Type, XmlSerializer>();
 
         private const int RefreshInterval = 5000;
         private readonly AutoResetEvent wake = new AutoResetEvent(false);
