@@ -193,10 +193,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Category
             entityTypeForPermission = EntityType.Category;
             InitializeComponent();
 
-            // withDeleted: true lets the status editor and the grid column both display and choose
-            // the deleted status. Both get the same item list so their captions match.
-            cmbStatus.Properties.Items.AddRange(Utils.GetEntityStatus(withDeleted: true));
-            repositoryItemImageComboBox1.Items.AddRange(Utils.GetEntityStatus(withDeleted: true));
+            // The status editor and the grid column get the same item list so their captions match.
+            cmbStatus.Properties.Items.AddRange(Utils.GetEntityStatus(true));
+            repositoryItemImageComboBox1.Items.AddRange(Utils.GetEntityStatus(true));
 
             var source = new List<ServiceSensor>();
             foreach (var sensor in Cache.Instance.GetSensors())

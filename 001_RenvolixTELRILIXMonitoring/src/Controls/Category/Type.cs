@@ -1,4 +1,4 @@
-namespace Renvolix.TELRILIX.Monitoring.Controls.Category
+namespace Renvolix.Monitoring.Core
 {
     /// <summary>
     /// Values are set explicitly and 2 is not assigned, so code that casts stored integers to this
