@@ -307,6 +307,7 @@ namespace DevExpress.XtraBars
             else if (Manager.StatusBar == this) strip = new StatusStrip { SizingGrip = false, LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow };
             else strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
             strip.Text = Text;
+            strip.Font = (Manager.Form ?? dock).Font;
             strip.Visible = visible;
             if (BarAppearance.Normal.Options.UseBackColor) strip.BackColor = BarAppearance.Normal.BackColor;
             BarItem.Fill(strip.Items, ItemLinks, IsMainMenu);
