@@ -410,6 +410,9 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); ApplyPosition(); }
+        // Mono lays out a plain Control's docked children only when asked.
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); PerformLayout(); }
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ApplyPosition(); }
 
         public void SetPanelCollapsed(bool collapsed) { PanelVisibility = collapsed ? (fixedPanel == SplitFixedPanel.Panel2 ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Panel2) : SplitPanelVisibility.Both; }
