@@ -391,7 +391,7 @@ namespace DevExpress.XtraBars
             else if (!Appearance.ForeColor.IsEmpty) ti.ForeColor = Appearance.ForeColor;
             if (!ItemAppearance.Normal.BackColor.IsEmpty) ti.BackColor = ItemAppearance.Normal.BackColor;
             if (ti is ToolStripMenuItem mi && ItemShortcut != null)
-                try { mi.ShortcutKeys = ItemShortcut.Key; } catch (InvalidEnumArgumentException) { }
+                try { mi.ShortcutKeys = ItemShortcut.Key; } catch (ArgumentException) { }
         }
 
         internal void UpdateLinks()

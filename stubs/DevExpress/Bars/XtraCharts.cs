@@ -186,10 +186,13 @@ namespace DevExpress.XtraCharts
                 var a = arg.GetValue(row);
                 var v = val.GetValue(row);
                 if (v == null) continue;
-                double value;
-                try { value = Convert.ToDouble(v, CultureInfo.InvariantCulture); } catch (Exception ex) when (ex is FormatException || ex is InvalidCastException) { continue; }
-                var p = new SeriesPoint { Values = new[] { value } };
-                if (a is DateTime d) p.DateTimeArgument = d; else if (a != null) p.NumericalArgument = Convert.ToDouble(a, CultureInfo.InvariantCulture);
+                var p = new SeriesPoint();
+                try
+                {
+                    p.Values = new[] { Convert.ToDouble(v, CultureInfo.InvariantCulture) };
+                    if (a is DateTime d) p.DateTimeArgument = d; else if (a != null) p.NumericalArgument = Convert.ToDouble(a, CultureInfo.InvariantCulture);
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { continue; }
                 list.Add(p);
             }
             return list;
