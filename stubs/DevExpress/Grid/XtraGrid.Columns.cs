@@ -99,6 +99,8 @@ namespace DevExpress.XtraGrid.Columns
             set { if (width == value) return; width = Math.Max(value, MinWidth); view?.OnColumnsChanged(); }
         }
         public int MinWidth { get; set; } = 20;
+        internal void SetWidthQuiet(int value) { width = value; }
+        internal void SetVisibleIndexQuiet(int value) { visibleIndex = value; }
         /// <summary>The width the column takes on screen; 0 when hidden.</summary>
         public int VisibleWidth { get { return !Visible ? 0 : view == null ? width : view.GetShownWidth(this); } }
         public int AbsoluteIndex { get { return view == null ? -1 : view.Columns.IndexOf(this); } }

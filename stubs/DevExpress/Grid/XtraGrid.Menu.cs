@@ -18,14 +18,23 @@ namespace DevExpress.XtraGrid.Menu
         public GridView View { get; private set; }
 
         /// <summary>The menu over a column header: sort ascending, descending, or clear the sort.</summary>
+        /// <summary>The menu over a column header: sorting, and the column's filter.</summary>
         internal static GridViewMenu CreateColumnMenu(GridView view, GridColumn column)
         {
-            if (column == null || !view.OptionsCustomization.AllowSort || column.OptionsColumn.AllowSort == DevExpress.Utils.DefaultBoolean.False) return null;
+            if (column == null) return null;
             var menu = new GridViewMenu(view);
-            menu.Items.Add(new DXMenuItem("Сортировать по возрастанию", (s, e) => column.SortOrder = ColumnSortOrder.Ascending));
-            menu.Items.Add(new DXMenuItem("Сортировать по убыванию", (s, e) => column.SortOrder = ColumnSortOrder.Descending));
-            menu.Items.Add(new DXMenuItem("Очистить сортировку", (s, e) => column.SortOrder = ColumnSortOrder.None));
-            return menu;
+            if (view.OptionsCustomization.AllowSort && column.OptionsColumn.AllowSort != DevExpress.Utils.DefaultBoolean.False)
+            {
+                menu.Items.Add(new DXMenuItem("Сортировать по возрастанию", (s, e) => column.SortOrder = ColumnSortOrder.Ascending));
+                menu.Items.Add(new DXMenuItem("Сортировать по убыванию", (s, e) => column.SortOrder = ColumnSortOrder.Descending));
+                menu.Items.Add(new DXMenuItem("Очистить сортировку", (s, e) => column.SortOrder = ColumnSortOrder.None));
+            }
+            if (view.CanFilter(column))
+            {
+                menu.Items.Add(new DXMenuItem("Фильтр...", (s, e) => view.ShowFilterEditor(column)) { BeginGroup = true });
+                if (!column.FilterInfo.IsEmpty) menu.Items.Add(new DXMenuItem("Очистить фильтр", (s, e) => column.ClearFilter()));
+            }
+            return menu.Items.Count == 0 ? null : menu;
         }
 
         internal void Show(Control control, Point point)

@@ -44,7 +44,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         IBindingList bindingList;
         CurrencyManager currencyManager;
         bool dirty = true, columnsDirty = true, groupingChanged, syncing, syncingPosition;
-        int initCount, lastRowCount = -1;
+        int initCount, lastRowCount;
+        bool dataReset, orderPending, widthsChanged;
         List<int> dataRows = new List<int>();
         Dictionary<int, int> listToHandle = new Dictionary<int, int>();
         List<GroupRow> groups = new List<GroupRow>();
@@ -188,6 +189,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.KeyDown += Host_KeyDown;
             host.Paint += Host_Paint;
             host.ColumnWidthChanged += Host_ColumnWidthChanged;
+            host.ColumnDisplayIndexChanged += Host_ColumnDisplayIndexChanged;
             host.Scroll += (s, e) => RepositionBars();
             host.SizeChanged += (s, e) => RepositionBars();
             host.RowHeightInfoNeeded += Host_RowHeightInfoNeeded;
@@ -217,6 +219,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.KeyDown -= Host_KeyDown;
             host.Paint -= Host_Paint;
             host.ColumnWidthChanged -= Host_ColumnWidthChanged;
+            host.ColumnDisplayIndexChanged -= Host_ColumnDisplayIndexChanged;
             host.RowHeightInfoNeeded -= Host_RowHeightInfoNeeded;
             (host.Parent as GridControl)?.FooterPanel.Paint -= Footer_Paint;
             if (host.View == this) host.View = null;
@@ -238,11 +241,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (currencyManager != null) currencyManager.PositionChanged += Currency_PositionChanged;
             }
             groupingChanged = true;
+            dataReset = true;
             OnDataChanged();
         }
 
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
+            if (e.ListChangedType == ListChangedType.Reset) dataReset = true;
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = null;
             OnDataChanged();
@@ -612,7 +617,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public override void RefreshData() { dirty = true; SyncGrid(); }
-        public override void LayoutChanged() { columnsDirty = true; SyncGrid(); Layout?.Invoke(this, EventArgs.Empty); }
+        public override void LayoutChanged() { columnsDirty = true; SyncGrid(); }
         public void RefreshRow(int rowHandle) { int i = VisibleIndexOf(rowHandle); if (host != null && i >= 0 && i < host.RowCount) host.InvalidateRow(i); UpdateFooter(); }
         public void RefreshRowCell(int rowHandle, GridColumn column)
         {
@@ -825,6 +830,38 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (any) OnFilterChanged();
         }
 
+        internal bool CanFilter(GridColumn column)
+        {
+            return OptionsCustomization.AllowFilter && OptionsFilter.AllowFilterEditor && column.OptionsFilter.AllowFilter;
+        }
+
+        /// <summary>The filter editor of a column (raises FilterEditorCreated): the value the column must equal.</summary>
+        internal void ShowFilterEditor(GridColumn column)
+        {
+            var fc = new FilterControl();
+            var e = new FilterControlEventArgs(fc);
+            FilterEditorCreated?.Invoke(this, e);
+            if (!e.ShowFilterEditor) return;
+            var item = fc.GetValueEditor(column.FieldName) ?? column.ColumnEdit ?? new RepositoryItemTextEdit();
+            using (var form = new Form { Text = column.Caption, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false, MinimizeBox = false, MaximizeBox = false, ClientSize = new Size(320, 80) })
+            {
+                var label = new Label { Text = (column.Caption ?? column.FieldName) + " =", Location = new Point(8, 12), AutoSize = true };
+                var editor = item.CreateEditor();
+                editor.SetBounds(120, 8, 190, 22);
+                var current = column.FilterInfo.FilterCriteria as DevExpress.Data.Filtering.BinaryOperator;
+                if (current != null) editor.EditValue = current.Value;
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(74, 46), Width = 75 };
+                var clear = new Button { Text = "Очистить", DialogResult = DialogResult.Ignore, Location = new Point(155, 46), Width = 75 };
+                var cancel = new Button { Text = "Отмена", DialogResult = DialogResult.Cancel, Location = new Point(236, 46), Width = 75 };
+                form.Controls.AddRange(new Control[] { label, editor, ok, clear, cancel });
+                form.AcceptButton = ok;
+                form.CancelButton = cancel;
+                var result = form.ShowDialog(GridControl?.FindForm());
+                if (result == DialogResult.Ignore || (result == DialogResult.OK && editor.EditValue == null)) column.ClearFilter();
+                else if (result == DialogResult.OK) column.FilterInfo = new ColumnFilterInfo(new DevExpress.Data.Filtering.BinaryOperator(column.FieldName, editor.EditValue));
+            }
+        }
+
         internal void SetAutoFilterText(GridColumn column, string text)
         {
             if (string.IsNullOrEmpty(text)) autoFilter.Remove(column); else autoFilter[column] = text;
@@ -837,7 +874,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             var keep = SortInfo.Take(GroupCount).ToList();
             var g = keep.FirstOrDefault(k => k.Column == column);
-            if (g != null) { g.SortOrder = order; OnSortChanged(); return; }
+            if (g != null) { g.SortOrder = order; OnSortChanged(); Layout?.Invoke(this, EventArgs.Empty); return; }
             initCount++;
             try
             {
@@ -846,6 +883,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             finally { initCount--; }
             OnSortChanged();
+            Layout?.Invoke(this, EventArgs.Empty);
         }
         #endregion
 
@@ -913,7 +951,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             columnsDirty = true;
             dirty = true;
             SyncGrid();
-            Layout?.Invoke(this, EventArgs.Empty);
         }
 
         internal int NextVisibleIndex()
@@ -988,11 +1025,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             finally { syncing = was; }
             SyncCurrentCell();
             UpdateFooter();
-            if (lastRowCount != visible.Count)
+            if (lastRowCount != visible.Count || dataReset)
             {
-                bool first = lastRowCount < 0;
                 lastRowCount = visible.Count;
-                if (!first) RowCountChanged?.Invoke(this, EventArgs.Empty);
+                dataReset = false;
+                RowCountChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -1012,6 +1049,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var grid = GridControl;
             host.Columns.Clear();
             host.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            host.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             if (ColumnPanelRowHeight > 0) host.ColumnHeadersHeight = ColumnPanelRowHeight;
             int divider = HasPreview ? host.Font.Height + 4 : 0;
             host.RowTemplate.DividerHeight = 0;
@@ -1023,6 +1061,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var sel = new DataGridViewCheckBoxColumn { Name = "", HeaderText = "", Width = 26, ReadOnly = true, FillWeight = 1, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable };
                 sel.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                sel.Frozen = true;
                 host.Columns.Add(sel);
             }
             foreach (var c in shownColumns)
@@ -1384,9 +1423,34 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (a.RowHeight > 0) e.Height = Math.Max(a.RowHeight + host.RowTemplate.DividerHeight, e.MinimumHeight);
         }
 
+        /// <summary>A width the user drags is kept in the column and changes the layout.</summary>
         void Host_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             RepositionBars();
+            var c = e.Column.Tag as GridColumn;
+            if (syncing || c == null || Control.MouseButtons == MouseButtons.None) return;
+            c.SetWidthQuiet(e.Column.Width);
+            widthsChanged = true;
+        }
+
+        /// <summary>A column the user drags to another place takes that visible index.</summary>
+        void Host_ColumnDisplayIndexChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+            if (syncing || orderPending || Control.MouseButtons == MouseButtons.None) return;
+            orderPending = true;
+            host.BeginInvoke((Action)(() =>
+            {
+                orderPending = false;
+                if (host == null) return;
+                int i = 0;
+                foreach (DataGridViewColumn dc in host.Columns.Cast<DataGridViewColumn>().OrderBy(x => x.DisplayIndex))
+                {
+                    var c = dc.Tag as GridColumn;
+                    if (c != null) c.SetVisibleIndexQuiet(i++);
+                }
+                ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
+                Layout?.Invoke(this, EventArgs.Empty);
+            }));
         }
 
         void Host_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
@@ -1522,6 +1586,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Host_MouseUp(object sender, MouseEventArgs e)
         {
+            if (widthsChanged)
+            {
+                widthsChanged = false;
+                Layout?.Invoke(this, EventArgs.Empty);
+            }
             if (e.Button != MouseButtons.Right) return;
             var args = ToGridArgs(e);
             var hi = CalcHitInfoCore(args.Location);
