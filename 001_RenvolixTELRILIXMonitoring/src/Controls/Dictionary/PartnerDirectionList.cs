@@ -10,7 +10,6 @@ using System.Collections.Concurrent;
 using DevExpress.XtraEditors.Repository;
 using Renvolix.Monitoring.Core.b2b;
 using DevExpress.XtraBars;
-using Renvolix.TELRILIX.Monitoring.Controls.Contracts;
 using Renvolix.TELRILIX.Monitoring.Controls.Dictionary.Editors;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Dictionary
