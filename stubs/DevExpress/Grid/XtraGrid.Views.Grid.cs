@@ -51,10 +51,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         List<GroupRow> groups = new List<GroupRow>();
         List<int> visible = new List<int>();
         readonly Dictionary<string, bool> expanded = new Dictionary<string, bool>();
-        readonly HashSet<int> selected = new HashSet<int>();          // list indices of selected data rows
+        readonly HashSet<object> selected = new HashSet<object>();    // the list objects of the selected data rows
         readonly Dictionary<GridColumn, string> autoFilter = new Dictionary<GridColumn, string>();
         int focused = Invalid, focusedListIndex = -1, selectionAnchor = Invalid;
         string focusedGroupKey;
+        object focusedRow;
         int groupCount;
         List<GridColumn> shownColumns = new List<GridColumn>();
         GridHost host;
@@ -410,7 +411,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Build()
         {
             int oldFocused = focused;
-            object oldFocusedRow = focusedListIndex >= 0 && list != null && focusedListIndex < list.Count ? list[focusedListIndex] : null;
+            object oldFocusedRow = focusedRow;
             int oldVisibleIndex = visible.IndexOf(focused);
 
             list = ResolveList();
@@ -494,8 +495,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (newFocused != Invalid && !visible.Contains(newFocused)) MakeVisible(newFocused);
             focused = newFocused;
             RememberFocus();
-            bool changed = focused != oldFocused || (focusedListIndex >= 0 && list != null && !ReferenceEquals(list[focusedListIndex], oldFocusedRow));
-            selected.RemoveWhere(i => list == null || i >= list.Count);
+            bool changed = focused != oldFocused || !ReferenceEquals(focusedRow, oldFocusedRow);
+            if (list == null) selected.Clear(); else if (selected.Count > 0) selected.IntersectWith(list.Cast<object>());
             if (changed)
             {
                 SyncPosition();
@@ -544,6 +545,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void RememberFocus()
         {
             focusedListIndex = focused >= 0 && focused < dataRows.Count ? dataRows[focused] : -1;
+            focusedRow = focusedListIndex >= 0 ? list[focusedListIndex] : null;
             focusedGroupKey = IsGroupRowCore(focused) ? groups[-focused - 1].Key : null;
         }
 
@@ -682,7 +684,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (resetSelection && IsRowSelectMulti)
             {
                 selected.Clear();
-                if (handle >= 0) selected.Add(dataRows[handle]);
+                if (handle >= 0) selected.Add(list[dataRows[handle]]);
                 selectionAnchor = handle;
                 host?.Invalidate();
                 RaiseSelectionChanged(CollectionChangeAction.Refresh, Invalid);
@@ -737,11 +739,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             EnsureData();
             if (!IsMulti) return focused != Invalid && IsValidHandle(focused) ? new[] { focused } : new int[0];
             var result = new List<int>();
-            foreach (int li in selected)
-            {
-                int h;
-                if (listToHandle.TryGetValue(li, out h)) result.Add(h);
-            }
+            for (int h = 0; h < dataRows.Count; h++)
+                if (selected.Contains(list[dataRows[h]])) result.Add(h);
             result.Sort();
             return result.ToArray();
         }
@@ -753,9 +752,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (IsGroupRowCore(rowHandle))
             {
                 var all = DataRowsOf(rowHandle).ToList();
-                return all.Count > 0 && all.All(h => selected.Contains(dataRows[h]));
+                return all.Count > 0 && all.All(h => selected.Contains(list[dataRows[h]]));
             }
-            return rowHandle >= 0 && rowHandle < dataRows.Count && selected.Contains(dataRows[rowHandle]);
+            return rowHandle >= 0 && rowHandle < dataRows.Count && selected.Contains(list[dataRows[rowHandle]]);
         }
 
         IEnumerable<int> DataRowsOf(int handle)
@@ -775,7 +774,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!IsMulti || !IsValidHandle(rowHandle)) return;
             bool changed = false;
             foreach (int h in DataRowsOf(rowHandle))
-                changed |= select ? selected.Add(dataRows[h]) : selected.Remove(dataRows[h]);
+                changed |= select ? selected.Add(list[dataRows[h]]) : selected.Remove(list[dataRows[h]]);
             if (!changed) return;
             host?.Invalidate();
             RaiseSelectionChanged(select ? CollectionChangeAction.Add : CollectionChangeAction.Remove, rowHandle);
@@ -793,7 +792,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             EnsureData();
             if (!IsMulti) return;
-            foreach (int li in dataRows) selected.Add(li);
+            foreach (int li in dataRows) selected.Add(list[li]);
             host?.Invalidate();
             RaiseSelectionChanged(CollectionChangeAction.Refresh, Invalid);
         }
@@ -1015,10 +1014,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 if (columnsDirty) RebuildColumns();
-                if (host.RowCount != visible.Count)
+                int count = host.ColumnCount == 0 ? 0 : visible.Count;
+                if (host.RowCount != count)
                 {
-                    if (visible.Count == 0) host.Rows.Clear();
-                    else host.RowCount = visible.Count;
+                    if (count == 0) host.Rows.Clear();
+                    else host.RowCount = count;
                 }
                 host.Invalidate();
             }
@@ -1282,7 +1282,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     e.PaintBackground(e.ClipBounds, false);
                     EnsureData();
-                    bool all = dataRows.Count > 0 && dataRows.All(li => selected.Contains(li));
+                    bool all = dataRows.Count > 0 && dataRows.All(li => selected.Contains(list[li]));
                     var r = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
                     ControlPaint.DrawCheckBox(e.Graphics, r, (all ? ButtonState.Checked : ButtonState.Normal) | ButtonState.Flat);
                     e.Handled = true;
@@ -1480,7 +1480,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     {
                         selected.Clear();
                         for (int i = Math.Min(a, b); i <= Math.Max(a, b); i++)
-                            foreach (int h in DataRowsOf(visible[i])) selected.Add(dataRows[h]);
+                            foreach (int h in DataRowsOf(visible[i])) selected.Add(list[dataRows[h]]);
                     }
                     host.Invalidate();
                     RaiseSelectionChanged(CollectionChangeAction.Refresh, Invalid);
@@ -1612,7 +1612,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.Button == MouseButtons.Left && hi.HitTest == GridHitTest.Column)
             {
                 if (hi.Column != null) UserSort(hi.Column);
-                else if (IsCheckBoxSelect) { if (dataRows.All(li => selected.Contains(li))) ClearSelection(); else SelectAll(); }
+                else if (IsCheckBoxSelect) { if (dataRows.All(li => selected.Contains(list[li]))) ClearSelection(); else SelectAll(); }
             }
             if (hi.InRowCell) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, hi.RowHandle, hi.Column, GetRowCellValue(hi.RowHandle, hi.Column)));
             if (e.Button == MouseButtons.Left && hi.InRowCell && hi.RowHandle == focused) ShowValueList(hi.RowHandle, hi.Column, args.Location);
