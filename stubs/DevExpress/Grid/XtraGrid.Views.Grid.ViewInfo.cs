@@ -19,7 +19,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; internal set; }
         public GridColumn Column { get; internal set; }
         public Point HitPoint { get; internal set; }
-        public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.GroupRow; } }
+        public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.GroupRow || HitTest == GridHitTest.RowIndicator; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
         public bool InGroupRow { get { return HitTest == GridHitTest.GroupRow; } }
         public bool InColumn { get { return HitTest == GridHitTest.Column; } }

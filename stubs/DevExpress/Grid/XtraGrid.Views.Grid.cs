@@ -1000,7 +1000,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         string OptionsSignature()
         {
             return string.Join("|", IsCheckBoxSelect, OptionsView.ShowColumnHeaders, OptionsView.ShowFooter, OptionsView.ShowAutoFilterRow, OptionsView.ColumnAutoWidth,
-                OptionsBehavior.Editable, OptionsBehavior.ReadOnly, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight, HasPreview);
+                OptionsBehavior.Editable, OptionsBehavior.ReadOnly, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight, HasPreview,
+                OptionsView.ShowIndicator, OptionsView.ShowHorizontalLines, OptionsView.ShowVerticalLines, OptionsView.ShowGroupedColumns, OptionsCustomization.AllowColumnMoving);
         }
 
         internal void SyncGrid()
@@ -1050,12 +1051,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.Columns.Clear();
             host.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             host.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
+            host.RowHeadersVisible = OptionsView.ShowIndicator;
+            host.RowHeadersWidth = 24;
+            bool hLines = OptionsView.ShowHorizontalLines != DefaultBoolean.False, vLines = OptionsView.ShowVerticalLines != DefaultBoolean.False;
+            host.CellBorderStyle = hLines && vLines ? DataGridViewCellBorderStyle.Single : hLines ? DataGridViewCellBorderStyle.SingleHorizontal : vLines ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
+            if (Appearance.HeaderPanel.Options.UseFont) host.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             if (ColumnPanelRowHeight > 0) host.ColumnHeadersHeight = ColumnPanelRowHeight;
             int divider = HasPreview ? host.Font.Height + 4 : 0;
             host.RowTemplate.DividerHeight = 0;
             host.RowTemplate.Height = (RowHeight > 0 ? RowHeight : Math.Max(20, host.Font.Height + 7)) + divider;
             host.RowTemplate.DividerHeight = divider;
             host.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            host.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
             host.Font = Appearance.Row.Options.UseFont && Appearance.Row.Font != null ? Appearance.Row.Font : grid.Font;
             if (IsCheckBoxSelect)
             {
@@ -1512,6 +1519,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     hi.RowHandle = HandleAt(t.RowIndex);
                     hi.Column = HostColumn(t.ColumnIndex);
                     hi.HitTest = IsGroupRowCore(hi.RowHandle) ? GridHitTest.GroupRow : hi.Column == null ? GridHitTest.Row : GridHitTest.RowCell;
+                    break;
+                case DataGridViewHitTestType.RowHeader:
+                    hi.RowHandle = HandleAt(t.RowIndex);
+                    hi.HitTest = IsGroupRowCore(hi.RowHandle) ? GridHitTest.GroupRow : GridHitTest.RowIndicator;
                     break;
                 case DataGridViewHitTestType.ColumnHeader:
                     hi.Column = HostColumn(t.ColumnIndex);
