@@ -14,7 +14,6 @@ using Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
-using Renvolix.TELRILIX.Monitoring.Controls.RouteObject;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 {

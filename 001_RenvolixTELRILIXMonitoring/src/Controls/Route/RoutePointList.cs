@@ -16,8 +16,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Renvolix.Monitoring.Core.b2b;
 using Renvolix.Monitoring.Core;
 using Renvolix.TELRILIX.Monitoring.Controls.Object;
-using Renvolix.TELRILIX.Monitoring.Controls.RouteObject;
-using Renvolix.TELRILIX.Monitoring.Controls.Device.Sensor;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Layout;
@@ -28,6 +26,8 @@ using Core = Renvolix.Monitoring.Core;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 {
+	using RouteType = Renvolix.Monitoring.Core.b2b.RouteType;
+
 	public partial class RoutePointList : ListInnerControl
 	{
 		private Entity currentRoute;
