@@ -311,6 +311,7 @@ namespace DevExpress.XtraBars
             strip.Visible = visible;
             if (BarAppearance.Normal.Options.UseBackColor) strip.BackColor = BarAppearance.Normal.BackColor;
             BarItem.Fill(strip.Items, ItemLinks, IsMainMenu);
+            BarItem.SetDropDownFont(strip.Items, strip.Font);
             dock.Put(this, strip);
         }
     }
@@ -398,6 +399,13 @@ namespace DevExpress.XtraBars
         {
             foreach (var link in Links)
                 if (link.StripItem != null) UpdateStripItem(link.StripItem, link, link.StripItem.IsOnDropDown || link.StripItem is ToolStripMenuItem);
+        }
+
+        /// <summary>Sub menus show in the font of the strip they open from.</summary>
+        internal static void SetDropDownFont(ToolStripItemCollection items, Font font)
+        {
+            foreach (var d in items.OfType<ToolStripDropDownItem>())
+                if (d.HasDropDownItems) { d.DropDown.Font = font; SetDropDownFont(d.DropDownItems, font); }
         }
 
         /// <summary>Puts the links into a tool strip's items, a separator before each link that begins a group.</summary>
@@ -702,6 +710,8 @@ namespace DevExpress.XtraBars
                     BeforePopup?.Invoke(this, args);
                     if (args.Cancel) { e.Cancel = true; return; }
                     BarItem.Fill(strip.Items, ItemLinks, true);
+                    var font = Manager?.Form?.Font;
+                    if (font != null) { strip.Font = font; BarItem.SetDropDownFont(strip.Items, font); }
                     if (strip.Items.Count == 0) e.Cancel = true;
                 };
                 strip.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
