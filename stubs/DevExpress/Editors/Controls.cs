@@ -278,7 +278,7 @@ namespace DevExpress.XtraEditors.Mask
             {
                 case MaskType.Numeric:
                     foreach (char ch in text)
-                        if (!char.IsDigit(ch) && ch != '-' && ch != '.' && ch != ',' && ch != ' ' && ch != '\u00a0') return false;
+                        if (!char.IsDigit(ch) && ch != '-' && ch != '.' && ch != ',' && ch != ' ' && ch != '\u00a0' && ch != '%') return false;
                     return AllowsFraction() || (text.IndexOf('.') < 0 && text.IndexOf(',') < 0);
                 case MaskType.RegEx:
                 case MaskType.Regular:
@@ -294,8 +294,29 @@ namespace DevExpress.XtraEditors.Mask
             if (string.IsNullOrEmpty(text) || string.IsNullOrEmpty(EditMask)) return true;
             if (MaskType == MaskType.RegEx || MaskType == MaskType.Regular)
                 return System.Text.RegularExpressions.Regex.IsMatch(text, "^(?:" + EditMask + ")$");
-            if (MaskType == MaskType.Numeric) { decimal d; return decimal.TryParse(text.Replace(',', '.').Replace(" ", "").Replace("\u00a0", ""), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out d); }
+            if (MaskType == MaskType.Numeric) { decimal d; return TryParseNumber(text, out d); }
             return true;
+        }
+
+        /// <summary>A number as the numeric mask shows it; a percent mask ("P0") shows the value itself followed by "%".</summary>
+        public string FormatNumber(IFormattable value)
+        {
+            string m = (EditMask ?? "").Trim();
+            try
+            {
+                if (m.Length > 0 && char.ToLowerInvariant(m[0]) == 'p')
+                    return Convert.ToDecimal(value).ToString("N" + (m.Length > 1 ? m.Substring(1) : "0")) + "%";
+                return value.ToString(m.Length > 0 ? m : null, null);
+            }
+            catch (FormatException) { return value.ToString(); }
+        }
+
+        /// <summary>Reads a typed number in the current culture or with '.'/',' as the decimal point; spaces and '%' are ignored.</summary>
+        public static bool TryParseNumber(string text, out decimal value)
+        {
+            string t = (text ?? "").Replace(" ", "").Replace("\u00a0", "").Replace("%", "");
+            return decimal.TryParse(t, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out value)
+                || decimal.TryParse(t.Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out value);
         }
 
         bool AllowsFraction()

@@ -124,13 +124,74 @@ namespace DevExpress.XtraEditors
             if (!Appearance.BorderColor.IsEmpty && Appearance.Options.UseBorderColor) { FlatStyle = FlatStyle.Flat; FlatAppearance.BorderColor = Appearance.BorderColor; }
         }
 
+        bool pressed, hot;
+
+        /// <summary>Drawn as pressed (a checked CheckButton).</summary>
+        protected virtual bool IsDown { get { return pressed && hot; } }
+
+        protected override void OnMouseDown(MouseEventArgs mevent) { if (mevent.Button == MouseButtons.Left) { pressed = true; Invalidate(); } base.OnMouseDown(mevent); }
+        protected override void OnMouseUp(MouseEventArgs mevent) { pressed = false; Invalidate(); base.OnMouseUp(mevent); }
+        protected override void OnMouseEnter(EventArgs e) { hot = true; Invalidate(); base.OnMouseEnter(e); }
+        protected override void OnMouseLeave(EventArgs e) { hot = false; Invalidate(); base.OnMouseLeave(e); }
+
+        // Drawn here in full: Mono's Button leaves out the text of a button lower than about 22 pixels.
         protected override void OnPaint(PaintEventArgs pevent)
         {
-            base.OnPaint(pevent);
-            // A view info that reports a selected state draws the button framed as selected.
+            Graphics g = pevent.Graphics;
+            Rectangle r = ClientRectangle;
+            ObjectState state = IsDown ? ObjectState.Pressed : hot ? ObjectState.Hot : ObjectState.Normal;
+            // A view info that reports a selected state draws the button as selected.
             SimpleButtonViewInfo vi = ViewInfo as SimpleButtonViewInfo;
-            if (vi != null && vi.GetType() != typeof(SimpleButtonViewInfo) && (vi.GetState(ObjectState.Normal) & ObjectState.Selected) != 0)
-                ControlPaint.DrawBorder(pevent.Graphics, ClientRectangle, SystemColors.Highlight, ButtonBorderStyle.Solid);
+            if (vi != null) state = vi.GetState(state);
+            Color back = UseVisualStyleBackColor ? SystemColors.Control : BackColor;
+            if ((state & ObjectState.Selected) != 0 && UseVisualStyleBackColor) back = SystemColors.ControlLight;
+            using (SolidBrush b = new SolidBrush(back)) g.FillRectangle(b, r);
+            if (!Appearance.BackColor2.IsEmpty && Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty)
+                using (var lg = new System.Drawing.Drawing2D.LinearGradientBrush(r, Appearance.BackColor, Appearance.BackColor2, 90f)) g.FillRectangle(lg, r);
+            if (BorderStyle == BorderStyles.NoBorder || ButtonStyle == BorderStyles.NoBorder) { }
+            else if (FlatStyle == FlatStyle.Flat || ButtonStyle == BorderStyles.UltraFlat || ButtonStyle == BorderStyles.Simple)
+                ControlPaint.DrawBorder(g, r, FlatStyle == FlatStyle.Flat && !FlatAppearance.BorderColor.IsEmpty ? FlatAppearance.BorderColor : SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            else
+                ControlPaint.DrawBorder3D(g, r, (state & ObjectState.Pressed) != 0 ? Border3DStyle.Sunken : Border3DStyle.Raised);
+            if ((state & ObjectState.Selected) != 0) ControlPaint.DrawBorder(g, r, SystemColors.Highlight, ButtonBorderStyle.Solid);
+
+            Rectangle inner = Rectangle.Inflate(r, -3, -2);
+            if ((state & ObjectState.Pressed) != 0) inner.Offset(1, 1);
+            Image img = Image;
+            string text = Text ?? "";
+            Color fore = Enabled ? ForeColor : SystemColors.GrayText;
+            if (img != null)
+            {
+                Rectangle ir;
+                if (text.Length == 0 || TextImageRelation == TextImageRelation.Overlay)
+                    ir = new Rectangle(inner.X + (inner.Width - img.Width) / 2, inner.Y + (inner.Height - img.Height) / 2, img.Width, img.Height);
+                else if (TextImageRelation == TextImageRelation.ImageAboveText)
+                {
+                    ir = new Rectangle(inner.X + (inner.Width - img.Width) / 2, inner.Y, img.Width, img.Height);
+                    inner = Rectangle.FromLTRB(inner.Left, ir.Bottom, inner.Right, inner.Bottom);
+                }
+                else if (TextImageRelation == TextImageRelation.TextBeforeImage)
+                {
+                    ir = new Rectangle(inner.Right - img.Width, inner.Y + (inner.Height - img.Height) / 2, img.Width, img.Height);
+                    inner = Rectangle.FromLTRB(inner.Left, inner.Top, ir.Left - 2, inner.Bottom);
+                }
+                else
+                {
+                    ir = new Rectangle(inner.X, inner.Y + (inner.Height - img.Height) / 2, img.Width, img.Height);
+                    inner = Rectangle.FromLTRB(ir.Right + 2, inner.Top, inner.Right, inner.Bottom);
+                }
+                if (Enabled) g.DrawImage(img, ir); else ControlPaint.DrawImageDisabled(g, img, ir.X, ir.Y, back);
+            }
+            if (text.Length > 0)
+            {
+                TextFormatFlags flags = TextFormatFlags.EndEllipsis | TextFormatFlags.NoPadding | TextFormatFlags.WordBreak;
+                ContentAlignment a = TextAlign;
+                flags |= (a & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? TextFormatFlags.Left
+                    : (a & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter;
+                flags |= TextFormatFlags.VerticalCenter;
+                TextRenderer.DrawText(g, text, Font, inner, fore, flags);
+            }
+            if (Focused && ShowFocusCues && AllowFocus) ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(r, -3, -3));
         }
     }
 
@@ -141,6 +202,7 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler CheckedChanged;
         public int GroupIndex { get; set; } = -1;
+        protected override bool IsDown { get { return isChecked || base.IsDown; } }
         public bool AllowAllUnchecked { get; set; }
 
         public bool Checked
@@ -150,9 +212,7 @@ namespace DevExpress.XtraEditors
             {
                 if (isChecked == value) return;
                 isChecked = value;
-                FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard;
-                if (value) FlatAppearance.BorderColor = SystemColors.Highlight;
-                BackColor = value ? SystemColors.ControlDark : SystemColors.Control;
+                Invalidate();
                 if (value && GroupIndex >= 0 && Parent != null)
                     foreach (Control c in Parent.Controls)
                     {

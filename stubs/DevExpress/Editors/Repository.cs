@@ -167,7 +167,7 @@ namespace DevExpress.XtraEditors.Repository
             // A numeric mask used as display format formats like a display format would.
             if (Mask.UseMaskAsDisplayFormat && Mask.MaskType == MaskType.Numeric && !string.IsNullOrEmpty(Mask.EditMask) && value is IFormattable)
             {
-                try { return ((IFormattable)value).ToString(Mask.EditMask, null); } catch (FormatException) { }
+                return Mask.FormatNumber((IFormattable)value);
             }
             return base.FormatValue(format, value);
         }
@@ -250,6 +250,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
+        public RepositoryItemSpinEdit() { Mask.MaskType = MaskType.Numeric; }
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
         public decimal MinValue { get; set; }
@@ -310,8 +311,10 @@ namespace DevExpress.XtraEditors.Repository
         string caption = "Check";
 
         public string Caption { get { return caption; } set { caption = value; OnPropertiesChanged(); } }
-        public CheckStyles CheckStyle { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
+        CheckStyles checkStyle;
+        int radioGroupIndex = -1;
+        public CheckStyles CheckStyle { get { return checkStyle; } set { checkStyle = value; OnPropertiesChanged(); } }
+        public int RadioGroupIndex { get { return radioGroupIndex; } set { radioGroupIndex = value; OnPropertiesChanged(); } }
         public bool AutoWidth { get; set; }
         public bool AllowGrayed { get; set; }
         public object ValueChecked { get; set; } = true;
@@ -349,7 +352,22 @@ namespace DevExpress.XtraEditors.Repository
         object dataSource;
         string valueMember = "", displayMember = "";
 
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                IBindingList old = dataSource as IBindingList;
+                if (old != null) old.ListChanged -= DataSourceListChanged;
+                dataSource = value;
+                IBindingList list = value as IBindingList;
+                if (list != null) list.ListChanged += DataSourceListChanged;
+                OnPropertiesChanged();
+            }
+        }
+
+        // The shown text follows the rows: a value set before its row arrived shows once the row is there.
+        void DataSourceListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType != ListChangedType.ItemChanged) OnPropertiesChanged(); }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public int DropDownRows { get; set; } = 7;
