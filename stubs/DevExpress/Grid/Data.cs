@@ -31,7 +31,7 @@ namespace DevExpress.Data.Filtering
     /// <summary>A filter condition on one row: true when the row passes.</summary>
     public abstract class CriteriaOperator
     {
-        public abstract bool Fit(Func<string, object> getValue);
+        internal abstract bool Fit(Func<string, object> getValue);
 
         internal static bool ValuesEqual(object a, object b)
         {
@@ -62,10 +62,10 @@ namespace DevExpress.Data.Filtering
                 foreach (object v in values) Values.Add(v);
         }
 
-        public string PropertyName { get; private set; }
-        public List<object> Values { get; private set; }
+        string PropertyName { get; set; }
+        List<object> Values { get; set; }
 
-        public override bool Fit(Func<string, object> getValue)
+        internal override bool Fit(Func<string, object> getValue)
         {
             object value = getValue(PropertyName);
             foreach (object v in Values)
@@ -83,7 +83,7 @@ namespace DevExpress.Data.Filtering
 
     /// <summary>The property value equals a constant: parsed from "[Field] = value", where value is
     /// 'text', {guid}, a number, true/false or null.</summary>
-    public class BinaryOperator : CriteriaOperator
+    internal class BinaryOperator : CriteriaOperator
     {
         public BinaryOperator(string propertyName, object value)
         {
@@ -94,7 +94,7 @@ namespace DevExpress.Data.Filtering
         public string PropertyName { get; private set; }
         public object Value { get; private set; }
 
-        public override bool Fit(Func<string, object> getValue)
+        internal override bool Fit(Func<string, object> getValue)
         {
             return ValuesEqual(getValue(PropertyName), Value);
         }
@@ -157,7 +157,7 @@ namespace DevExpress.XtraEditors.Filtering
         public event ShowValueEditorEventHandler BeforeShowValueEditor;
 
         /// <summary>The editor for a condition on the field: the handler's one, or null for a plain text box.</summary>
-        public RepositoryItem GetValueEditor(string propertyName)
+        internal RepositoryItem GetValueEditor(string propertyName)
         {
             var e = new ShowValueEditorEventArgs(new ClauseNode(propertyName));
             BeforeShowValueEditor?.Invoke(this, e);

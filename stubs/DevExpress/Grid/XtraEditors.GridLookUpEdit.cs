@@ -20,7 +20,6 @@ namespace DevExpress.XtraEditors.Repository
         public GridView View { get { return view ?? (view = new GridView()); } set { view = value; } }
         public GridView PopupView { get { return View; } set { View = value; } }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public int PopupFormWidth { get; set; }
 
         protected internal override BaseEdit CreateEditorCore() { return new GridLookUpEdit(); }
     }
@@ -45,7 +44,7 @@ namespace DevExpress.XtraEditors
             view.OptionsBehavior.Editable = false;
             grid.DataSource = new System.Collections.ArrayList(Properties.GetRows());
             grid.MainView = view;
-            int width = Math.Max(Width, Properties.PopupFormWidth);
+            int width = Width;
             int columnsWidth = view.Columns.Cast<GridColumn>().Where(c => c.Visible).Sum(c => c.Width);
             grid.Size = new Size(Math.Max(width, Math.Min(columnsWidth + 24, 800)), 260);
 

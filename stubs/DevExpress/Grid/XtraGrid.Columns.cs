@@ -44,14 +44,14 @@ namespace DevExpress.XtraGrid.Columns
     /// <summary>The filter of one column: a condition on the row, or none.</summary>
     public class ColumnFilterInfo
     {
-        public static readonly ColumnFilterInfo Empty = new ColumnFilterInfo((CriteriaOperator)null);
+        internal static readonly ColumnFilterInfo Empty = new ColumnFilterInfo((CriteriaOperator)null);
 
         public ColumnFilterInfo(CriteriaOperator filterCriteria) { FilterCriteria = filterCriteria; }
         /// <summary>A condition written as "[Field] = value".</summary>
         public ColumnFilterInfo(string filterString) : this(BinaryOperator.Parse(filterString)) { }
 
-        public CriteriaOperator FilterCriteria { get; private set; }
-        public string FilterString { get { return FilterCriteria == null ? "" : FilterCriteria.ToString(); } }
+        internal CriteriaOperator FilterCriteria { get; private set; }
+        internal string FilterString { get { return FilterCriteria == null ? "" : FilterCriteria.ToString(); } }
         internal bool IsEmpty { get { return FilterCriteria == null; } }
     }
 
@@ -68,8 +68,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; } = "";
         public string FieldName { get; set; } = "";
         public string ToolTip { get; set; }
-        public object Tag { get; set; }
-        public GridView View { get { return view; } }
 
         public bool Visible
         {
@@ -161,7 +159,6 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-        public GridColumn ColumnByName(string name) { foreach (GridColumn c in this) if (c.Name == name) return c; return null; }
 
         protected override void InsertItem(int index, GridColumn item)
         {
@@ -191,8 +188,8 @@ namespace DevExpress.XtraGrid.Columns
             Column = column;
             SortOrder = sortOrder;
         }
-        public GridColumn Column { get; private set; }
-        public ColumnSortOrder SortOrder { get; internal set; }
+        internal GridColumn Column { get; private set; }
+        internal ColumnSortOrder SortOrder { get; set; }
     }
 
     public class GridColumnSortInfoCollection : Collection<GridColumnSortInfo>
@@ -205,9 +202,10 @@ namespace DevExpress.XtraGrid.Columns
             foreach (var i in items) Items.Add(i);
             view.OnSortChanged();
         }
-        public GridColumnSortInfo this[GridColumn column]
+        internal GridColumnSortInfo Find(GridColumn column)
         {
-            get { foreach (var i in this) if (i.Column == column) return i; return null; }
+            foreach (var i in this) if (i.Column == column) return i;
+            return null;
         }
         protected override void InsertItem(int index, GridColumnSortInfo item) { base.InsertItem(index, item); view.OnSortChanged(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); view.OnSortChanged(); }

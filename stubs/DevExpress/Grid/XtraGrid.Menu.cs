@@ -13,9 +13,7 @@ namespace DevExpress.XtraGrid.Menu
 {
     public class GridViewMenu : DXPopupMenu
     {
-        public GridViewMenu(GridView view) { View = view; }
-
-        public GridView View { get; private set; }
+        public GridViewMenu(GridView view) { }
 
         /// <summary>The menu over a column header: sort ascending, descending, or clear the sort.</summary>
         /// <summary>The menu over a column header: sorting, and the column's filter.</summary>

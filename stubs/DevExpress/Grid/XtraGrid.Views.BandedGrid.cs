@@ -15,7 +15,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridColumn : GridColumn
     {
         public int RowIndex { get; set; }
-        public GridBand OwnerBand { get; internal set; }
+        internal GridBand OwnerBand { get; set; }
     }
 
     public class GridBandColumnCollection : Collection<BandedGridColumn>
@@ -48,7 +48,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; } = 20;
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value; View?.OnColumnsChanged(); } }
-        public bool Visible { get { return visibleIndex >= 0; } set { if (value != Visible) VisibleIndex = value ? 0 : -1; } }
+        internal bool Visible { get { return visibleIndex >= 0; } }
         public GridBandColumnCollection Columns { get; private set; }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public XtraGrid.Columns.ColumnImageOptions ImageOptions { get; } = new XtraGrid.Columns.ColumnImageOptions();
@@ -104,7 +104,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
             Column = info.Column;
             HitPoint = info.HitPoint;
         }
-        public GridBand Band { get { return (Column as BandedGridColumn)?.OwnerBand; } }
     }
 }
 

@@ -18,7 +18,6 @@ namespace DevExpress.XtraGrid.Views.Base
         GridControl gridControl;
 
         public string Name { get; set; } = "";
-        public object Tag { get; set; }
 
         public GridControl GridControl
         {
@@ -107,8 +106,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; private set; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; private set; }
-        public int GroupRowHandle { get; private set; }
-        public bool IsForGroupRow { get { return GroupRowHandle < 0 && GroupRowHandle != GridControl.InvalidRowHandle; } }
+        internal int GroupRowHandle { get; private set; }
     }
 
     public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);

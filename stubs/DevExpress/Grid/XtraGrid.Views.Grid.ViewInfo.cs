@@ -18,50 +18,48 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; internal set; }
         public int RowHandle { get; internal set; }
         public GridColumn Column { get; internal set; }
-        public Point HitPoint { get; internal set; }
+        internal Point HitPoint { get; set; }
         public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.GroupRow || HitTest == GridHitTest.RowIndicator; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
         public bool InGroupRow { get { return HitTest == GridHitTest.GroupRow; } }
         public bool InColumn { get { return HitTest == GridHitTest.Column; } }
-        public bool InDataRow { get { return InRow && RowHandle >= 0; } }
-        public bool IsValid { get { return HitTest != GridHitTest.None; } }
     }
 
     /// <summary>The text and column of a group row.</summary>
     public class GridGroupRowInfo
     {
-        public int RowHandle { get; internal set; }
+        internal int RowHandle { get; set; }
         public GridColumn Column { get; internal set; }
-        public object EditValue { get; internal set; }
+        internal object EditValue { get; set; }
         public string GroupText { get; set; }
-        public Rectangle Bounds { get; internal set; }
-        public int Level { get; internal set; }
-        public bool IsExpanded { get; internal set; }
+        internal Rectangle Bounds { get; set; }
+        internal int Level { get; set; }
+        internal bool IsExpanded { get; set; }
     }
 
     /// <summary>A column header as drawn: its caption is the one inner element.</summary>
     public class GridColumnInfoArgs
     {
-        public GridColumn Column { get; internal set; }
-        public Rectangle Bounds { get; internal set; }
-        public string Caption { get; set; }
+        internal GridColumn Column { get; set; }
+        internal Rectangle Bounds { get; set; }
+        internal string Caption { get; set; }
         public List<object> InnerElements { get; } = new List<object>();
     }
 
     /// <summary>A shown cell.</summary>
     public class GridCellInfo
     {
-        public int RowHandle { get; internal set; }
+        internal int RowHandle { get; set; }
         public GridColumn Column { get; internal set; }
         public Rectangle Bounds { get; internal set; }
-        public object CellValue { get; internal set; }
+        internal object CellValue { get; set; }
         /// <summary>The layout of the cell's editor, when its editor provides one.</summary>
         public object ViewInfo { get; internal set; }
     }
 
     public class GridRowInfo
     {
-        public int RowHandle { get; internal set; }
+        internal int RowHandle { get; set; }
         public Rectangle Bounds { get; internal set; }
     }
 
@@ -81,7 +79,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
             RowsInfo = view.GetShownRows();
         }
 
-        public GridView View { get { return view; } }
         public GridViewAppearances PaintAppearance { get; } = new GridViewAppearances();
         /// <summary>The rows shown now, top to bottom.</summary>
         public List<GridRowInfo> RowsInfo { get; private set; }

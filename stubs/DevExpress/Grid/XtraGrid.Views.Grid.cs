@@ -284,7 +284,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             object ds = DataSource;
             if (ds == null) return null;
-            return ListBindingHelper.GetList(ds, GridControl.DataMember ?? "") as IList;
+            return ListBindingHelper.GetList(ds) as IList;
         }
 
         PropertyDescriptorCollection Props
@@ -652,9 +652,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void MoveFirst() { EnsureData(); if (visible.Count > 0) SetFocused(visible[0], true); }
-        public void MoveLast() { EnsureData(); if (visible.Count > 0) SetFocused(visible[visible.Count - 1], true); }
         public void MoveNext() { MoveBy(1); }
-        public void MovePrev() { MoveBy(-1); }
 
         /// <summary>Moves the focus by a number of shown rows (0 settles it on a valid row).</summary>
         public void MoveBy(int delta)
@@ -745,7 +743,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return result.ToArray();
         }
 
-        public bool IsRowSelected(int rowHandle)
+        internal bool IsRowSelected(int rowHandle)
         {
             EnsureData();
             if (!IsMulti) return rowHandle == focused;
@@ -766,7 +764,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void SelectRow(int rowHandle) { SetSelected(rowHandle, true); }
-        public void UnselectRow(int rowHandle) { SetSelected(rowHandle, false); }
 
         void SetSelected(int rowHandle, bool select)
         {
@@ -788,7 +785,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             RaiseSelectionChanged(CollectionChangeAction.Refresh, Invalid);
         }
 
-        public void SelectAll()
+        void SelectAll()
         {
             EnsureData();
             if (!IsMulti) return;
@@ -806,13 +803,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         #region sorting and filtering API
         internal ColumnSortOrder GetSortOrder(GridColumn column)
         {
-            var s = SortInfo[column];
+            var s = SortInfo.Find(column);
             return s == null ? ColumnSortOrder.None : s.SortOrder;
         }
 
         internal void SetSortOrder(GridColumn column, ColumnSortOrder order)
         {
-            var s = SortInfo[column];
+            var s = SortInfo.Find(column);
             if (order == ColumnSortOrder.None) { if (s != null) SortInfo.Remove(s); return; }
             if (s != null) { s.SortOrder = order; OnSortChanged(); }
             else SortInfo.Add(new GridColumnSortInfo(column, order));
@@ -1000,8 +997,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         string OptionsSignature()
         {
             return string.Join("|", IsCheckBoxSelect, OptionsView.ShowColumnHeaders, OptionsView.ShowFooter, OptionsView.ShowAutoFilterRow, OptionsView.ColumnAutoWidth,
-                OptionsBehavior.Editable, OptionsBehavior.ReadOnly, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight, HasPreview,
-                OptionsView.ShowIndicator, OptionsView.ShowHorizontalLines, OptionsView.ShowVerticalLines, OptionsView.ShowGroupedColumns, OptionsCustomization.AllowColumnMoving);
+                OptionsBehavior.Editable, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight, HasPreview,
+                OptionsView.ShowIndicator, OptionsView.ShowHorizontalLines, OptionsView.ShowGroupedColumns);
         }
 
         internal void SyncGrid()
@@ -1035,7 +1032,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Creates a visible column for every property of the rows.</summary>
-        public void PopulateColumns()
+        void PopulateColumns()
         {
             int i = 0;
             foreach (PropertyDescriptor pd in Props)
@@ -1050,11 +1047,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             var grid = GridControl;
             host.Columns.Clear();
             host.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-            host.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
+            host.AllowUserToOrderColumns = true;
             host.RowHeadersVisible = OptionsView.ShowIndicator;
             host.RowHeadersWidth = 24;
-            bool hLines = OptionsView.ShowHorizontalLines != DefaultBoolean.False, vLines = OptionsView.ShowVerticalLines != DefaultBoolean.False;
-            host.CellBorderStyle = hLines && vLines ? DataGridViewCellBorderStyle.Single : hLines ? DataGridViewCellBorderStyle.SingleHorizontal : vLines ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
+            host.CellBorderStyle = OptionsView.ShowHorizontalLines != DefaultBoolean.False ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.SingleVertical;
             if (Appearance.HeaderPanel.Options.UseFont) host.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             if (ColumnPanelRowHeight > 0) host.ColumnHeadersHeight = ColumnPanelRowHeight;
             int divider = HasPreview ? host.Font.Height + 4 : 0;
@@ -1103,7 +1099,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool IsEditable(GridColumn c)
         {
-            return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly;
+            return OptionsBehavior.Editable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly;
         }
 
         int HandleAt(int rowIndex) { return rowIndex >= 0 && rowIndex < visible.Count ? visible[rowIndex] : Invalid; }
@@ -1207,9 +1203,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             a.ForeColor = SystemColors.WindowText;
             a.Font = font;
             Merge(a, Appearance.Row);
-            if (handle < 0) { a.BackColor = Color.FromArgb(235, 236, 239); Merge(a, Appearance.GroupRow); }
-            else if (rowIndex % 2 == 0 && OptionsView.EnableAppearanceEvenRow) Merge(a, Appearance.EvenRow);
-            else if (rowIndex % 2 == 1 && OptionsView.EnableAppearanceOddRow) Merge(a, Appearance.OddRow);
+            if (handle < 0) a.BackColor = Color.FromArgb(235, 236, 239);
+            else if (rowIndex % 2 == 1 && OptionsView.EnableAppearanceOddRow) a.BackColor = Color.FromArgb(240, 246, 252);
             if (column != null) Merge(a, column.AppearanceCell);
             bool high = false;
             if (RowStyle != null)
@@ -1416,7 +1411,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             int top = host.ColumnHeadersVisible ? host.ColumnHeadersHeight : 0;
             var bounds = new Rectangle(0, top, host.ClientSize.Width, Math.Max(0, host.ClientSize.Height - top));
             var a = new AppearanceObject { Font = host.Font, ForeColor = SystemColors.GrayText, BackColor = host.BackgroundColor };
-            Merge(a, Appearance.Empty);
             CustomDrawEmptyForeground(this, new CustomDrawEventArgs(e.Graphics, bounds, a));
         }
 
@@ -1544,7 +1538,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public GridHitInfo CalcHitInfo(Point point) { return CalcHitInfoCore(point); }
-        public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfoCore(new Point(x, y)); }
 
         public GridViewInfo GetViewInfo() { return new GridViewInfo(this); }
 
@@ -1751,7 +1744,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 string text = value == null ? "" : string.IsNullOrEmpty(item.DisplayFormat) ? GridEditors.Format(value, c.DisplayFormat) : string.Format(item.DisplayFormat, value);
                 var info = new FooterCellInfoArgs { Value = value, DisplayText = text };
                 var a = new AppearanceObject { Font = host.Font, ForeColor = SystemColors.ControlText, BackColor = SystemColors.Control };
-                Merge(a, Appearance.FooterPanel);
                 if (CustomDrawFooterCell != null)
                 {
                     var args = new FooterCellCustomDrawEventArgs(e.Graphics, bounds, a, c, info);
@@ -1826,12 +1818,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject Preview { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
     }
 
     public class GridViewPrintAppearance
@@ -1845,7 +1832,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AutoExpandAllGroups { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public bool FocusLeaveOnTab { get; set; }
     }
 
@@ -1854,8 +1840,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
 
     public class GridOptionsDetail
@@ -1908,7 +1892,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupedColumns { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
         public DefaultBoolean ShowHorizontalLines { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean ShowVerticalLines { get; set; } = DefaultBoolean.Default;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowPreview { get; set; }
         public DefaultBoolean ShowPreviewRowLines { get; set; } = DefaultBoolean.Default;

@@ -52,7 +52,6 @@ namespace DevExpress.XtraGrid
     {
         public BaseView LevelTemplate { get; set; }
         public string RelationName { get; set; }
-        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
     }
 
     public class GridLevelNodeCollection : Collection<GridLevelNode>
@@ -77,9 +76,7 @@ namespace DevExpress.XtraGrid
 
     public class GridControl : Control, ISupportInitialize
     {
-        public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
+        internal const int InvalidRowHandle = int.MinValue;
 
         object dataSource;
         BaseView mainView;
@@ -110,8 +107,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public string DataMember { get; set; }
-
         public BaseView MainView
         {
             get { return mainView; }
@@ -130,8 +125,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        /// <summary>The view shown (the main view).</summary>
-        public BaseView FocusedView { get { return mainView; } }
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();

@@ -70,7 +70,7 @@ namespace DevExpress.XtraTreeList
         public TreeListNodes Nodes { get; private set; }
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
-        public TreeListNode FocusedNode
+        internal TreeListNode FocusedNode
         {
             get { return View.SelectedNode == null ? null : (TreeListNode)View.SelectedNode.Tag; }
             set { View.SelectedNode = value == null ? null : value.TreeNode; }
@@ -93,7 +93,6 @@ namespace DevExpress.XtraTreeList
         public void BeginInit() { }
         public void EndInit() { RefreshTexts(); }
         public void ExpandAll() { View.ExpandAll(); }
-        public void CollapseAll() { View.CollapseAll(); }
 
         internal void RaiseNodeChanged(TreeListNode node, NodeChangeTypeEnum type)
         {
@@ -191,12 +190,11 @@ namespace DevExpress.XtraTreeList.Columns
         int visibleIndex = -1;
         SortOrder sortOrder;
 
-        public TreeList TreeList { get; internal set; }
+        internal TreeList TreeList { get; set; }
         public string Name { get; set; } = "";
         public string Caption { get; set; } = "";
         public string FieldName { get; set; } = "";
         public int Width { get; set; } = 75;
-        public int AbsoluteIndex { get { return TreeList == null ? -1 : TreeList.Columns.IndexOf(this); } }
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = Math.Max(-1, value); TreeList?.RefreshTexts(); } }
         public bool Visible { get { return visibleIndex >= 0; } set { if (value != Visible) VisibleIndex = value ? 0 : -1; } }
         public SortOrder SortOrder { get { return sortOrder; } set { sortOrder = value; TreeList?.RefreshTexts(); } }
@@ -221,13 +219,9 @@ namespace DevExpress.XtraTreeList.Nodes
         }
 
         internal readonly TreeNode TreeNode;
-        public TreeList TreeList { get; private set; }
+        internal TreeList TreeList { get; private set; }
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; private set; }
-        public object Tag { get; set; }
-        public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
-        public bool HasChildren { get { return Nodes.Count > 0; } }
-        public bool Expanded { get { return TreeNode.IsExpanded; } set { if (value) TreeNode.Expand(); else TreeNode.Collapse(); } }
 
         /// <summary>The node's value in a column (by column, absolute index or field name).</summary>
         public object this[object column]
@@ -284,9 +278,7 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeListNodes(TreeList tree, TreeListNode owner) { this.tree = tree; this.owner = owner; }
 
         public int Count { get { return nodes.Count; } }
-        public TreeListNode this[int index] { get { return nodes[index]; } }
-        public TreeListNode FirstNode { get { return nodes.FirstOrDefault(); } }
-        public TreeListNode LastNode { get { return nodes.LastOrDefault(); } }
+        internal TreeListNode this[int index] { get { return nodes[index]; } }
 
         internal void AddNode(TreeListNode node)
         {
@@ -301,8 +293,6 @@ namespace DevExpress.XtraTreeList.Nodes
             node.TreeNode.Remove();
             tree.RaiseNodeChanged(node, NodeChangeTypeEnum.Remove);
         }
-
-        public void Clear() { foreach (var n in nodes.ToList()) Remove(n); }
 
         internal IEnumerable<TreeListNode> All()
         {
