@@ -30,7 +30,13 @@ namespace DevExpress.XtraEditors
     /// <summary>A Form; appearance and look-and-feel are kept but the window draws as Windows Forms does.</summary>
     public class XtraForm : Form
     {
-        public XtraForm() { IconOptions = new FormIconOptions(this); Appearance = new AppearanceObject(); LookAndFeel = new UserLookAndFeel(); }
+        public XtraForm()
+        {
+            IconOptions = new FormIconOptions(this);
+            Appearance = new AppearanceObject();
+            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
+            LookAndFeel = new UserLookAndFeel();
+        }
 
         public FormIconOptions IconOptions { get; private set; }
         public AppearanceObject Appearance { get; private set; }
@@ -45,7 +51,12 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
-        public XtraUserControl() { Appearance = new AppearanceObject(); LookAndFeel = new UserLookAndFeel(); }
+        public XtraUserControl()
+        {
+            Appearance = new AppearanceObject();
+            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
+            LookAndFeel = new UserLookAndFeel();
+        }
         public AppearanceObject Appearance { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
     }
@@ -512,7 +523,7 @@ namespace DevExpress.XtraEditors
 
         public static string Show(string prompt, string title, string defaultResponse, MessageBoxButtons buttons)
         {
-            using (Form f = new Form { Text = title ?? "", FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false, ClientSize = new Size(360, 110) })
+            using (Form f = new Form { Text = title ?? "", FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, StartPosition = FormStartPosition.CenterScreen, ShowInTaskbar = false, ClientSize = new Size(360, 110) })
             {
                 Label label = new Label { Text = prompt ?? "", Location = new Point(10, 10), Size = new Size(340, 30) };
                 TextBox box = new TextBox { Text = defaultResponse ?? "", Location = new Point(10, 44), Width = 340 };
