@@ -11,6 +11,9 @@ using Renvolix.Monitoring.Core.b2b;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 {
+	using Route = Renvolix.Monitoring.Core.b2b.Route;
+	using Transport = Renvolix.Monitoring.Core.b2b.Transport;
+
 	public struct Coordinates
 	{
 		public double X;
@@ -152,7 +155,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 			if (GeoObject == null && Info != string.Empty)
 				size = MeasureSize(size, x_linkLabel, Info, this.font, graphics);
 
-			if (((Transport != null) && (Route is Route)) || ((GeoObject != null) || ((X != null) && (Y != null))))
+			if (((Transport != null) && (Route is Renvolix.Monitoring.Core.b2b.Route)) || ((GeoObject != null) || ((X != null) && (Y != null))))
 			{
 				// Reserves width for all three links, whichever of them end up shown.
 				size = MeasureSize(size, x_linkLabelCenterMap, "Объект  ТС Событие", this.font, graphics);
@@ -323,7 +326,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 
 			// Same condition as the measurement in GetScaleFactor. Centring on the vehicle is
 			// offered only for a Route, never for a RouteFinished.
-			if (((Transport != null) && (Route is Route)) || ((GeoObject != null) || ((X != null) && (Y != null))))
+			if (((Transport != null) && (Route is Renvolix.Monitoring.Core.b2b.Route)) || ((GeoObject != null) || ((X != null) && (Y != null))))
 			{
 				point.X = point.X;
 				point.Y += itemHeight + y_CenterMap;
@@ -362,7 +365,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 					lblEventShift = 50;
 				}
 
-				if ((Transport != null) && (Route is Route))
+				if ((Transport != null) && (Route is Renvolix.Monitoring.Core.b2b.Route))
 				{
 					LinkLabel linkTrack = new LinkLabel();
 					linkTrack.Text = "ТС";
@@ -523,7 +526,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 				string ret = "";
 
 				// Any other Entity type gives an empty code, which hides the route row.
-				if (this.Route is Route)
+				if (this.Route is Renvolix.Monitoring.Core.b2b.Route)
 					ret = ((Route)this.Route).Code;
 				else if (this.Route is RouteFinished)
 					ret = ((RouteFinished)this.Route).Code;
