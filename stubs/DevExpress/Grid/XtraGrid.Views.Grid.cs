@@ -679,17 +679,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             int prev = focused;
             focused = handle;
             RememberFocus();
-            if (resetSelection && IsRowSelectMulti)
+            bool reselect = resetSelection && IsRowSelectMulti;
+            if (reselect)
             {
                 selected.Clear();
                 if (handle >= 0) selected.Add(list[dataRows[handle]]);
                 selectionAnchor = handle;
-                host?.Invalidate();
-                RaiseSelectionChanged(CollectionChangeAction.Refresh, Invalid);
             }
             SyncPosition();
             SyncCurrentCell();
             host?.Invalidate();
+            if (reselect) RaiseSelectionChanged(CollectionChangeAction.Refresh, Invalid);
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
             return true;
         }
