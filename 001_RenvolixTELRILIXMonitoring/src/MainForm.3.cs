@@ -11,6 +11,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Message = System.Windows.Forms.Message;
 using System.Xml.Linq;
 using System.Net.Http;
 using System.Runtime.InteropServices;

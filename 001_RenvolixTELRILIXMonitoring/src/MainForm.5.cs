@@ -21,7 +21,6 @@ using System.Linq;
 using Renvolix.TELRILIX.Monitoring.Utils;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.TELRILIX.Monitoring.Controls.Route.Work;
 using Renvolix.TELRILIX.Monitoring.Controls.SensorTemplate;
 using Renvolix.TELRILIX.Monitoring.Controls.Category;
 using Renvolix.TELRILIX.Monitoring.Controls.ObjectImport;

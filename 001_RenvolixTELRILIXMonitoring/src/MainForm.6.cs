@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using Renvolix.TELRILIX.Monitoring.Controls;
 using Renvolix.TELRILIX.Monitoring.Controls.General;
 using Renvolix.TELRILIX.Monitoring.Controls.Route;
-using Renvolix.TELRILIX.Monitoring.Controls.Directory;
 using Renvolix.TELRILIX.Monitoring.Controls.Transport;
 using Renvolix.TELRILIX.Monitoring.Controls.Sensor;
 using Renvolix.Monitoring.Core;

@@ -3,6 +3,7 @@ using System.DirectoryServices.ActiveDirectory;
 using System.Drawing;
 using System.Security.Principal;
 using System.Windows.Forms;
+using Message = System.Windows.Forms.Message;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
