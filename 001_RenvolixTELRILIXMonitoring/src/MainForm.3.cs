@@ -128,6 +128,34 @@ namespace Renvolix.TELRILIX.Monitoring
             ChangeCompanyMenu();
         }
 
+        /// <summary>
+        /// Fills the company-change menus (the toolbar button's drop-down and the main menu's
+        /// submenu) with the other companies of the cache. They are shown only to a user who may
+        /// change company and has one to change to; a click goes to bar_ItemClick with the
+        /// company's id as the item's Tag.
+        /// </summary>
+        private void ChangeCompanyMenu()
+        {
+            if (barButtonItem10.DropDownControl == null)
+                barButtonItem10.DropDownControl = new PopupMenu(components) { Manager = barManager };
+            barButtonItem10.ButtonStyle = BarButtonStyle.DropDown;
+            barButtonItem10.DropDownControl.ClearLinks();
+            barSubItem7.ItemLinks.Clear();
+            foreach (Account account in Cache.Instance.GetAccounts())
+            {
+                if (account.Id == Program.Account.Id || account.Deleted != null)
+                    continue;
+                var item = new BarButtonItem(barManager, account.Name) { Tag = account.Id };
+                item.ItemClick += bar_ItemClick;
+                barButtonItem10.DropDownControl.AddItem(item);
+                barSubItem7.ItemLinks.Add(item);
+            }
+            var visibility = Program.CurrentUser.CanChangeCompany && barSubItem7.ItemLinks.Count > 0
+                ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barButtonItem10.Visibility = visibility;
+            barSubItem7.Visibility = visibility;
+        }
+
         private void bar_ItemClick(object sender, ItemClickEventArgs e)
         {
             try

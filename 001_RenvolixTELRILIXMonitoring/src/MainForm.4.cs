@@ -640,6 +640,9 @@ namespace Renvolix.TELRILIX.Monitoring
 		/// is set after the lock is released, so the worker wakes to a queue that already holds the
 		/// task.
 		/// </summary>
+		/// <summary>The caption of the open section (ListControl and ObjectList read it).</summary>
+		public static string GroupCaption;
+
 		public void EnqueueProcess(Utils.ProcessTask task)
 		{
 			lock (processQueue)
