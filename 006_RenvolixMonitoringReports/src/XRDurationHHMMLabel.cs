@@ -12,7 +12,7 @@ namespace Renvolix.Monitoring.Reports
 
         protected override void SetBrickText(VisualBrick brick, string text, object textValue)
         {
-            text = Utils.GetDuration(textValue, true);
+            text = Utils.GetDurationHHMM(textValue, false);
             base.SetBrickText(brick, text, textValue);
         }
 

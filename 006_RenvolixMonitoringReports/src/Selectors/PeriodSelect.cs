@@ -106,20 +106,22 @@ namespace Renvolix.Monitoring.Reports.Selectors
             this.labelFrom.Text = "с";
             this.labelTo.Location = new System.Drawing.Point(10, 63);
             this.labelTo.Text = "по";
-            this.cmbPeriod.Location = new System.Drawing.Point(60, 4);
+            this.cmbPeriod.Location = new System.Drawing.Point(65, 4);
             this.cmbPeriod.Size = new System.Drawing.Size(180, 20);
             this.cmbPeriod.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cmbPeriod.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
             this.cmbPeriod.EditValueChanged += new EventHandler(this.cmbPeriod_SelectedIndexChanged);
             foreach (var date in new[] { this.dateFrom, this.dateTo })
             {
                 date.Size = new System.Drawing.Size(180, 20);
+                date.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
                 date.Properties.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm";
                 date.Properties.EditFormat.FormatString = "dd.MM.yyyy HH:mm";
                 date.Properties.Mask.EditMask = "dd.MM.yyyy HH:mm";
                 date.EditValueChanged += new EventHandler(this.date_EditValueChanged);
             }
-            this.dateFrom.Location = new System.Drawing.Point(60, 32);
-            this.dateTo.Location = new System.Drawing.Point(60, 60);
+            this.dateFrom.Location = new System.Drawing.Point(65, 32);
+            this.dateTo.Location = new System.Drawing.Point(65, 60);
             this.Controls.AddRange(new Control[] { this.labelPeriod, this.labelFrom, this.labelTo, this.cmbPeriod, this.dateFrom, this.dateTo });
             this.Name = "PeriodSelect";
             this.Size = new System.Drawing.Size(260, 85);
