@@ -19,6 +19,8 @@ using Renvolix.Monitoring.Core.b2b;
 
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Category {
+    using Sensor = Renvolix.Monitoring.Core.b2b.Sensor;
+
     /// <summary>
     /// Класс CategoryRuleList
     /// </summary>

@@ -13,6 +13,8 @@ using Renvolix.Monitoring.Core.b2b;
 #endregion
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Device {
+    using b2b = Renvolix.Monitoring.Core.b2b;
+
     public class DeviceFirmwareList : ListInnerControl {
         private System.ComponentModel.IContainer components = null;
         private b2b.Device currentObject;

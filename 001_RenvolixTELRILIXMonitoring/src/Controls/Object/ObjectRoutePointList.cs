@@ -12,6 +12,8 @@ using Renvolix.TELRILIX.Monitoring.Controls.Route;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 {
+    using Route = Renvolix.Monitoring.Core.b2b.Route;
+
 	/// <summary>
 	/// List panel of a site's route points that records which points were inserted, changed or
 	/// deleted, so the caller can save only those.

@@ -13,6 +13,9 @@ using Renvolix.TELRILIX.Monitoring.Properties;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+    using TransportDevice = Renvolix.Monitoring.Core.b2b.TransportDevice;
+    using Device = Renvolix.Monitoring.Core.b2b.Device;
+
     public class TransportDeviceList : ListInnerControl
     {
         private GridColumn colIdentity;
@@ -104,7 +107,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 
         }
 
-        protected override void OnNew(Object sender, EventArgs e)
+        protected override void OnNew(object sender, EventArgs e)
         {
             TransportDeviceEdit transport = new TransportDeviceEdit();
             // The dialog gets a blank Entity. On OK the saved device is fetched from the cache by
@@ -117,12 +120,12 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
             }
         }
 
-        protected override void OnEdit(Object sender, EventArgs e)
+        protected override void OnEdit(object sender, EventArgs e)
         {
 			ViewControl.Edit(CurrentItem);
         }
 
-        protected override void OnDelete(Object sender, EventArgs e)
+        protected override void OnDelete(object sender, EventArgs e)
         {
             TransportDevice transportDevice = CurrentItem as TransportDevice;
 
