@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         CurrencyManager currencyManager;
         bool dirty = true, columnsDirty = true, groupingChanged, syncing, syncingPosition;
         int initCount, lastRowCount;
-        bool dataReset, orderPending, widthsChanged;
+        bool dataReset, orderPending, widthsChanged, syncQueued;
         List<int> dataRows = new List<int>();
         Dictionary<int, int> listToHandle = new Dictionary<int, int>();
         List<GroupRow> groups = new List<GroupRow>();
@@ -246,12 +246,33 @@ namespace DevExpress.XtraGrid.Views.Grid
             OnDataChanged();
         }
 
+        /// <summary>A changed item that cannot move (no sorting, grouping or filtering) only repaints its row;
+        /// any other change rebuilds the rows, once per burst of changes.</summary>
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.Reset) dataReset = true;
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = null;
-            OnDataChanged();
+            int handle;
+            if (e.ListChangedType == ListChangedType.ItemChanged && !dirty && RowsCannotMove && listToHandle.TryGetValue(e.NewIndex, out handle))
+            {
+                RefreshRow(handle);
+                return;
+            }
+            dirty = true;
+            if (host == null || !host.IsHandleCreated || initCount > 0) { ScheduleSync(); return; }
+            if (syncQueued) return;
+            syncQueued = true;
+            host.BeginInvoke((Action)(() => { syncQueued = false; SyncGrid(); }));
+        }
+
+        bool RowsCannotMove
+        {
+            get
+            {
+                return GroupCount == 0 && CustomRowFilter == null && autoFilter.Count == 0 && SortInfo.All(x => x.SortOrder == ColumnSortOrder.None)
+                    && Columns.Cast<GridColumn>().All(c => c.FilterInfo.IsEmpty);
+            }
         }
 
         void Currency_PositionChanged(object sender, EventArgs e)
@@ -1106,6 +1127,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Host_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
+            EnsureData();
             int handle = HandleAt(e.RowIndex);
             var column = HostColumn(e.ColumnIndex);
             if (column == null) { e.Value = IsRowSelected(handle); return; }
@@ -1247,6 +1269,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Host_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            EnsureData();
             if (e.RowIndex < 0) return;
             int handle = HandleAt(e.RowIndex);
             var a = CellAppearance(handle, HostColumn(e.ColumnIndex), e.RowIndex);
@@ -1269,6 +1292,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Host_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.ColumnIndex < 0) return;
+            EnsureData();
             var column = HostColumn(e.ColumnIndex);
             if (e.RowIndex < 0)
             {
@@ -1363,6 +1387,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Host_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
+            EnsureData();
             int handle = HandleAt(e.RowIndex);
             if (handle >= 0 && HasPreview) DrawPreview(e, handle);
             if (!IsGroupRowCore(handle)) return;
