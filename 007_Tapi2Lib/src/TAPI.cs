@@ -5,7 +5,7 @@ using Tapi2Lib;
 
 namespace Tapi2Lib
 {
-    public class TAPI
+    public partial class TAPI
     {
         public CTapi m_TAPI;        // main TAPI Manager
         public CLine m_CLine;       // TAPI Line
