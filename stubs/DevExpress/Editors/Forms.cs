@@ -92,6 +92,7 @@ namespace DevExpress.XtraEditors
             ImageOptions = new SimpleButtonImageOptions(this);
             LookAndFeel = new UserLookAndFeel();
             UseVisualStyleBackColor = true;
+            ApplyImageLocation();
         }
 
         public AppearanceObject Appearance { get; private set; }

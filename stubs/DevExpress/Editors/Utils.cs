@@ -371,13 +371,14 @@ namespace DevExpress.Utils
         public PeekFormButton() { Properties = new DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties(); ImageOptions = new DevExpress.XtraEditors.ButtonsPanelControl.ButtonImageOptions(); }
         public PeekFormButton(string caption, bool useCaption, DevExpress.XtraEditors.ButtonsPanelControl.ButtonImageOptions imageOptions,
             DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int visibleIndex, bool enabled, SuperToolTip superTip,
-            bool visible, bool isChecked, bool useImage, object tag, int groupIndex, bool isLeft) : this()
+            bool useImage, bool isChecked, bool visible, object tag, int groupIndex, bool useCaptionSpace) : this()
         {
             Properties.Caption = caption ?? ""; Properties.ToolTip = toolTip ?? ""; Properties.VisibleIndex = visibleIndex;
             Properties.Enabled = enabled; Properties.Visible = visible; Properties.Checked = isChecked; Properties.Tag = tag;
-            Properties.GroupIndex = groupIndex; Style = style; SuperTip = superTip;
+            Properties.GroupIndex = groupIndex; Style = style; SuperTip = superTip; UseImage = useImage;
             if (imageOptions != null) ImageOptions = imageOptions;
         }
+        public bool UseImage { get; set; } = true;
         public DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties Properties { get; private set; }
         public DevExpress.XtraEditors.ButtonsPanelControl.ButtonImageOptions ImageOptions { get; private set; }
         public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
@@ -412,7 +413,7 @@ namespace DevExpress.Utils
         Control homeParent;
         Point homeLocation;
 
-        public FlyoutPanel() { OptionsBeakPanel = new FlyoutPanelBeakOptions(); OptionsButtonPanel = new FlyoutPanelButtonOptions(); }
+        public FlyoutPanel() { OptionsBeakPanel = new FlyoutPanelBeakOptions(); OptionsButtonPanel = new FlyoutPanelButtonOptions(); Visible = false; }
 
         public FlyoutPanelBeakOptions OptionsBeakPanel { get; private set; }
         public FlyoutPanelButtonOptions OptionsButtonPanel { get; private set; }
@@ -430,13 +431,22 @@ namespace DevExpress.Utils
             if (beakForm != null) return;
             homeParent = Parent;
             homeLocation = Location;
-            beakForm = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, ControlBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Text = "" };
-            int buttons = OptionsButtonPanel.ShowButtonPanel ? OptionsButtonPanel.ButtonPanelHeight : 0;
-            beakForm.ClientSize = new Size(Width, Height + buttons);
+            beakForm = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Text = "", Padding = new Padding(1) };
+            beakForm.Paint += (s, e) => ControlPaint.DrawBorder(e.Graphics, ((Form)s).ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            // The button row sits in the panel's top padding when it has one, else below the panel.
+            bool top = Padding.Top >= 16;
+            int buttons = OptionsButtonPanel.ShowButtonPanel ? (top ? Padding.Top : OptionsButtonPanel.ButtonPanelHeight) : 0;
+            Control row = buttons > 0 ? CreateButtonPanel(buttons) : null;
+            int width = Math.Max(Width, row == null ? 0 : row.GetPreferredSize(Size.Empty).Width + 4);
+            beakForm.ClientSize = new Size(width + 2, Height + (top ? 0 : buttons) + 2);
             if (homeParent != null) homeParent.Controls.Remove(this);
             Dock = DockStyle.Fill;
             beakForm.Controls.Add(this);
-            if (buttons > 0) beakForm.Controls.Add(CreateButtonPanel(buttons));
+            if (row != null)
+            {
+                if (top) { row.Dock = DockStyle.None; row.Bounds = new Rectangle(0, 0, width, buttons); row.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top; Controls.Add(row); row.BringToFront(); }
+                else beakForm.Controls.Add(row);
+            }
             Visible = true;
             beakForm.Location = new Point(screenPoint.X - beakForm.Width / 2, Math.Max(0, screenPoint.Y - beakForm.Height));
             beakForm.Deactivate += delegate { if (OptionsBeakPanel.CloseOnOuterClick && beakForm != null && !beakForm.ContainsFocus) HideBeakForm(); };
@@ -454,6 +464,7 @@ namespace DevExpress.Utils
             Form f = beakForm;
             beakForm = null;
             f.Controls.Remove(this);
+            foreach (Control c in Controls) if (c.Tag as string == "FlyoutButtons") { Controls.Remove(c); break; }
             Dock = DockStyle.None;
             Visible = false;
             if (homeParent != null) { homeParent.Controls.Add(this); Location = homeLocation; }
@@ -464,14 +475,20 @@ namespace DevExpress.Utils
 
         Control CreateButtonPanel(int height)
         {
-            FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = height, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(2) };
+            ContentAlignment a = OptionsButtonPanel.ButtonPanelContentAlignment;
+            bool right = a == ContentAlignment.TopRight || a == ContentAlignment.MiddleRight || a == ContentAlignment.BottomRight;
+            FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = height, FlowDirection = right ? FlowDirection.RightToLeft : FlowDirection.LeftToRight, Padding = new Padding(2), Tag = "FlyoutButtons", WrapContents = false };
             List<PeekFormButton> list = new List<PeekFormButton>();
             foreach (var b in OptionsButtonPanel.Buttons) { PeekFormButton p = b as PeekFormButton; if (p != null && p.Properties.Visible) list.Add(p); }
-            list.Sort((a, b) => a.Properties.VisibleIndex.CompareTo(b.Properties.VisibleIndex));
+            list.Sort((x, y) => right ? y.Properties.VisibleIndex.CompareTo(x.Properties.VisibleIndex) : x.Properties.VisibleIndex.CompareTo(y.Properties.VisibleIndex));
             foreach (PeekFormButton b in list)
             {
                 PeekFormButton button = b;
-                Button btn = new Button { Text = b.Caption, AutoSize = true, Enabled = b.Properties.Enabled, Image = b.ImageOptions.Image ?? ImageCollection.GetImageListImage(OptionsButtonPanel.Images, b.ImageOptions.ImageIndex), TextImageRelation = TextImageRelation.ImageBeforeText };
+                DevExpress.XtraEditors.SimpleButton btn = new DevExpress.XtraEditors.SimpleButton { Text = b.Caption, Enabled = b.Properties.Enabled, Height = height - 6 };
+                if (b.UseImage) btn.ImageOptions.Image = b.ImageOptions.Image ?? ImageCollection.GetImageListImage(OptionsButtonPanel.Images, b.ImageOptions.ImageIndex);
+                btn.Width = TextRenderer.MeasureText(b.Caption, btn.Font).Width + 12 + (btn.Image != null ? btn.Image.Width + 4 : 0);
+                btn.Margin = new Padding(2);
+                if (b.Caption.Trim().Length == 0) btn.Visible = false;
                 btn.Click += delegate { if (ButtonClick != null) ButtonClick(this, new FlyoutPanelButtonClickEventArgs(button)); };
                 panel.Controls.Add(btn);
             }
