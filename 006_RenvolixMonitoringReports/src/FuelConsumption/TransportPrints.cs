@@ -23,9 +23,14 @@ namespace Renvolix.Monitoring.Reports.FuelConsumption
             var to = new Parameter { Name = "DateTo", Type = typeof(DateTime) };
             Parameters.AddRange(new[] { from, to });
             header.Controls.Add(Text("Отчет по пробегу и расходу топлива", 14F, FontStyle.Bold, 0F, 30F));
-            var period = Text("", 9.75F, FontStyle.Regular, 30F);
-            period.Text = "с [Parameters.DateFrom] по [Parameters.DateTo]";
-            header.Controls.Add(period);
+            var start = Text("", 9.75F, FontStyle.Regular, 30F);
+            start.SizeF = new SizeF(200F, 25F);
+            start.DataBindings.Add(new XRBinding(from, "Text", "с {0:dd.MM.yyyy HH:mm}"));
+            var end = Text("", 9.75F, FontStyle.Regular, 30F);
+            end.LocationFloat = new DevExpress.Utils.PointFloat(200F, 30F);
+            end.SizeF = new SizeF(200F, 25F);
+            end.DataBindings.Add(new XRBinding(to, "Text", "по {0:dd.MM.yyyy HH:mm}"));
+            header.Controls.AddRange(new XRControl[] { start, end });
             Add(header, 55F, detail, new[] { "Транспортное средство", "Марка, модель", "Водитель", "Пробег, км", "Время в движении", "Время стоянок", "Ср. расход, л/100 км", "Расход топлива, л" },
                 new[] { Field("Name"), Field("Mark"), Field("DriverName"), Field("DistanceMT", "{0:0.00}"), Duration("DrivingTime"), Duration("ParkingTime"), Field("Fuel", "{0:0.##}"), Field("TotalFuel", "{0:0.00}") });
             DisplayName = "Отчет по пробегу и расходу топлива";

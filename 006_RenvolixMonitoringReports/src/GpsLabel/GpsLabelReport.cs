@@ -21,6 +21,9 @@ namespace Renvolix.Monitoring.Reports.GpsLabel
         public GpsLabelReport(GpsLabelWizard.Metrycs cryterys)
         {
             InitializeComponent();
+            // The title reads [Parameters.DateFrom] and [Parameters.DateTo]; the caller sets their values.
+            Parameters.AddRange(new[] { new DevExpress.XtraReports.Parameters.Parameter { Name = "DateFrom", Type = typeof(DateTime), Visible = false },
+                new DevExpress.XtraReports.Parameters.Parameter { Name = "DateTo", Type = typeof(DateTime), Visible = false } });
             metrycs = cryterys;
         }
 

@@ -24,9 +24,9 @@ namespace Renvolix.Monitoring.Reports.GpsLabel
     /// </summary>
     public class GpsLabelSubReport_Messages : GpsLabelSubReport
     {
-        public GpsLabelSubReport_Messages() : base("Сообщения", new[] { "Дата", "Широта", "Долгота", "Скорость, км/ч", "Тревога" }, new[] {
+        public GpsLabelSubReport_Messages() : base("Сообщения", new[] { "Дата", "Широта", "Долгота", "Скорость, км/ч" }, new[] {
             ReportTable.Field("ActionDate", "{0:dd.MM.yyyy HH:mm:ss}"), ReportTable.Field("Y", "{0:0.000000}"),
-            ReportTable.Field("X", "{0:0.000000}"), ReportTable.Field("Speed", "{0:0}"), ReportTable.Field("ALARM") }) { }
+            ReportTable.Field("X", "{0:0.000000}"), ReportTable.Field("Speed", "{0:0}") }) { }
     }
 
     /// <summary>
