@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Renvolix.TELRILIX.Monitoring.Controls.Account;
-using Renvolix.TELRILIX.Monitoring.Controls.GeoObject;
 using Renvolix.TELRILIX.Monitoring.Controls.Log;
 using Renvolix.TELRILIX.Monitoring.Properties;
 using Renvolix.Monitoring.Core;
