@@ -397,6 +397,7 @@ namespace DevExpress.XtraEditors
         SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
         SplitPanelVisibility visibility;
         int splitterPosition = 100;
+        bool applying;
 
         public SplitContainerControl()
         {
@@ -410,6 +411,8 @@ namespace DevExpress.XtraEditors
             LookAndFeel = new UserLookAndFeel();
             split.SplitterMoved += delegate
             {
+                // Only the user's drag sets the position; moves made by layout keep the one set in code.
+                if (Control.MouseButtons == MouseButtons.None) { if (!applying) ApplyPosition(); return; }
                 int pos = fixedPanel == SplitFixedPanel.Panel2 ? Length - split.SplitterDistance - split.SplitterWidth : split.SplitterDistance;
                 if (pos != splitterPosition) { splitterPosition = pos; if (SplitterPositionChanged != null) SplitterPositionChanged(this, EventArgs.Empty); }
             };
@@ -475,10 +478,12 @@ namespace DevExpress.XtraEditors
             if (visibility != SplitPanelVisibility.Both || Length <= 0) return;
             int d = fixedPanel == SplitFixedPanel.Panel2 ? Length - splitterPosition - split.SplitterWidth : splitterPosition;
             d = Math.Max(split.Panel1MinSize, Math.Min(Length - split.Panel2MinSize - split.SplitterWidth, d));
-            if (d <= 0 || d == split.SplitterDistance) return;
+            if (d <= 0 || d == split.SplitterDistance || applying) return;
+            applying = true;
             try { split.SplitterDistance = d; }
             catch (InvalidOperationException) { }
             catch (ArgumentException) { }
+            finally { applying = false; }
         }
 
         protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); ApplyPosition(); }
