@@ -1104,7 +1104,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (c.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 dc.Resizable = c.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
                 dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                dc.ReadOnly = !IsEditable(c) || c.ColumnEdit is RepositoryItemImageComboBox || c.ColumnEdit is RepositoryItemLookUpEditBase;
+                dc.ReadOnly = !IsEditable(c) || dc is DataGridViewCheckBoxColumn || c.ColumnEdit is RepositoryItemImageComboBox || c.ColumnEdit is RepositoryItemLookUpEditBase;
                 var h = c.AppearanceCell.TextOptions.HAlignment;
                 if (c.AppearanceCell.Options.UseTextOptions && h != HorzAlignment.Default) dc.DefaultCellStyle.Alignment = GridEditors.ToAlignment(h);
                 if (c.AppearanceCell.Options.UseTextOptions && c.AppearanceCell.TextOptions.WordWrap == WordWrap.Wrap) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
@@ -1206,6 +1206,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Host_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
             if (host.IsCurrentCellDirty && host.CurrentCell is DataGridViewCheckBoxCell) host.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>A click (or Space) on an editable check cell flips its value.</summary>
+        bool ToggleCheck(int handle, GridColumn column)
+        {
+            int c = HostColumnIndex(column);
+            if (handle < 0 || c < 0 || !(host.Columns[c] is DataGridViewCheckBoxColumn) || !IsEditable(column)) return false;
+            bool value = !GridEditors.ToBool(column.ColumnEdit, GetRowCellValue(handle, column));
+            var check = column.ColumnEdit as RepositoryItemCheckEdit;
+            SetCellValue(handle, column, check != null ? check.GetValue(value ? CheckState.Checked : CheckState.Unchecked) : value);
+            return true;
         }
 
         void Host_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -1644,7 +1655,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 else if (IsCheckBoxSelect) { if (dataRows.All(li => selected.Contains(list[li]))) ClearSelection(); else SelectAll(); }
             }
             if (hi.InRowCell) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, hi.RowHandle, hi.Column, GetRowCellValue(hi.RowHandle, hi.Column)));
-            if (e.Button == MouseButtons.Left && hi.InRowCell && hi.RowHandle == focused) ShowValueList(hi.RowHandle, hi.Column, args.Location);
+            if (e.Button == MouseButtons.Left && hi.InRowCell && !ToggleCheck(hi.RowHandle, hi.Column) && hi.RowHandle == focused) ShowValueList(hi.RowHandle, hi.Column, args.Location);
             if (hi.InRow) RowClick?.Invoke(this, new RowClickEventArgs(args, hi));
             Click?.Invoke(this, args);
         }
@@ -1684,6 +1695,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if ((e.KeyCode == Keys.Left || e.KeyCode == Keys.Subtract) && expanded[g.Key]) { ToggleGroup(focused); return true; }
                 if (e.KeyCode == Keys.Enter) { ToggleGroup(focused); return true; }
             }
+            if (e.KeyCode == Keys.Space && host.CurrentCell != null && ToggleCheck(focused, HostColumn(host.CurrentCell.ColumnIndex))) return true;
             if (e.KeyCode == Keys.Space && IsCheckBoxSelect && focused != Invalid) { SetSelected(focused, !IsRowSelected(focused)); return true; }
             return false;
         }
