@@ -136,7 +136,7 @@ namespace DevExpress.XtraEditors.Repository
             return edit;
         }
 
-        protected internal virtual BaseEdit CreateEditorCore() { return new TextEdit(); }
+        protected internal virtual BaseEdit CreateEditorCore() { return new BaseEdit(); }
     }
 
     public class RepositoryItemCollection : Collection<RepositoryItem>
@@ -161,6 +161,8 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; } = "";
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
+
+        protected internal override BaseEdit CreateEditorCore() { return new TextEdit(); }
 
         protected override string FormatValue(FormatInfo format, object value)
         {
@@ -308,7 +310,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        string caption = "Check";
+        string caption = "";
 
         public string Caption { get { return caption; } set { caption = value; OnPropertiesChanged(); } }
         CheckStyles checkStyle;
