@@ -11,8 +11,7 @@ using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using Renvolix.TELRILIX.Monitoring.Controls.TrackMan;
-using Renvolix.TELRILIX.Monitoring.Controls.Tree;
+using Renvolix.Monitoring.Reports.Map;
 using Renvolix.TELRILIX.Monitoring.Controls.Object;
 using Renvolix.TELRILIX.Monitoring.Controls.Map.Search;
 
