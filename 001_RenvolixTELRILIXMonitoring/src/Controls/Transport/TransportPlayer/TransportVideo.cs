@@ -199,7 +199,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportPlayer
             }
         }
 
-        private void timerCall_Tick(Object state)
+        private void timerCall_Tick(object state)
         {
 
         }
@@ -502,7 +502,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportPlayer
             }
         }
         //Таймер
-        private void TimerPlayTick(Object state)
+        private void TimerPlayTick(object state)
         {
             if (video != null && video.Length > 0)
             {
