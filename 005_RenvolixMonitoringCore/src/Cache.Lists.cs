@@ -70,6 +70,12 @@ namespace Renvolix.Monitoring.Core
             return Saved("TransportDevices", item, api.SaveTransportDevice(item));
         }
 
+        public void DeleteTransportDevice(Guid id)
+        {
+            api.DeleteTransportDevice(id);
+            Deleted<TransportDevice>(id);
+        }
+
         public IEnumerable<Scheme> GetTranposrtSchemes()
         {
             return schemes ?? (schemes = api.GetTransportSchemes() ?? new Scheme[0]);
@@ -156,6 +162,17 @@ namespace Renvolix.Monitoring.Core
             return GetList("AllGroups", () => api.GetAllGroups(), true);
         }
 
+        public Guid SaveGroup(Group item)
+        {
+            return Saved("Groups", item, api.SaveGroup(item));
+        }
+
+        public void DeleteGroup(Guid id)
+        {
+            api.DeleteGroup(id);
+            Deleted<Group>(id);
+        }
+
         public CoreBindingList<Driver> GetDrivers()
         {
             return GetList("Drivers", () => api.GetDrivers());
@@ -165,6 +182,11 @@ namespace Renvolix.Monitoring.Core
         {
             api.DeleteDriver(id);
             Deleted<Driver>(id);
+        }
+
+        public Guid SaveDriver(Driver item)
+        {
+            return Saved("Drivers", item, api.SaveDriver(item));
         }
 
         public CoreBindingList<Account> GetAccounts()
@@ -281,7 +303,7 @@ namespace Renvolix.Monitoring.Core
 
         public Guid SaveCategory(Category item)
         {
-            return Saved("Categories", item, api.SaveCategory(item));
+            return Saved(item.Type == CategoryType.Object ? "ObjectCategories" : "Categories", item, api.SaveCategory(item));
         }
 
         public void DeleteCategory(Guid id)
@@ -300,6 +322,28 @@ namespace Renvolix.Monitoring.Core
             return GetList("SensorTemplates", () => api.GetSensorTemplates());
         }
 
+        public Guid SaveSensor(Sensor item)
+        {
+            return Saved("Sensors", item, api.SaveSensor(item));
+        }
+
+        public void DeleteSensor(Guid id)
+        {
+            api.DeleteSensor(id);
+            Deleted<Sensor>(id);
+        }
+
+        public Guid SaveSensorTemplate(SensorTemplate item)
+        {
+            return Saved("SensorTemplates", item, api.SaveSensorTemplate(item));
+        }
+
+        public void DeleteSensorTemplate(Guid id)
+        {
+            api.DeleteSensorTemplate(id);
+            Deleted<SensorTemplate>(id);
+        }
+
         public FuelCalibration[] GetFuelCalibration(Guid sensorMapId)
         {
             return api.GetFuelCalibration(sensorMapId);
@@ -310,9 +354,25 @@ namespace Renvolix.Monitoring.Core
             return GetList("Devices", () => api.GetDevices());
         }
 
+        public Guid SaveDevice(Device item)
+        {
+            return Saved("Devices", item, api.SaveDevice(item));
+        }
+
+        public void DeleteDevice(Guid id)
+        {
+            api.DeleteDevice(id);
+            Deleted<Device>(id);
+        }
+
         public CoreBindingList<GpsLabel> GetGpsLabels()
         {
             return GetList("GpsLabels", () => api.GetGpsLabels());
+        }
+
+        public Guid SaveGpsLabel(GpsLabel item)
+        {
+            return Saved("GpsLabels", item, api.SaveGpsLabel(item));
         }
 
         public void DeleteGpsLabel(Guid id)
@@ -336,9 +396,27 @@ namespace Renvolix.Monitoring.Core
             return GetEnumerations().GetByKey(id);
         }
 
+        public Guid SaveEnumeration(Enumeration item)
+        {
+            return Saved("Enumerations", item, api.SaveEnumeration(item));
+        }
+
         public History[] GetHistory(Guid entityId)
         {
             return api.GetHistory(entityId);
+        }
+
+        /// <summary>Корзина: удалённые записи.</summary>
+        public CoreBindingList<Trash> GetDeleted()
+        {
+            return GetList("Deleted", () => api.GetDeleted());
+        }
+
+        /// <summary>Восстанавливает запись из корзины; загруженные списки перечитываются, чтобы она в них вернулась.</summary>
+        public void CancelDelete(Guid id)
+        {
+            api.CancelDelete(id);
+            Reload("");
         }
         #endregion
 
@@ -425,6 +503,17 @@ namespace Renvolix.Monitoring.Core
             return GetList("Partners", () => api.GetPartners());
         }
 
+        public Guid SavePartner(Partner item)
+        {
+            return Saved("Partners", item, api.SavePartner(item));
+        }
+
+        public void DeletePartner(Guid id)
+        {
+            api.DeletePartner(id);
+            Deleted<Partner>(id);
+        }
+
         public CoreBindingList<Direction> GetDirections()
         {
             return GetList("Directions", () => api.GetDirections());
@@ -445,6 +534,11 @@ namespace Renvolix.Monitoring.Core
             Deleted<Direction>(id);
         }
 
+        public Guid SaveDirection(Direction item)
+        {
+            return Saved("Directions", item, api.SaveDirection(item));
+        }
+
         public CoreBindingList<Client> GetClients()
         {
             return GetList("Clients", () => api.GetClients());
@@ -453,6 +547,12 @@ namespace Renvolix.Monitoring.Core
         public Guid SaveClient(Client item)
         {
             return Saved("Clients", item, api.SaveClient(item));
+        }
+
+        public void DeleteClient(Guid id)
+        {
+            api.DeleteClient(id);
+            Deleted<Client>(id);
         }
 
         public CoreBindingList<Request> GetRequests()
@@ -481,6 +581,11 @@ namespace Renvolix.Monitoring.Core
             return Saved(null, item, api.SaveRequestFinished(item));
         }
 
+        public CoreBindingList<RequestFinished> GetRequestsFinished(DateTime from, DateTime to)
+        {
+            return GetFiltered(() => api.GetRequestsFinished(from, to), null, null, "finished", from, to);
+        }
+
         public IEnumerable<string> GetRequestFinishedGroups(DateTime from, DateTime to, EntityType type)
         {
             return api.GetRequestFinishedGroups(from, to, type) ?? new string[0];
@@ -489,6 +594,23 @@ namespace Renvolix.Monitoring.Core
         public CoreBindingList<UserMessage> GetUserMessages()
         {
             return GetList("UserMessages", () => api.GetAllUserMessages());
+        }
+
+        public void SendUserMessage(UserMessage item)
+        {
+            api.SendUserMessage(item);
+            Reload("UserMessages");
+        }
+
+        public void UpdateUserMessageRead(Guid id)
+        {
+            api.UpdateUserMessageRead(id);
+            Reload("UserMessages");
+        }
+
+        public void SendFeedback(string text)
+        {
+            api.SendFeedback(text);
         }
         #endregion
 

@@ -324,18 +324,15 @@ namespace Renvolix.Monitoring.Core
                 }
             }
             foreach (FilterBindingList<T> view in filtered)
-            {
-                if (item != null && view.FilterComparer == null)
-                    continue;
                 lock (view.Sync)
                 {
                     T old = view.GetByKey(id);
-                    if (item != null && view.FilterComparer(item, view.FilterParams))
+                    bool match = item != null && (view.FilterComparer == null ? old != null : view.FilterComparer(item, view.FilterParams));
+                    if (match)
                         Put(view, old, item);
-                    else if (old != null)
+                    else if (old != null && (item == null || view.FilterComparer != null))
                         view.Remove(old);
                 }
-            }
         }
 
         private Guid Saved<T>(string addTo, T item, Guid id) where T : Entity

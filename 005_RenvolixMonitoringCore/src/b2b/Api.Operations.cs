@@ -652,6 +652,171 @@ namespace Renvolix.Monitoring.Core.b2b {
                         id});
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SaveGroup", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SaveGroup(Group item) {
+            object[] results = this.Invoke("SaveGroup", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/DeleteGroup", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void DeleteGroup(System.Guid id) {
+            this.Invoke("DeleteGroup", new object[] {
+                        id});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/DeleteClient", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void DeleteClient(System.Guid id) {
+            this.Invoke("DeleteClient", new object[] {
+                        id});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SavePartner", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SavePartner(Partner item) {
+            object[] results = this.Invoke("SavePartner", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/DeletePartner", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void DeletePartner(System.Guid id) {
+            this.Invoke("DeletePartner", new object[] {
+                        id});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SaveDirection", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SaveDirection(Direction item) {
+            object[] results = this.Invoke("SaveDirection", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SaveDriver", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SaveDriver(Driver item) {
+            object[] results = this.Invoke("SaveDriver", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SaveDevice", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SaveDevice(Device item) {
+            object[] results = this.Invoke("SaveDevice", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/DeleteDevice", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void DeleteDevice(System.Guid id) {
+            this.Invoke("DeleteDevice", new object[] {
+                        id});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/DeleteTransportDevice", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void DeleteTransportDevice(System.Guid id) {
+            this.Invoke("DeleteTransportDevice", new object[] {
+                        id});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SaveSensor", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SaveSensor(Sensor item) {
+            object[] results = this.Invoke("SaveSensor", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/DeleteSensor", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void DeleteSensor(System.Guid id) {
+            this.Invoke("DeleteSensor", new object[] {
+                        id});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SaveSensorTemplate", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SaveSensorTemplate(SensorTemplate item) {
+            object[] results = this.Invoke("SaveSensorTemplate", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/DeleteSensorTemplate", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void DeleteSensorTemplate(System.Guid id) {
+            this.Invoke("DeleteSensorTemplate", new object[] {
+                        id});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SaveGpsLabel", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SaveGpsLabel(GpsLabel item) {
+            object[] results = this.Invoke("SaveGpsLabel", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SaveEnumeration", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public System.Guid SaveEnumeration(Enumeration item) {
+            object[] results = this.Invoke("SaveEnumeration", new object[] {
+                        item});
+            return ((System.Guid)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetDeleted", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public Trash[] GetDeleted() {
+            object[] results = this.Invoke("GetDeleted", new object[0]);
+            return ((Trash[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/CancelDelete", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void CancelDelete(System.Guid id) {
+            this.Invoke("CancelDelete", new object[] {
+                        id});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetRequestsFinished", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public RequestFinished[] GetRequestsFinished(System.DateTime from, System.DateTime to) {
+            object[] results = this.Invoke("GetRequestsFinished", new object[] {
+                        from,
+                        to});
+            return ((RequestFinished[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SendFeedback", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void SendFeedback(string text) {
+            this.Invoke("SendFeedback", new object[] {
+                        text});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/SendUserMessage", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void SendUserMessage(UserMessage item) {
+            this.Invoke("SendUserMessage", new object[] {
+                        item});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/UpdateUserMessageRead", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
+        public void UpdateUserMessageRead(System.Guid id) {
+            this.Invoke("UpdateUserMessageRead", new object[] {
+                        id});
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.example/monitoring/GetEvents", RequestNamespace="http://api.example/monitoring", ResponseNamespace="http://api.example/monitoring", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeader("SecurityHeaderValue")]
         public Log[] GetEvents() {
