@@ -36,10 +36,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Account {
 
         public SoundEdit() {
             this.InitializeComponent();
-            this.cmbInfo.Properties.Items.AddRange(Renvolix.TELRILIX.Monitoring.Utils.Utils.GetImportance());
-            this.cmbNormal.Properties.Items.AddRange(Renvolix.TELRILIX.Monitoring.Utils.Utils.GetImportance());
-            this.cmbWarning.Properties.Items.AddRange(Renvolix.TELRILIX.Monitoring.Utils.Utils.GetImportance());
-            this.cmbAlarm.Properties.Items.AddRange(Renvolix.TELRILIX.Monitoring.Utils.Utils.GetImportance());
+            this.cmbInfo.Properties.Items.AddRange(Renvolix.TELRILIX.Monitoring.Controls.Utils.GetImportance());
+            this.cmbNormal.Properties.Items.AddRange(Renvolix.TELRILIX.Monitoring.Controls.Utils.GetImportance());
+            this.cmbWarning.Properties.Items.AddRange(Renvolix.TELRILIX.Monitoring.Controls.Utils.GetImportance());
+            this.cmbAlarm.Properties.Items.AddRange(Renvolix.TELRILIX.Monitoring.Controls.Utils.GetImportance());
             // Each importance combo is pinned to one level and acts as a row label beside its
             // sound combo.
             this.cmbInfo.EditValue = Renvolix.Monitoring.Core.b2b.CategortyImportance.INFO;

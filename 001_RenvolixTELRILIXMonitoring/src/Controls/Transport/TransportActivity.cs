@@ -306,7 +306,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                             }
                         }
                     }
-                    routeLayer.Zone = Renvolix.TELRILIX.Monitoring.Utils.Utils.ConvertFromGeoZone(route.GeoZone);
+                    routeLayer.Zone = Renvolix.TELRILIX.Monitoring.Controls.Utils.ConvertFromGeoZone(route.GeoZone);
                     routeLayer.UpdateMarkerLocalPosition();
                     // The map zooms to the route only on a first bind with auto-search off. With
                     // auto-search on, the view keeps following the transport instead.
@@ -341,7 +341,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                         routeLayer.Markers.Add(marker);
                     }
                 }
-                routeLayer.Zone = Renvolix.TELRILIX.Monitoring.Utils.Utils.ConvertFromGeoZone(route.GeoZone);
+                routeLayer.Zone = Renvolix.TELRILIX.Monitoring.Controls.Utils.ConvertFromGeoZone(route.GeoZone);
                 routeLayer.UpdateMarkerLocalPosition();
                 mapView1.MainMap.ZoomAndCenterLayer("Route");
                 mapView1.MainMap.Invalidate(false);
@@ -408,14 +408,14 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                         new PointLatLng(log.Location.Y, log.Location.X));
                     marker.Speed = log.Location.Speed;
                     marker.MaxSpeed = log.Location.MaxSpeed;
-                    marker.ToolTip = string.Format("{0} ({1} {2} км/ч)", log.Location.ActionDate.ToLocalTime(), Utils.Utils.GetEventTypeName(log.Type), log.Location.Speed);
+                    marker.ToolTip = string.Format("{0} ({1} {2} км/ч)", log.Location.ActionDate.ToLocalTime(), Renvolix.TELRILIX.Monitoring.Controls.Utils.GetEventTypeName(log.Type), log.Location.Speed);
                     // Event entries get a 16×16 type icon and their info text in the tooltip.
                     // Pings and LBS fixes are drawn as 8×8 speed points.
                     if (log.Type != LogType.Ping && log.Type != LogType.Lbs)
                     {
-                        marker.Image = Utils.Utils.GetIconLog(log.Type, log.Importance);
+                        marker.Image = Renvolix.TELRILIX.Monitoring.Controls.Utils.GetIconLog(log.Type, log.Importance);
                         marker.Radius = log.Location.Radius;
-                        marker.ToolTip = string.Format("{0} ({1} {2})", log.Location.ActionDate.ToLocalTime(), Utils.Utils.GetEventTypeName(log.Type), log.Info);
+                        marker.ToolTip = string.Format("{0} ({1} {2})", log.Location.ActionDate.ToLocalTime(), Renvolix.TELRILIX.Monitoring.Controls.Utils.GetEventTypeName(log.Type), log.Info);
                         marker.Size = new GMap.NET.Size(16, 16);
                     }
                     else
@@ -576,7 +576,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                 RouteFinished route = item as RouteFinished;
                 infoTransport.SetCommand(CommandEventArgs.DataBind(null));
             }
-            return Renvolix.TELRILIX.Monitoring.Utils.Utils.SaveAsBitmap(infoTransport);
+            return Renvolix.TELRILIX.Monitoring.Controls.Utils.SaveAsBitmap(infoTransport);
         }
         #endregion
 
