@@ -1338,6 +1338,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             string text = e.FormattedValue as string;
             if (CustomDrawCell != null)
             {
+                // The background is drawn first, as a handler that takes over often draws only text.
+                e.PaintBackground(e.ClipBounds, true);
                 var a = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
                 var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, a, handle, column, value, text);
                 CustomDrawCell(this, args);
