@@ -158,7 +158,8 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
         public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
-        public string NullValuePrompt { get; set; } = "";
+        string nullValuePrompt = "";
+        public string NullValuePrompt { get { return nullValuePrompt; } set { nullValuePrompt = value ?? ""; OnPropertiesChanged(); } }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
 
