@@ -12,6 +12,7 @@ using Renvolix.Monitoring.Core.b2b;
 namespace Renvolix.TELRILIX.Monitoring.Controls.General
 {
     using Log = Renvolix.Monitoring.Core.b2b.Log;
+    using Transport = Renvolix.Monitoring.Core.b2b.Transport;
 
     /// <summary>
     /// The alarm panel under the sections of the main window: the open events from Cache; one

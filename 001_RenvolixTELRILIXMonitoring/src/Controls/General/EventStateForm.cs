@@ -21,6 +21,8 @@ using System.Linq;
 namespace Renvolix.TELRILIX.Monitoring.Controls.General {
     using Log = Renvolix.Monitoring.Core.b2b.Log;
     using GeoObject = Renvolix.Monitoring.Core.b2b.GeoObject;
+    using Transport = Renvolix.Monitoring.Core.b2b.Transport;
+    using GpsLabel = Renvolix.Monitoring.Core.b2b.GpsLabel;
 
     public partial class EventStateForm : XtraForm {
         public EventStateForm() {

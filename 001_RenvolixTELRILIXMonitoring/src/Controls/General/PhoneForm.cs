@@ -10,6 +10,10 @@ using System.Threading;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.General
 {
+    using Route = Renvolix.Monitoring.Core.b2b.Route;
+    using Transport = Renvolix.Monitoring.Core.b2b.Transport;
+    using TransportDevice = Renvolix.Monitoring.Core.b2b.TransportDevice;
+
     /// <summary>
     /// Pop-up for the dispatcher's desk phone. It is shown and hidden by telephony events, not
     /// created per call. logId holds the log entry of the current call and is Guid.Empty between
