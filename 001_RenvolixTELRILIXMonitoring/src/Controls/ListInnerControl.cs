@@ -136,8 +136,6 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
 		/// </summary>
 		protected virtual void CheckPopupMenu()
 		{
-			if (btnNew == null)
-				return;
 			btnNew.Enabled = btnAdd.Enabled = EditMode;
 			btnEdit.Enabled = CurrentItem != null;
 			btnDelete.Enabled = EditMode && CurrentItem != null;
@@ -380,7 +378,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
 			((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.popupList)).EndInit();
 			this.ResumeLayout(false);
-			CheckPopupMenu();
+			// Nothing is current and nothing is edited yet.
+			this.btnNew.Enabled = this.btnAdd.Enabled = this.btnEdit.Enabled = this.btnDelete.Enabled = false;
 		}
 
 		#endregion
