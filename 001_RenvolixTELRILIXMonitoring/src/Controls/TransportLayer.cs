@@ -253,7 +253,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         /// <param name="MapView">Область компонента карты</param>
         /// <param name="marker">Маркер</param>
         /// <param name="transport">Транспортное средство</param>
-        public static void SetMarker(GMapView MapView, MapMarker marker, Transport transport)
+        public static void SetMarker(GMapView MapView, MapMarker marker, Renvolix.Monitoring.Core.b2b.Transport transport)
         {
             // Tag holds the enumeration id that OnRender uses as the VisibleTypes key. When all
             // items are loaded and the id is not among the transport enumerations, the Tag becomes
@@ -484,7 +484,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         /// <param name="MapView">Область компонента карты</param>
         /// <param name="marker">Маркер</param>
         /// <param name="driver">Водитель</param>
-        public static void SetMarker(GMapView MapView, MapMarker marker, Driver driver)
+        public static void SetMarker(GMapView MapView, MapMarker marker, Renvolix.Monitoring.Core.b2b.Driver driver)
         {
             marker.Tag = driver.EnumerationId;
             marker.Id = driver.Id;
@@ -530,7 +530,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         /// <param name="MapView">Область компонента карты</param>
         /// <param name="marker">Маркер</param>
         /// <param name="gpsLabel">GPS-метка</param>
-        public static void SetMarker(GMapView MapView, MapMarker marker, GpsLabel gpsLabel)
+        public static void SetMarker(GMapView MapView, MapMarker marker, Renvolix.Monitoring.Core.b2b.GpsLabel gpsLabel)
         {
             marker.Tag = gpsLabel.EnumerationId;
             marker.Id = gpsLabel.Id;

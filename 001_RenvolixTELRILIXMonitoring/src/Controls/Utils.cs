@@ -17,6 +17,7 @@ using Renvolix.TELRILIX.Monitoring.Controls.Map;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 
+using Renvolix.Monitoring.Reports.Map;
 namespace Renvolix.TELRILIX.Monitoring.Controls
 {
     /// <summary>
@@ -601,7 +602,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
             return permissionsItems.ToArray();
         }
 
-        public static List<RW> GetRWFromEnumeration(Enumeration item)
+        public static List<RW> GetRWFromEnumeration(Renvolix.Monitoring.Core.b2b.Enumeration item)
         {
             Dictionary<EntityType, RW> userRights = new Dictionary<EntityType, RW>();
             foreach (EntityType type in GetEntityTypesForUserPermissions())
@@ -2579,7 +2580,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         /// Отдает разрешения для данного пользователя и сущности; если разрешения не найдены - доступ запрещен,
         /// если пользователь не задан - возвращает полный доступ
         /// </summary>
-        public static UserPermission GetUserPermission(User user, EntityType entityType)
+        public static UserPermission GetUserPermission(Renvolix.Monitoring.Core.b2b.User user, EntityType entityType)
         {
             if (user != null)
             {
@@ -2619,7 +2620,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 };
         }
 
-        public static UserTransport GetUserTCPermission(Guid TransportGuid, User user, bool withUserPermiss = true)
+        public static UserTransport GetUserTCPermission(Guid TransportGuid, Renvolix.Monitoring.Core.b2b.User user, bool withUserPermiss = true)
         {
             if (withUserPermiss)
             {
@@ -2648,7 +2649,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
             return result;
         }
 
-        public static UserObject GetUserObjectPermission(Guid ObjectGuid, User user, bool withUserPermiss = true)
+        public static UserObject GetUserObjectPermission(Guid ObjectGuid, Renvolix.Monitoring.Core.b2b.User user, bool withUserPermiss = true)
         {
             if (withUserPermiss)
             {
@@ -2683,7 +2684,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
             return result;
         }
 
-        public static string[] GetWorkstationPhones(Workstation workstation)
+        public static string[] GetWorkstationPhones(Renvolix.Monitoring.Core.b2b.Workstation workstation)
         {
             if (workstation != null)
             {

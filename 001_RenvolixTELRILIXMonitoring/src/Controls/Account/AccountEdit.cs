@@ -11,6 +11,8 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraLayout;
 using System.Text.RegularExpressions;
 
+using Core = Renvolix.Monitoring.Core;
+
 namespace Renvolix.TELRILIX.Monitoring.Controls.Account
 {
     public class AccountEdit : ViewControl

@@ -24,6 +24,7 @@ using DevExpress.Utils;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 {
+    using Route = Renvolix.Monitoring.Core.b2b.Route;
     public partial class ObjectEdit : ViewControl
     {
         #region Members        

@@ -11,6 +11,8 @@ using System.Windows.Forms;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+    using Log = Renvolix.Monitoring.Core.b2b.Log;
+    using Sensor = Renvolix.Monitoring.Core.b2b.Sensor;
     public partial class TransportChart : BaseControl
     {
         static TimeSpan interval = TimeSpan.FromMinutes(3);
