@@ -17,7 +17,7 @@ using Renvolix.TELRILIX.Monitoring.Controls.Map;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 
-using Renvolix.Monitoring.Reports.Map;
+using Slider = Renvolix.Monitoring.Reports.Map.Slider;
 namespace Renvolix.TELRILIX.Monitoring.Controls
 {
     /// <summary>
