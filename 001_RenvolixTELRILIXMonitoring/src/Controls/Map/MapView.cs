@@ -11,7 +11,7 @@ using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using Renvolix.Monitoring.Reports.Map;
+using Slider = Renvolix.Monitoring.Reports.Map.Slider;
 using Renvolix.TELRILIX.Monitoring.Controls.Object;
 using Renvolix.TELRILIX.Monitoring.Controls.Map.Search;
 
