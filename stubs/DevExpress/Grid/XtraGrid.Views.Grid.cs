@@ -250,6 +250,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// any other change rebuilds the rows, once per burst of changes.</summary>
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
+            if (host != null && host.IsHandleCreated && host.InvokeRequired)
+            {
+                if (e.ListChangedType == ListChangedType.Reset) dataReset = true;
+                dirty = true;
+                host.BeginInvoke((Action)SyncGrid);
+                return;
+            }
             if (e.ListChangedType == ListChangedType.Reset) dataReset = true;
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = null;
