@@ -50,8 +50,16 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
             foreach (SimpleButton b in new[] { btnResolve, btnResolveAll, btnWindow })
                 b.Size = new Size(b == btnWindow ? 90 : 70, 23);
             buttons.Controls.AddRange(new Control[] { btnResolve, btnResolveAll, btnWindow });
-            btnResolve.Click += (s, e) => Resolve(false);
-            btnResolveAll.Click += (s, e) => Resolve(true);
+            btnResolve.Click += (s, e) =>
+            {
+                if (CurrentLog != null && ShowConfirmation("Удалить событие?"))
+                    Resolve(CurrentLog);
+            };
+            btnResolveAll.Click += (s, e) =>
+            {
+                if (ShowConfirmation("Вы действительно хотите очистить окно событий?"))
+                    ResolveAll();
+            };
             btnWindow.Click += (s, e) => ShowEventStateForm(null);
             Controls.Add(grid);
             Controls.Add(buttons);
@@ -71,18 +79,15 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
             get { return view.FocusedRowHandle >= 0 ? view.GetRow(view.FocusedRowHandle) as Log : null; }
         }
 
-        /// <summary>Resolves the focused event, or all of them, after the user confirms.</summary>
-        public void Resolve(bool all)
+        /// <summary>Resolves the event: it leaves the open events.</summary>
+        public void Resolve(Log log)
         {
-            Log log = CurrentLog;
-            if (!all && log == null)
-                return;
-            if (!ShowConfirmation(all ? "Вы действительно хотите очистить окно событий?" : "Удалить событие?"))
-                return;
-            if (all)
-                Singleton<Cache>.Instance.ResolveEventAll();
-            else
-                Singleton<Cache>.Instance.ResolveEvent(log.Id);
+            Singleton<Cache>.Instance.ResolveEvent(log.Id);
+        }
+
+        public void ResolveAll()
+        {
+            Singleton<Cache>.Instance.ResolveEventAll();
         }
 
         private void ShowEventStateForm(Log log)

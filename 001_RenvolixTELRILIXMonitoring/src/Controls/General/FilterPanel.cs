@@ -7,6 +7,7 @@ using Renvolix.Monitoring.Core.b2b;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.General {
+    using Group = Renvolix.Monitoring.Core.b2b.Group;
     public partial class FilterPanel : BaseControl {
         private DevExpress.XtraTreeList.TreeList treeFilter;
         
