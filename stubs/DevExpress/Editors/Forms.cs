@@ -34,7 +34,7 @@ namespace DevExpress.XtraEditors
         {
             IconOptions = new FormIconOptions(this);
             Appearance = new AppearanceObject();
-            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
+            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) AppearanceObject.SetBackColor(this, Appearance.BackColor); if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
             LookAndFeel = new UserLookAndFeel();
         }
 
@@ -54,7 +54,7 @@ namespace DevExpress.XtraEditors
         public XtraUserControl()
         {
             Appearance = new AppearanceObject();
-            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
+            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) AppearanceObject.SetBackColor(this, Appearance.BackColor); if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
             LookAndFeel = new UserLookAndFeel();
         }
         public AppearanceObject Appearance { get; private set; }
@@ -130,7 +130,7 @@ namespace DevExpress.XtraEditors
 
         void ApplyAppearance()
         {
-            if (!Appearance.BackColor.IsEmpty && Appearance.Options.UseBackColor) { BackColor = Appearance.BackColor; UseVisualStyleBackColor = false; }
+            if (!Appearance.BackColor.IsEmpty && Appearance.Options.UseBackColor) { AppearanceObject.SetBackColor(this, Appearance.BackColor); UseVisualStyleBackColor = false; }
             if (!Appearance.ForeColor.IsEmpty && Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseFont) Font = Appearance.Font;
             if (!Appearance.BorderColor.IsEmpty && Appearance.Options.UseBorderColor) { FlatStyle = FlatStyle.Flat; FlatAppearance.BorderColor = Appearance.BorderColor; }
@@ -302,7 +302,7 @@ namespace DevExpress.XtraEditors
 
         void ApplyAppearance()
         {
-            if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            if (!Appearance.BackColor.IsEmpty) AppearanceObject.SetBackColor(this, Appearance.BackColor);
             if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseFont) Font = Appearance.Font;
             if (Appearance.Options.UseTextOptions) TextAlign = Appearance.TextOptions.GetContentAlignment();
@@ -329,7 +329,7 @@ namespace DevExpress.XtraEditors
         public PanelControl()
         {
             Appearance = new AppearanceObject();
-            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
+            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) AppearanceObject.SetBackColor(this, Appearance.BackColor); if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
             LookAndFeel = new UserLookAndFeel();
             SetStyle(ControlStyles.ResizeRedraw, true);
             Padding = new Padding(2);
@@ -407,7 +407,7 @@ namespace DevExpress.XtraEditors
             split.Panel2.Controls.Add(Panel2);
             Controls.Add(split);
             Appearance = new AppearanceObject();
-            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; };
+            Appearance.Changed += delegate { if (!Appearance.BackColor.IsEmpty) AppearanceObject.SetBackColor(this, Appearance.BackColor); };
             LookAndFeel = new UserLookAndFeel();
             split.SplitterMoved += delegate
             {

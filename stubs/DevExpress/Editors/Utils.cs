@@ -110,12 +110,19 @@ namespace DevExpress.Utils
         public void ApplyTo(Control control)
         {
             if (control == null) return;
-            if (!backColor.IsEmpty) control.BackColor = backColor;
+            if (!backColor.IsEmpty) SetBackColor(control, backColor);
             if (!foreColor.IsEmpty) control.ForeColor = foreColor;
             if (font != null) control.Font = font;
         }
 
         protected void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
+
+        /// <summary>Sets a back colour; a control that takes no transparent colour gets the colour made opaque.</summary>
+        public static void SetBackColor(Control control, Color color)
+        {
+            try { control.BackColor = color; }
+            catch (ArgumentException) { control.BackColor = color.A == 0 ? SystemColors.Control : Color.FromArgb(255, color); }
+        }
     }
 
     public class SerializableAppearanceObject : AppearanceObject { }
