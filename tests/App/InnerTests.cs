@@ -1,0 +1,293 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Renvolix.Monitoring.Core;
+using Renvolix.Monitoring.Core.b2b;
+using Renvolix.TELRILIX.Monitoring;
+using Renvolix.TELRILIX.Monitoring.Controls;
+using Renvolix.TELRILIX.Monitoring.Controls.Object;
+using Renvolix.TELRILIX.Monitoring.Controls.Route;
+using Renvolix.TELRILIX.Monitoring.Controls.Sensor;
+using Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportPlayer.TimeLine;
+using Renvolix.TELRILIX.Monitoring.Controls.TransportDevice;
+using Monitoring.Tests.Server;
+using Xunit;
+
+namespace Monitoring.Tests.App
+{
+    /// <summary>
+    /// The lists and dialogs inside the editors (issue 16), driven as a user drives them: the list's
+    /// toolbar button is clicked, the dialog that opens is filled and saved, and the host saves
+    /// through Cache to the server stand-in.
+    /// </summary>
+    [Collection("Cache")]
+    public class InnerTests : IClassFixture<TestServer>, IDisposable
+    {
+        readonly TestServer server;
+        readonly Cache cache = Singleton<Cache>.Instance;
+
+        public InnerTests(TestServer server)
+        {
+            this.server = server;
+            cache.Url = server.BaseUrl + "api.asmx";
+            cache.SetCredentials("admin1", "admin123");
+            Program.CurrentUser = cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "").Item1;
+        }
+
+        public void Dispose() => cache.Stop();
+
+        Api Other() => new Api { Url = server.BaseUrl + "api.asmx", SecurityHeaderValue = new SecurityHeader { Login = "admin1", Password = "admin123" } };
+
+        static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        static List<T> Editors<T>(Control root) where T : Control => All(root).OfType<T>().ToList();
+
+        /// <summary>Shows a control in a window, as the editor that hosts it is shown.</summary>
+        static Form Host(Control control)
+        {
+            var form = new Form { Size = new System.Drawing.Size(900, 700) };
+            control.Dock = DockStyle.Fill;
+            form.Controls.Add(control);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Clicks a toolbar button of the control by its caption.</summary>
+        static void Click(Control root, string caption)
+        {
+            var item = All(root).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
+            Assert.True(item.Enabled, caption + " is disabled");
+            item.PerformClick();
+        }
+
+        /// <summary>
+        /// Runs a job that opens dialogs; each dialog, as it opens, is answered by the next action and
+        /// must close by it (a dialog that stays open fails the test, so a rejected input never hangs it).
+        /// </summary>
+        static void Answer(Action job, params Action<DialogForm>[] answers)
+        {
+            int next = 0;
+            var seen = new HashSet<Form>();
+            string failure = null;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    // A message box means an input was refused: its text fails the test.
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox"));
+                    if (box != null)
+                    {
+                        failure = string.Join(" ", All(box).Select(c => c.Text));
+                        box.Close();
+                        return;
+                    }
+                    var dialog = Application.OpenForms.OfType<DialogForm>().LastOrDefault(f => f.Visible && !seen.Contains(f));
+                    if (dialog == null) return;
+                    seen.Add(dialog);
+                    if (next < answers.Length) answers[next++](dialog);
+                    if (dialog.Visible)
+                    {
+                        failure = "dialog " + dialog.control.GetType().Name + " stayed open";
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                job();
+            }
+            Assert.Null(failure);
+            Assert.Equal(answers.Length, next);
+        }
+
+        [Fact]
+        public void SensorAddedToAKitIsSaved()
+        {
+            TransportDevice kit = cache.GetTransportDevices().First(d => d.Identity == "356938035643810");
+            var list = new TransportDeviceSensorList();
+            using (Form form = Host(list))
+            {
+                list.DataSource = new List<SensorMap>(kit.Sensors);
+                list.EditMode = true;
+                Sensor fuel = cache.GetSensors().First(s => s.Name == "Топливо");
+
+                Answer(() => Click(list, "Добавить"), dialog =>
+                {
+                    Editors<LookUpEdit>(dialog)[0].EditValue = fuel.Id;
+                    Editors<SpinEdit>(dialog)[0].Value = 1;
+                    dialog.control.SetCommand("Save");
+                });
+
+                var sensors = (List<SensorMap>)list.DataSource;
+                Assert.Equal(2, sensors.Count);
+                kit.Sensors = sensors.ToArray();
+                cache.SaveTransportDevice(kit);
+            }
+
+            SensorMap saved = Other().GetTransportDevices().Single(d => d.Id == kit.Id).Sensors.Single(s => s.Number == 1);
+            Assert.Equal(cache.GetSensors().First(s => s.Name == "Топливо").Id, saved.SensorId);
+        }
+
+        [Fact]
+        public void FuelCalibrationIsImportedFromAFileSkippingItsHeader()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { "Код;Литры;Бак", "0;0;1", "2047,5;50,25;1", "4095;100;2" });
+            try
+            {
+                var list = new FuelCalibrationList();
+                using (Form form = Host(list))
+                {
+                    list.DataSource = new List<FuelCalibration>();
+                    list.EditMode = true;
+
+                    Answer(() => Click(list, "Импорт значений"), dialog =>
+                    {
+                        ((FuelCalibrationImport)dialog.control).FileName = file;
+                        dialog.control.SetCommand("Save");
+                    });
+
+                    var rows = (List<FuelCalibration>)list.DataSource;
+                    Assert.Equal(new[] { 0, 2047.5, 4095 }, rows.Select(r => r.Code));
+                    Assert.Equal(new[] { 0, 50.25, 100 }, rows.Select(r => r.Value));
+                    Assert.Equal(new[] { 1, 1, 2 }, rows.Select(r => r.TankNumber));
+                }
+            }
+            finally { File.Delete(file); }
+        }
+
+        /// <summary>The object's editor as the program opens it, in edit mode, on a seeded object.</summary>
+        ObjectEdit OpenObject(string code, out Form form)
+        {
+            var edit = new ObjectEdit();
+            form = Host(edit);
+            GeoObject item = cache.GetObjects().First(o => o.Code == code);
+            edit.SetCommand(CommandEventArgs.DataBind(item));
+            edit.EditMode = true;
+            // A monitored object needs its number to be saved.
+            All(edit).OfType<BaseEdit>().Single(c => c.Name == "txtObjectNumber").EditValue = "17";
+            return edit;
+        }
+
+        [Fact]
+        public void DocumentAttachedToAnObjectIsSavedWithIt()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "договор");
+            Form form;
+            ObjectEdit edit = OpenObject("Б-1", out form);
+            using (form)
+            {
+                var documents = Editors<ObjectDocumentList>(edit).Single();
+                Answer(() => Click(documents, "Добавить"), dialog =>
+                {
+                    ((ObjectDocumentEdit)dialog.control).FileName = file;
+                    Editors<TextEdit>(dialog).Last().EditValue = "Договор аренды";
+                    dialog.control.SetCommand("Save");
+                });
+                Answer(() => edit.SetCommand("Save"));
+                Assert.False(edit.EditMode);
+            }
+            File.Delete(file);
+
+            Document saved = Other().GetObjects().Single(o => o.Code == "Б-1").Documents.Single();
+            Assert.Equal("Договор аренды", saved.Name);
+            Assert.Equal("договор", System.Text.Encoding.UTF8.GetString(saved.Data));
+        }
+
+        [Fact]
+        public void ObjectsServiceHoursAreSavedAndTheHistoryTabListsTheChange()
+        {
+            Form form;
+            ObjectEdit edit = OpenObject("С-2", out form);
+            using (form)
+            {
+                var schedules = Editors<ObjectScheduleList>(edit).Single();
+                Answer(() => Click(schedules, "Добавить"), dialog =>
+                {
+                    var times = Editors<TimeEdit>(dialog);
+                    times[0].EditValue = DateTime.Today.AddHours(10);
+                    times[1].EditValue = DateTime.Today.AddHours(12).AddMinutes(30);
+                    dialog.control.SetCommand("Save");
+                });
+                Answer(() => edit.SetCommand("Save"));
+            }
+
+            ObjectSchedule saved = Other().GetObjects().Single(o => o.Code == "С-2").Schedules.Single();
+            Assert.Equal(new TimeSpan(10, 0, 0), saved.EntryFrom.ToLocalTime().TimeOfDay);
+            Assert.Equal(new TimeSpan(12, 30, 0), saved.EntryTo.ToLocalTime().TimeOfDay);
+
+            // Reopened, the history tab shows the edit the server recorded.
+            ObjectEdit again = OpenObject("С-2", out form);
+            using (form)
+            {
+                var history = Editors<Renvolix.TELRILIX.Monitoring.Controls.History.HistoryView>(again).Single();
+                Assert.Contains(history.Rows, r => r.Action == "Изменение" && r.User != null);
+            }
+        }
+
+        [Fact]
+        public void RoutePointIsAddedAtTheEndAndMovedUp()
+        {
+            Route route = cache.GetRoutesBase().First(r => r.Code == "М-001");
+            var list = new RoutePointListBase();
+            int changes = 0;
+            list.ListChanged += (s, e) => changes++;
+            using (Form form = Host(list))
+            {
+                list.DataBind(route);
+                list.EditMode = true;
+                GeoObject store = cache.GetObjects().First(o => o.Code == "С-2");
+
+                Answer(() => Click(list, "Добавить"), dialog =>
+                {
+                    Editors<LookUpEdit>(dialog)[0].EditValue = store.Id;
+                    var times = Editors<TimeEdit>(dialog);
+                    times[0].EditValue = DateTime.Today.AddHours(9).AddMinutes(30);
+                    times[1].EditValue = DateTime.Today.AddHours(10);
+                    dialog.control.SetCommand("Save");
+                });
+                Assert.Equal(store.Id, list.RoutePoints.Last().ObjectId);
+                int added = list.RoutePoints.Count - 1;
+
+                Click(list, "Вверх");
+
+                Assert.Equal(store.Id, list.RoutePoints[added - 1].ObjectId);
+                Assert.Equal(Enumerable.Range(list.RoutePoints[0].Order, list.RoutePoints.Count), list.RoutePoints.Select(p => p.Order));
+                Assert.Equal(2, changes);
+            }
+        }
+
+        [Fact]
+        public void PlayersTimeLineStepsThroughTheTransportsTrack()
+        {
+            Transport transport = cache.GetTransports(true).First(t => t.Number == "А123ВС77");
+            DateTime to = DateTime.UtcNow;
+            List<DateTime> moments = cache.GetLogsByTransport(transport.Id, to.AddDays(-2), to).Select(l => l.ActionDate).Distinct().OrderBy(d => d).ToList();
+            Assert.True(moments.Count > 3);
+            var line = new TimeLine();
+            using (Form form = Host(line))
+            {
+                line.Maximum = moments.Count;
+                line.Dates = moments;
+                var clicked = new List<int>();
+                line.ValueMouseClick += (s, value, date) => { clicked.Add(value); Assert.Equal(moments[value], date); };
+
+                // A moment between two points makes the earlier one current.
+                line.Date = moments[2].AddTicks((moments[3] - moments[2]).Ticks / 2);
+                Assert.Equal(2, line.Value);
+                Assert.Equal(moments[0], line.Interval.Start);
+                Assert.Equal(moments.Last(), line.Interval.End);
+
+                // Clicking at the last moment's place steps there.
+                int x = Enumerable.Range(0, line.ClientSize.Width).First(px => line.IndexAt(px) == moments.Count - 1);
+                var click = typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                click.Invoke(line, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0) });
+                Assert.Equal(new[] { moments.Count - 1 }, clicked);
+                Assert.Equal(moments.Last(), line.Date);
+            }
+        }
+    }
+}
