@@ -18,7 +18,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Trash
 
 		public TrashEdit()
 		{
-			entityTypeForPermission = EntityType.Trash;
+			entityTypeForPermission = EntityType.Bin;
 			StatusEnabled = false;
 			EditorRows.Add(panelContent, "Раздел", txtType);
 			EditorRows.Add(panelContent, "Наименование", txtName, 400);
