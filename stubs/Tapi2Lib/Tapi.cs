@@ -1,7 +1,7 @@
 // Stand-in for the Windows TAPI telephony device that Tapi2Lib drives (CTapi, CLine, CCall).
 // There is no TAPI on this machine: the stand-in offers one line, found by its name. A call placed on it
-// goes through proceeding to connected at once, and dropping it goes to disconnected and idle; each
-// change is raised through CLine.CallStateChanged. Nobody rings in.
+// goes through proceeding to connected at once (the other side answers), and dropping it here puts it back
+// to idle; each change is raised through CLine.CallStateChanged. Nobody rings in or hangs up remotely.
 using System;
 using System.Collections.Generic;
 
@@ -60,9 +60,8 @@ namespace Tapi2Lib
 
         public void Drop()
         {
-            if (State == CallState.IDLE) return;
-            SetState(CallState.DISCONNECTED);
-            SetState(CallState.IDLE);
+            if (State != CallState.IDLE)
+                SetState(CallState.IDLE);
         }
     }
 }
