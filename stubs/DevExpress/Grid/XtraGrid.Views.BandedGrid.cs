@@ -1,10 +1,12 @@
 // Stands in for DevExpress (DevExpress.XtraGrid.Views.BandedGrid, its ViewInfo, and the empty
 // DevExpress.XtraGrid.Views.Layout namespace): banded grid views. Bands order the columns; a band's
 // header row itself is not drawn. Written from the callers in 001.
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
@@ -74,6 +76,33 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandCollection Bands { get; private set; }
 
         public new BandedGridHitInfo CalcHitInfo(Point point) { return new BandedGridHitInfo(CalcHitInfoCore(point)); }
+
+        internal override bool HasBands { get { return Bands.Count > 0; } }
+
+        /// <summary>Band headers over their columns: the caption, or the band's image from Images.</summary>
+        internal override void PaintBands(Graphics g, Rectangle bounds)
+        {
+            g.Clear(SystemColors.Control);
+            var font = GridControl?.Font ?? Control.DefaultFont;
+            foreach (var band in Bands.Where(b => b.Visible))
+            {
+                var cols = GetShownColumns().Where(c => band.Columns.Contains(c as BandedGridColumn)).Select(ColumnBounds).Where(r => r.Width > 0).ToList();
+                if (cols.Count == 0) continue;
+                var r = new Rectangle(cols.Min(c => c.Left), bounds.Top, cols.Max(c => c.Right) - cols.Min(c => c.Left), bounds.Height);
+                ControlPaint.DrawBorder3D(g, r, Border3DStyle.Etched);
+                var image = DevExpress.Utils.ImageCollection.GetImageListImage(Images, band.ImageOptions.ImageIndex);
+                int x = r.X + 2;
+                if (image != null)
+                {
+                    int w = Math.Min(image.Width, r.Height - 4);
+                    int left = string.IsNullOrEmpty(band.Caption) ? r.X + (r.Width - w) / 2 : x;
+                    g.DrawImage(image, new Rectangle(left, r.Y + (r.Height - w) / 2, w, w));
+                    x = left + w + 2;
+                }
+                TextRenderer.DrawText(g, band.Caption ?? "", font, new Rectangle(x, r.Y, r.Right - x - 2, r.Height), SystemColors.ControlText,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            }
+        }
 
         /// <summary>Columns follow their bands' order; a column outside every band is not shown.</summary>
         protected internal override List<GridColumn> GetShownColumns()

@@ -195,6 +195,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.SizeChanged += (s, e) => RepositionBars();
             host.RowHeightInfoNeeded += Host_RowHeightInfoNeeded;
             grid.FooterPanel.Paint += Footer_Paint;
+            grid.BandPanel.Paint += BandPanel_Paint;
             columnsDirty = true;
             OnDataSourceChanged();
         }
@@ -223,6 +224,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.ColumnDisplayIndexChanged -= Host_ColumnDisplayIndexChanged;
             host.RowHeightInfoNeeded -= Host_RowHeightInfoNeeded;
             (host.Parent as GridControl)?.FooterPanel.Paint -= Footer_Paint;
+            (host.Parent as GridControl)?.BandPanel.Paint -= BandPanel_Paint;
             if (host.View == this) host.View = null;
             host = null;
         }
@@ -1046,6 +1048,19 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (count == 0) host.Rows.Clear();
                     else host.RowCount = count;
                 }
+                if (HasPreview && GroupCount > 0)
+                {
+                    // Group rows have no preview line under them.
+                    int divider = host.RowTemplate.DividerHeight;
+                    for (int i = 0; i < count; i++)
+                    {
+                        var row = host.Rows[i];
+                        bool group = visible[i] < 0;
+                        if (group == (row.DividerHeight == 0)) continue;
+                        row.DividerHeight = group ? 0 : divider;
+                        row.Height = host.RowTemplate.Height - (group ? divider : 0);
+                    }
+                }
                 host.Invalidate();
             }
             finally { syncing = was; }
@@ -1122,6 +1137,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dc.HeaderCell.SortGlyphDirection = so == ColumnSortOrder.Ascending ? SortOrder.Ascending : so == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
             }
             grid.FooterPanel.Visible = OptionsView.ShowFooter;
+            grid.BandPanel.Visible = HasBands;
             BuildFilterRow();
         }
 
@@ -1743,6 +1759,19 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (box.Visible) box.SetBounds(r.X, 1, r.Width, panel.Height - 2);
                 }
             UpdateFooter();
+            if (GridControl.BandPanel.Visible) GridControl.BandPanel.Invalidate();
+        }
+
+        internal virtual bool HasBands { get { return false; } }
+
+        /// <summary>The left and right edges of a shown column, in the grid control's coordinates (empty when scrolled out).</summary>
+        internal Rectangle ColumnBounds(GridColumn column)
+        {
+            int i = HostColumnIndex(column);
+            if (i < 0) return Rectangle.Empty;
+            var r = host.GetColumnDisplayRectangle(i, false);
+            r.Offset(host.Left, 0);
+            return r;
         }
 
         void UpdateFooter() { if (GridControl != null && GridControl.FooterPanel.Visible) GridControl.FooterPanel.Invalidate(); }
@@ -1771,6 +1800,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             catch (Exception) { return null; }
         }
+
+        void BandPanel_Paint(object sender, PaintEventArgs e)
+        {
+            if (host != null && HasBands) PaintBands(e.Graphics, ((Control)sender).ClientRectangle);
+        }
+
+        internal virtual void PaintBands(Graphics g, Rectangle bounds) { }
 
         void Footer_Paint(object sender, PaintEventArgs e)
         {

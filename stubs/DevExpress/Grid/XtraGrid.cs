@@ -84,6 +84,7 @@ namespace DevExpress.XtraGrid
         internal readonly GridHost Host;
         internal readonly Panel FooterPanel;
         internal readonly Panel FilterRowPanel;
+        internal readonly Panel BandPanel;
 
         public GridControl()
         {
@@ -92,6 +93,8 @@ namespace DevExpress.XtraGrid
             FilterRowPanel = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
             Controls.Add(Host);
             Controls.Add(FilterRowPanel);
+            BandPanel = new Panel { Dock = DockStyle.Top, Height = 24, Visible = false };
+            Controls.Add(BandPanel);
             Controls.Add(FooterPanel);
             Size = new Size(400, 200);
         }
