@@ -32,6 +32,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.ObjectImport
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = false;
             ClientSize = new Size(640, 380);
+            txtFile.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             txtFile.Properties.NullValuePrompt = "Выберите файл: Код;Наименование;Адрес;Широта;Долгота";
             txtFile.ButtonClick += (s, e) =>
             {
