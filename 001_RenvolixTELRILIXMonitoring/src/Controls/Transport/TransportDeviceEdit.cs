@@ -14,6 +14,8 @@ using Renvolix.Monitoring.Core.b2b;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+	using TransportDevice = Renvolix.Monitoring.Core.b2b.TransportDevice;
+
 	public class TransportDeviceEdit : ViewControl
 	{
 		public TransportDeviceEdit()
