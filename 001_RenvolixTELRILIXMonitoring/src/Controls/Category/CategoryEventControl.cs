@@ -94,7 +94,12 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Category
         public bool EditMode
         {
             get { return editMode; }
-            set { editMode = value; UpdateEditors(); }
+            set
+            {
+                editMode = value;
+                chkOn.Properties.ReadOnly = !value;
+                UpdateEditors();
+            }
         }
 
         /// <summary>The event as the row shows it, or null when the event is off.</summary>
@@ -179,8 +184,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Category
             spinEditMin.Visible = paramVisible && !time;
             spinEditMax.Visible = paramVisible && dateTimeView == Renvolix.Monitoring.Core.Type.twoSpin;
             timeFrom.Visible = timeTo.Visible = paramVisible && time;
-            chkOn.Properties.ReadOnly = !editMode;
-            bool edit = editMode && chkOn.Checked;
+            // The host's editor locks and unlocks every editor of its tree itself, this row's
+            // check included; the row's other editors follow the check.
+            bool edit = !chkOn.Properties.ReadOnly && chkOn.Checked;
             foreach (BaseEdit editor in new BaseEdit[] { spinEditMin, spinEditMax, timeFrom, timeTo, cmbImportance, chkWindow, chkLine, chkSMS })
                 editor.Properties.ReadOnly = !edit;
         }
