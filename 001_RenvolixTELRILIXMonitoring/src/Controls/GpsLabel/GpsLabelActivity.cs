@@ -17,6 +17,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.GpsLabel
 {
     using GpsLabel = Renvolix.Monitoring.Core.b2b.GpsLabel;
     using Log = Renvolix.Monitoring.Core.b2b.Log;
+    using Driver = Renvolix.Monitoring.Core.b2b.Driver;
+    using Transport = Renvolix.Monitoring.Core.b2b.Transport;
 
     public partial class GpsLabelActivity : BaseControl
     {
@@ -28,7 +30,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.GpsLabel
 
             // Layers and event hookups are made only once the shared cache has started. The date
             // range below is set in either case.
-            if (Singleton<Cache>.Instance.IsStarted)
+            if (Cache.Instance.IsStarted)
             {
                 // The trace layer is registered under the name "Trace". FillTrace and
                 // mapView1_ShowTraceChanged look it up by that name and cast it to TraceLayer, so
@@ -52,7 +54,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.GpsLabel
 
                 this.mapView1.btnTransportCenter.Visibility = BarItemVisibility.Always;
 
-                Singleton<Cache>.Instance.GetGpsLabels().ListChanged += this.TransportActivity_ListChanged;
+                Cache.Instance.GetGpsLabels().ListChanged += this.TransportActivity_ListChanged;
                 this.logList1.Command += new EventHandler<CommandEventArgs>(this.LogList1_Command);
             }
 
@@ -99,7 +101,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.GpsLabel
             if (e.ListChangedType == ListChangedType.ItemChanged)
             {
                 // NewIndex refers to the same cached list that raised the event.
-                GpsLabel transport = Singleton<Cache>.Instance.GetGpsLabels()[e.NewIndex];
+                GpsLabel transport = Cache.Instance.GetGpsLabels()[e.NewIndex];
 
                 // Live following applies only when the changed item is the GpsLabel shown here and
                 // auto-follow is pressed. Y is used as latitude and X as longitude.
@@ -294,7 +296,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.GpsLabel
                 }
             }
 
-            IList<Track> trackPrec = tracAlg.GetTracks(iGpsList);
+            IList<Track> trackPrec = tracAlg.GetTracks(iGpsList, false, 0, false);
 
             double distance = 0;
             foreach (Track item in trackPrec)
