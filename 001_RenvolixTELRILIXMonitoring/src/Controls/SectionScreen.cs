@@ -21,7 +21,6 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
 			var column = new GridColumn { FieldName = field, Caption = caption, Name = "col" + field, ColumnEdit = edit };
 			view.Columns.Add(column);
 			column.Visible = true;
-			column.VisibleIndex = view.Columns.Count - 1;
 			if (width > 0)
 			{
 				column.Width = column.MinWidth = width;
