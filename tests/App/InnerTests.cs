@@ -184,7 +184,7 @@ namespace Monitoring.Tests.App
                 Answer(() => Click(documents, "Добавить"), dialog =>
                 {
                     ((ObjectDocumentEdit)dialog.control).FileName = file;
-                    Editors<TextEdit>(dialog).Last().EditValue = "Договор аренды";
+                    Editors<TextEdit>(dialog).First(e => e.GetType() == typeof(TextEdit)).EditValue = "Договор аренды";
                     dialog.control.SetCommand("Save");
                 });
                 Answer(() => edit.SetCommand("Save"));
