@@ -1129,7 +1129,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dc.ReadOnly = !IsEditable(c) || dc is DataGridViewCheckBoxColumn || c.ColumnEdit is RepositoryItemImageComboBox || c.ColumnEdit is RepositoryItemLookUpEditBase;
                 var h = c.AppearanceCell.TextOptions.HAlignment;
                 if (c.AppearanceCell.Options.UseTextOptions && h != HorzAlignment.Default) dc.DefaultCellStyle.Alignment = GridEditors.ToAlignment(h);
-                if (c.AppearanceCell.Options.UseTextOptions && c.AppearanceCell.TextOptions.WordWrap == WordWrap.Wrap) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+                if (Wraps(c)) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
                 var hh = Appearance.HeaderPanel.TextOptions.HAlignment;
                 if (Appearance.HeaderPanel.Options.UseTextOptions && hh != HorzAlignment.Default) dc.HeaderCell.Style.Alignment = GridEditors.ToAlignment(hh);
                 host.Columns.Add(dc);
@@ -1475,14 +1475,35 @@ namespace DevExpress.XtraGrid.Views.Grid
             CustomDrawEmptyForeground(this, new CustomDrawEventArgs(e.Graphics, bounds, a));
         }
 
+        bool Wraps(GridColumn c)
+        {
+            var options = c.AppearanceCell.Options.UseTextOptions ? c.AppearanceCell : Appearance.Row.Options.UseTextOptions ? Appearance.Row : null;
+            return options != null && options.TextOptions.WordWrap == WordWrap.Wrap;
+        }
+
+        /// <summary>Row heights: the wrapped text's height with RowAutoHeight, then CalcRowHeight.</summary>
         void Host_RowHeightInfoNeeded(object sender, DataGridViewRowHeightInfoNeededEventArgs e)
         {
-            if (CalcRowHeight == null) return;
+            if (CalcRowHeight == null && !OptionsView.RowAutoHeight) return;
+            EnsureData();
             int handle = HandleAt(e.RowIndex);
             if (handle < 0) return;
-            var a = new RowHeightEventArgs(handle, e.Height);
-            CalcRowHeight(this, a);
-            if (a.RowHeight > 0) e.Height = Math.Max(a.RowHeight + host.RowTemplate.DividerHeight, e.MinimumHeight);
+            int divider = host.RowTemplate.DividerHeight, height = e.Height - divider;
+            if (OptionsView.RowAutoHeight)
+                foreach (var c in shownColumns.Where(Wraps))
+                {
+                    int w = GetShownWidth(c) - 4;
+                    if (w <= 0) continue;
+                    string text = GetRowCellDisplayText(handle, c);
+                    height = Math.Max(height, TextRenderer.MeasureText(text, host.Font, new Size(w, int.MaxValue), TextFormatFlags.WordBreak | TextFormatFlags.NoPrefix).Height + 6);
+                }
+            if (CalcRowHeight != null)
+            {
+                var a = new RowHeightEventArgs(handle, height);
+                CalcRowHeight(this, a);
+                if (a.RowHeight > 0) height = a.RowHeight;
+            }
+            e.Height = Math.Max(height + divider, e.MinimumHeight);
         }
 
         /// <summary>A width the user drags is kept in the column and changes the layout.</summary>
