@@ -92,6 +92,12 @@ namespace DevExpress.XtraTreeList
         public void EndUnboundLoad() { if (loadCount > 0 && --loadCount == 0) { SortNodes(); View.EndUpdate(); } }
         public void BeginInit() { }
         public void EndInit() { RefreshTexts(); }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            RefreshTexts();
+        }
         public void ExpandAll() { View.ExpandAll(); }
 
         internal void RaiseNodeChanged(TreeListNode node, NodeChangeTypeEnum type)
@@ -108,8 +114,9 @@ namespace DevExpress.XtraTreeList
 
         internal string GetText(TreeListNode node)
         {
+            // Leading spaces keep room in the node's bounds for the check box drawn before the text.
             var texts = ShownColumns.Select(c => Convert.ToString(node[c]));
-            return string.Join("   ", texts);
+            return (OptionsView.ShowCheckBoxes ? "      " : "") + string.Join("   ", texts);
         }
 
         internal void RefreshTexts()
@@ -162,9 +169,10 @@ namespace DevExpress.XtraTreeList
             }
             bool selected = (e.State & TreeNodeStates.Selected) != 0;
             var font = e.Node.NodeFont ?? View.Font;
-            var textRect = new Rectangle(x, b.Y, TextRenderer.MeasureText(e.Node.Text, font).Width + 4, b.Height);
+            string text = e.Node.Text.TrimStart(' ');
+            var textRect = new Rectangle(x, b.Y, TextRenderer.MeasureText(text, font).Width + 4, b.Height);
             if (selected) e.Graphics.FillRectangle(SystemBrushes.Highlight, textRect);
-            TextRenderer.DrawText(e.Graphics, e.Node.Text, font, textRect, selected ? SystemColors.HighlightText : View.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+            TextRenderer.DrawText(e.Graphics, text, font, textRect, selected ? SystemColors.HighlightText : View.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
         }
 
         void View_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
