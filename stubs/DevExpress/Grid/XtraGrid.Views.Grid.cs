@@ -455,20 +455,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             int gc = GroupCount;
             if (keys.Count > 0)
             {
+                // A stable sort that tolerates an inconsistent CustomColumnSort handler.
                 var caches = keys.Select(k => new Dictionary<int, object>()).ToList();
-                var order = rows.ToArray();
-                var pos = new Dictionary<int, int>();
-                for (int i = 0; i < order.Length; i++) pos[order[i]] = i;
-                Array.Sort(order, (a, b) =>
+                rows = rows.OrderBy(i => i, Comparer<int>.Create((a, b) =>
                 {
                     for (int k = 0; k < keys.Count; k++)
                     {
                         int r = CompareRows(a, b, keys[k], caches[k]);
                         if (r != 0) return r;
                     }
-                    return pos[a].CompareTo(pos[b]);
-                });
-                rows = order.ToList();
+                    return 0;
+                })).ToList();
             }
             dataRows = rows;
             listToHandle = new Dictionary<int, int>();
