@@ -56,170 +56,170 @@ namespace Renvolix.Monitoring.Reports
             {
                 if (GetUserPermission(EntityType.BaseTransport, false) || GetUserPermission(EntityType.TransportSpeedControl, false))
                 {
-                    var r = GlobalReportTypeInfo.Instance.Get(ReportType.mileageDays);
+                    var r = GlobalReportTypeInfo.Instance.Get(ReportType.ТоталРан);
 
                     ReportButton report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.mileageDays); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.ТоталРан); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.mileageHours);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Total);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.mileageHours); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Total); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.velocityMileageDays);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Odometer);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.velocityMileageDays); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Odometer); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.travelHours);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Move);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.travelHours); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Move); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.travelHoursByDays);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Temp);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.travelHoursByDays); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Temp); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.travelDays);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Kmarsh);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.travelDays); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Kmarsh); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.travelDaysWithIntersection);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Marsh);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.travelDaysWithIntersection); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Marsh); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.velocityMileageDaysWithTotalDistance);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.FinMarsh);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.velocityMileageDaysWithTotalDistance); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.FinMarsh); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.fuelConsumptionByDistance);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.UrovToplByDistance);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.fuelConsumptionByDistance); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.UrovToplByDistance); };
                     this.panelReport.Controls.Add(report);
                 }
                 if (GetUserPermission(EntityType.TransportMobie, false))
                 {
 
-                    var r = GlobalReportTypeInfo.Instance.Get(ReportType.informationCenter);
+                    var r = GlobalReportTypeInfo.Instance.Get(ReportType.FinishedZayavki);
 
                     ReportButton report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.informationCenter); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.FinishedZayavki); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.locationForPeriod);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.GPSmarksReport);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.locationForPeriod); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.GPSmarksReport); };
                     this.panelReport.Controls.Add(report);
                 }
 
                 if (GetUserPermission(EntityType.BaseTransport, false))
                 {
-                    var r = GlobalReportTypeInfo.Instance.Get(ReportType.speedControl);
+                    var r = GlobalReportTypeInfo.Instance.Get(ReportType.Speed);
 
                     ReportButton report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.speedControl); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Speed); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.isMonitoring);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Pgps);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.isMonitoring); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Pgps); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.infringement);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Agr);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.infringement); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Agr); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.minDistAndVelocity);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Boff);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.minDistAndVelocity); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Boff); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.renvolixInObjects);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Zd);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.renvolixInObjects); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Zd); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.stopsInZone);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Park);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.stopsInZone); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Park); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.stopsInZoneMoto);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.power);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.stopsInZoneMoto); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.power); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.stopInZoneProlonged);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.ParkingOutZdThanHoursCount);
 
                     report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.stopInZoneProlonged); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.ParkingOutZdThanHoursCount); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.debug);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Sost);
 
                     report = new ReportButton(r.Name, r.FullName);
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.debug); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Sost); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.parameterMonitoring);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.Analog);
 
                     report = new ReportButton(r.Name, r.FullName);
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.parameterMonitoring); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.Analog); };
                     this.panelReport.Controls.Add(report);
 
-                    r = GlobalReportTypeInfo.Instance.Get(ReportType.externalSensor);
+                    r = GlobalReportTypeInfo.Instance.Get(ReportType.ExternalSensors);
 
                     report = new ReportButton(r.Name, r.FullName);
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.externalSensor); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.ExternalSensors); };
                     this.panelReport.Controls.Add(report);
                 }
                 if (GetUserPermission(EntityType.Track, false))
                 {
-                    var r = GlobalReportTypeInfo.Instance.Get(ReportType.fuelMonitoring);
+                    var r = GlobalReportTypeInfo.Instance.Get(ReportType.UrovTopl);
 
                     ReportButton report = new ReportButton(r.Name, r.FullName);
                     report.Image = r.Image;
-                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.fuelMonitoring); };
+                    report.Click += (object sender, EventArgs e) => { OnReport(ReportType.UrovTopl); };
 
                     this.panelReport.Controls.Add(report);
                 }
@@ -437,7 +437,7 @@ namespace Renvolix.Monitoring.Reports
         }
 
         /// <summary>
-        /// Only mileageDays produces a report; every other type gives a null report and therefore
+        /// Only ТоталРан (mileage by days) produces a report; every other type gives a null report and therefore
         /// an empty path.
         /// </summary>
         public string GetReport(ReportType i, DateTime DateFrom, DateTime DateTo, List<TransportSelector> SelectedTransports, ReportFileFormat format)
@@ -446,7 +446,7 @@ namespace Renvolix.Monitoring.Reports
 
             switch (i)
             {
-                case ReportType.mileageDays://пробег по дням   
+                case ReportType.ТоталРан://пробег по дням   
                     // Exports are made without a map, so no map tiles are fetched on this path.
                     report = CreateReportMileageDays(DateFrom, DateTo, SelectedTransports, false);
                     break;

@@ -6,13 +6,15 @@ using Renvolix.Monitoring.Core;
 using Renvolix.TELRILIX.Monitoring.Controls.Report;
 using Renvolix.Monitoring.Core.b2b;
 using Renvolix.Monitoring.Reports.Data;
-using Route = Renvolix.Monitoring.Reports.Data.Route;
 using RoutePoint = Renvolix.Monitoring.Reports.Data.RoutePoint;
 using Location = Renvolix.Monitoring.Reports.Data.Location;
 using ObjectSelector = Renvolix.Monitoring.Core.b2b_report.ObjectSelector;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Report
 {
+    // Inside the namespace, so it comes before the namespace Controls.Route.
+    using Route = Renvolix.Monitoring.Reports.Data.Route;
+
     public partial class ReportControl : Renvolix.TELRILIX.Monitoring.Controls.BaseControl
     {
         log4net.ILog logger = log4net.LogManager.GetLogger(typeof(Renvolix.TELRILIX.Monitoring.Controls.Report.ReportControl));

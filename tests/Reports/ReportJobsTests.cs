@@ -1,0 +1,221 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraWizard;
+using Monitoring.Tests.Server;
+using Renvolix.Monitoring.Core;
+using Renvolix.Monitoring.Reports;
+using Renvolix.Monitoring.Reports.Data;
+using Renvolix.Monitoring.Reports.Selectors;
+using Xunit;
+using Location = Renvolix.Monitoring.Reports.Data.Location;
+
+namespace Monitoring.Tests.Reports
+{
+    /// <summary>
+    /// The reports of the Reports section: each wizard filled through its own controls, the report built by
+    /// ReportControl from the server stand-in's seeded tracks (yesterday, UTC: А123ВС77 drives 08:00-08:18 north
+    /// 10 km, stands 08:18-09:16, drives back 09:16-09:34, stands until 18:00; В456ОР77 drives 10:00-10:10 at
+    /// 75-95 km/h and back 11:00-11:10).
+    /// </summary>
+    [Collection("Cache")]
+    public class ReportJobsTests : IClassFixture<TestServer>, IDisposable
+    {
+        readonly Renvolix.Monitoring.Core.Cache cache = Singleton<Renvolix.Monitoring.Core.Cache>.Instance;
+        static readonly DateTime Yesterday = DateTime.UtcNow.Date.AddDays(-1);
+        static readonly DateTime From = Yesterday.ToLocalTime(), To = Yesterday.AddDays(1).ToLocalTime();
+
+        public ReportJobsTests(TestServer server)
+        {
+            cache.Url = server.BaseUrl + "api.asmx";
+            cache.SetCredentials("admin1", "admin123");
+            cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "");
+            // Bound as the program's Reports section binds them, to the cache.
+            ReportControl.GetUserPermission = (type, edit) => true;
+            ReportControl.GetTransports = () => cache.GetTransports(true)
+                .Select(t => new TransportSelector { Id = t.Id, Name = t.Number, Number = t.Code, Fuel = t.Fuel, Mark = t.Mark ?? "", Group = "" }).ToList();
+            ReportControl.GetLocations = (id, from, to, asreport) => cache.GetLocationsByTransport((Guid)id, from.ToUniversalTime(), to.ToUniversalTime())
+                .Select(l => new Location { ActionDate = l.ActionDate, Address = l.Address, X = l.X, Y = l.Y, Speed = l.Speed, MaxSpeed = Math.Max(l.Speed, l.MaxSpeed), Sensors = l.Sensors })
+                .OrderBy(l => l.ActionDate).ToList();
+            ReportControl.GetObjects = () => cache.GetObjects().Select(o => new Renvolix.Monitoring.Core.b2b_report.ObjectSelector
+            {
+                Id = o.Id, Name = o.Code, Title = o.Name, Address = o.Address, X = o.X, Y = o.Y, Radius = o.Radius == 0 ? 300 : o.Radius, Group = "",
+                GeoZones = o.GeoZone?.OrderBy(g => g.Order).Select(g => new Renvolix.Monitoring.Core.b2b_report.GeoZone { X = g.X, Y = g.Y }).ToArray()
+            }).ToList();
+            ReportControl.GetGpsLabel = () => cache.GetGpsLabels().Select(l => new GpsLabelSelector { Id = l.Id, Name = l.Name, Group = "" }).ToList();
+            ReportControl.GetRoutes = (from, to, type) => new List<Route>();
+        }
+
+        public void Dispose() => cache.Stop();
+
+        static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        static T Find<T>(Control root, string name = null) where T : Control =>
+            All(root).OfType<T>().First(c => name == null || c.Name == name);
+
+        /// <summary>Ticks the vehicles of these numbers in the wizard's vehicle list.</summary>
+        static void Tick(Form wizard, params string[] numbers)
+        {
+            var view = (GridView)Find<GridControl>(Find<TransportSelect>(wizard)).MainView;
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (numbers.Contains(((TransportSelector)view.GetRow(i)).Name)) view.SelectRow(i);
+        }
+
+        /// <summary>Sets the period as the user types it, then presses Next page by page (after onEachPage) and Finish
+        /// on the last; true when the wizard finished (closed with OK).</summary>
+        static bool Finish(Form wizard, DateTime from, DateTime to, Action onEachPage = null)
+        {
+            var period = Find<PeriodSelect>(wizard);
+            period.DateFrom = from;
+            period.DateTo = to;
+            var next = Find<WizardControl>(wizard).Controls.OfType<Button>().ElementAt(1);
+            for (int i = 0; i < 8 && wizard.Visible; i++)
+            {
+                onEachPage?.Invoke();
+                next.PerformClick();
+            }
+            bool finished = wizard.DialogResult == DialogResult.OK;
+            if (!wizard.IsDisposed) wizard.Close();
+            return finished;
+        }
+
+        ReportControl Control() => new ReportControl();
+
+        static Form Wizard(ReportType type, params string[] numbers)
+        {
+            var wizard = ReportControl.CreateWizard(type);
+            wizard.Show();
+            Tick(wizard, numbers);
+            return wizard;
+        }
+
+        [Fact]
+        public void MileageByDays_ReportAndItsFileHoldTheDayOfEachVehicle()
+        {
+            var wizard = Wizard(ReportType.ТоталРан, "А123ВС77");
+            Assert.True(Finish(wizard, From, To));
+
+            var report = (Renvolix.Monitoring.Reports.FuelConsumption.MileageReportWithFuel)Control().BuildReport(ReportType.ТоталРан, wizard);
+            var day = Assert.Single((List<Mileage>)report.DataSource);
+            Assert.Equal("А123ВС77", day.Name);
+            Assert.InRange(day.Distance, 19.5, 20.5);
+            Assert.Equal(Math.Round(day.Distance * 1000 * 12 / 100000, 2), day.Fuel, 2);
+            Assert.Equal(TimeSpan.FromMinutes(94).Ticks, day.DrivingTime);
+            // The stop lasts until the first point that moves again (09:18).
+            Assert.Equal(TimeSpan.FromMinutes(60).Ticks, day.ParkingTime);
+
+            var chosen = ((Renvolix.Monitoring.Reports.FuelConsumption.TransportWizard)wizard).SelectedTransports;
+            string file = Control().GetReport(ReportType.ТоталРан, From, To, chosen, ReportFileFormat.Text);
+            Assert.EndsWith(".txt", file);
+            Assert.Contains("А123ВС77", File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void Stops_PrintHoldsTheStopsLongerThanTheParkingTime()
+        {
+            var wizard = Wizard(ReportType.Park, "А123ВС77");
+            Find<SpinEdit>(wizard, "spinEdit1").Value = 20;
+            Assert.True(Finish(wizard, From, To));
+
+            var print = (Renvolix.Monitoring.Reports.Stop.StopReportMapPrint)Control().BuildReport(ReportType.Park, wizard);
+            var stops = (List<Renvolix.Monitoring.Core.b2b_report.DrivingReport>)print.DataSource;
+            Assert.Equal(new[] { Yesterday.AddHours(8).AddMinutes(18), Yesterday.AddHours(9).AddMinutes(34) }, stops.Select(s => s.StartDate.ToUniversalTime()));
+            Assert.Equal(new[] { TimeSpan.FromMinutes(60).Ticks, TimeSpan.FromMinutes(506).Ticks }, stops.Select(s => s.ParkingTime));
+        }
+
+        [Fact]
+        public void Trips_PlainReportHoldsEachVehiclesTripsFromTheService()
+        {
+            var wizard = Wizard(ReportType.Move, "А123ВС77", "В456ОР77");
+            Find<SpinEdit>(wizard, "spinEdit1").Value = 20;
+            Assert.True(Finish(wizard, From, To));
+
+            var plain = (PlainReport)Control().BuildReport(ReportType.Move, wizard);
+            Assert.Equal(new[] { "А123ВС77", "В456ОР77" }, plain.Keys.OrderBy(k => k));
+            var trips = plain["А123ВС77"].Cast<Renvolix.Monitoring.Core.b2b_report.DrivingReport>().ToList();
+            Assert.Equal(2, trips.Count);
+            Assert.InRange(trips[0].Distance1, 9.8, 10.2);
+            Assert.All(trips, t => Assert.Equal(33, t.MaxSpeed));
+            // The second trip starts where the stop ends, at the first point that moves (09:18, 1.1 km out).
+            Assert.Equal(Yesterday.AddHours(9).AddMinutes(18), trips[1].StartDate.ToUniversalTime());
+            Assert.InRange(trips[1].Distance1, 8.7, 9.1);
+            // В456ОР77 stands 50 minutes between its two trips.
+            Assert.Equal(2, plain["В456ОР77"].Count);
+        }
+
+        [Fact]
+        public void Speed_ComputedHereFromTheTrackGivesTheIntervalsAboveTheLimit()
+        {
+            var wizard = Wizard(ReportType.Speed, "А123ВС77", "В456ОР77");
+            Find<SpinEdit>(wizard, "txtSpeedAbove").Value = 80;
+            Assert.True(Finish(wizard, From, To));
+
+            var plain = (PlainReport)Control().BuildReport(ReportType.Speed, wizard);
+            Assert.Empty(plain["А123ВС77"]);
+            var fast = Assert.Single(plain["В456ОР77"].Cast<SpeedReport>());
+            Assert.Equal(Yesterday.AddHours(10).AddMinutes(5), fast.StartDate.ToUniversalTime());
+            Assert.Equal(Yesterday.AddHours(10).AddMinutes(7), fast.EndDate.ToUniversalTime());
+            Assert.Equal(95, fast.MaxSpeed);
+        }
+
+        [Fact]
+        public void Summary_ViewHoldsDistanceTimesAndFuelAtTheRateSetInTheWizard()
+        {
+            var wizard = Wizard(ReportType.Total, "В456ОР77");
+            Find<SpinEdit>(wizard, "txtFuel").Value = 10;
+            var apply = Find<SimpleButton>(wizard, "btnAllFuelApply");
+            // "Apply to all" on the vehicle page.
+            Assert.True(Finish(wizard, From, To, () => { if (apply.CanSelect) apply.PerformClick(); }));
+
+            var view = (Renvolix.Monitoring.Reports.FuelConsumption.TransportReport)Control().BuildReport(ReportType.Total, wizard);
+            var row = Assert.Single((List<Renvolix.Monitoring.Core.b2b_report.DistanceReport>)view.listBindingSource.DataSource);
+            Assert.Equal("В456ОР77", row.Name);
+            Assert.Equal(10, row.Fuel);
+            Assert.Equal(Math.Round(row.Distance * 10 / 100, 2), row.TotalFuel);
+        }
+
+        [Fact]
+        public void EveryButtonOpensItsWizard_AWizardGivenNothingStopsAtItsChecks()
+        {
+            var opened = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    opened.Add(f.GetType().Name);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                var control = Control();
+                var buttons = All(control).OfType<ReportButton>().ToList();
+                Assert.Equal(23, buttons.Count);
+                foreach (var b in buttons) b.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(b, new object[] { EventArgs.Empty });
+                Assert.Equal(23, opened.Count);
+                Assert.All(opened, name => Assert.EndsWith("Wizard", name));
+
+                // No vehicle ticked: Next stays off on the vehicle page.
+                var wizard = Wizard(ReportType.Park);
+                Assert.False(Finish(wizard, From, To));
+                Assert.Null(((Renvolix.Monitoring.Reports.Stop.StopWizard)wizard).SelectedTransports);
+                // An empty period: the period page says so and keeps the wizard there.
+                opened.Clear();
+                wizard = Wizard(ReportType.Park, "А123ВС77");
+                Assert.False(Finish(wizard, From, From));
+                Assert.NotEmpty(opened);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+    }
+}
