@@ -695,7 +695,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             EnsureData();
             if (!IsValidHandle(handle)) return false;
-            if (!visible.Contains(handle)) MakeVisible(handle);
+            if (!visible.Contains(handle)) { MakeVisible(handle); SyncGrid(); }
             if (handle == focused) { SyncCurrentCell(); return true; }
             if (askLeave && BeforeLeaveRow != null && focused != Invalid)
             {
