@@ -235,14 +235,19 @@ namespace DevExpress.XtraGrid
             return combo == null ? null : combo.GetImage(value);
         }
 
+        /// <summary>The layout of a cell's editor: a check edit's, or what the item's CreateViewInfo(value, bounds) makes.</summary>
         public static object CreateViewInfo(RepositoryItem edit, object value, Rectangle bounds)
         {
             var check = edit as RepositoryItemCheckEdit;
-            if (check == null) return null;
-            var info = check.CreateViewInfo();
-            info.EditValue = value;
-            info.Bounds = bounds;
-            return info;
+            if (check != null)
+            {
+                var info = check.CreateViewInfo();
+                info.EditValue = value;
+                info.Bounds = bounds;
+                return info;
+            }
+            var create = edit?.GetType().GetMethod("CreateViewInfo", new[] { typeof(object), typeof(Rectangle) });
+            return create == null ? null : create.Invoke(edit, new object[] { value, bounds });
         }
 
         public static bool IsCheck(DevExpress.XtraGrid.Columns.GridColumn c, PropertyDescriptorCollection props)
