@@ -21,7 +21,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
             lblName.Appearance.Font = new Font(Font.FontFamily, 12F, FontStyle.Bold);
             LabelControl lblInfo = new LabelControl { Location = new Point(15, 50),
                 Text = "Версия " + Assembly.GetExecutingAssembly().GetName().Version
-                     + "\nСервер: " + Properties.Settings.Default.UrlService1
+                     + "\nСервер: " + Renvolix.Monitoring.Core.Singleton<Renvolix.Monitoring.Core.Cache>.Instance.Url
                      + (Program.CurrentUser != null ? "\nПользователь: " + Program.CurrentUser.Name : string.Empty) };
             SimpleButton btnOk = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(270, 115, 75, 25) };
             Controls.AddRange(new Control[] { lblName, lblInfo, btnOk });

@@ -20,8 +20,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
             Details = new MemoEdit { Dock = DockStyle.Fill, EditValue = exception == null ? string.Empty : exception.ToString() };
             Details.Properties.ReadOnly = true;
             PanelControl panelButtons = new PanelControl { Dock = DockStyle.Bottom, Height = 40 };
-            SimpleButton btnClose = new SimpleButton { Text = "Закрыть", DialogResult = DialogResult.OK, Bounds = new Rectangle(390, 8, 80, 25),
-                Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            SimpleButton btnClose = new SimpleButton { Text = "Закрыть", DialogResult = DialogResult.OK, Bounds = new Rectangle(390, 8, 80, 25) };
             panelButtons.Controls.Add(btnClose);
             Controls.AddRange(new Control[] { Details, lblMessage, panelButtons });
             AcceptButton = CancelButton = btnClose;

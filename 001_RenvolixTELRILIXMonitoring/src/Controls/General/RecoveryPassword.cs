@@ -17,10 +17,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(380, 110);
+            ClientSize = new Size(420, 110);
             LabelControl lblInfo = new LabelControl { Location = new Point(15, 15),
                 Text = "Пароль пользователя меняет администратор вашей компании\n(раздел «Пользователи»). Обратитесь к нему за новым паролем." };
-            SimpleButton btnOk = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(290, 72, 80, 25) };
+            SimpleButton btnOk = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(330, 72, 80, 25) };
             Controls.AddRange(new Control[] { lblInfo, btnOk });
             AcceptButton = CancelButton = btnOk;
         }

@@ -35,6 +35,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.UserMessage
             ClientSize = new Size(630, 400);
             grid.MainView = view;
             view.OptionsBehavior.Editable = false;
+            view.OptionsBehavior.AutoPopulateColumns = false;
             view.OptionsView.ShowGroupPanel = false;
             view.FocusedRowChanged += (s, e) => ShowCurrent();
             view.CustomColumnDisplayText += (s, e) =>
