@@ -177,7 +177,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.CellPainting += Host_CellPainting;
             host.RowPostPaint += Host_RowPostPaint;
             host.CurrentCellChanged += Host_CurrentCellChanged;
-            host.RowValidating += Host_RowValidating;
             host.CurrentCellDirtyStateChanged += Host_CurrentCellDirtyStateChanged;
             host.CellBeginEdit += Host_CellBeginEdit;
             host.DataError += (s, e) => e.ThrowException = false;
@@ -209,7 +208,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.CellPainting -= Host_CellPainting;
             host.RowPostPaint -= Host_RowPostPaint;
             host.CurrentCellChanged -= Host_CurrentCellChanged;
-            host.RowValidating -= Host_RowValidating;
             host.CurrentCellDirtyStateChanged -= Host_CurrentCellDirtyStateChanged;
             host.CellBeginEdit -= Host_CellBeginEdit;
             host.MouseDown -= Host_MouseDown;
@@ -1533,22 +1531,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             }));
         }
 
-        void Host_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            if (syncing || BeforeLeaveRow == null) return;
-            int handle = HandleAt(e.RowIndex);
-            if (handle == Invalid) return;
-            if (host.CurrentCell != null && host.CurrentCell.RowIndex != e.RowIndex) return;
-            var a = new RowAllowEventArgs(handle, true);
-            BeforeLeaveRow(this, a);
-            e.Cancel = !a.Allow;
-        }
-
         void Host_CurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing || host.CurrentCell == null) return;
             int handle = HandleAt(host.CurrentCell.RowIndex);
             if (handle == Invalid || handle == focused) return;
+            if (BeforeLeaveRow != null && focused != Invalid)
+            {
+                // The DataGridView has moved already: a refused leave puts its current row back.
+                var a = new RowAllowEventArgs(focused, true);
+                BeforeLeaveRow(this, a);
+                if (!a.Allow) { host.BeginInvoke((Action)SyncCurrentCell); return; }
+            }
             var keys = Control.ModifierKeys;
             if (IsRowSelectMulti && (keys & (Keys.Control | Keys.Shift)) != 0)
             {
