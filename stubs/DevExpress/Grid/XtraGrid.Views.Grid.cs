@@ -148,8 +148,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>The list the rows come from (the grid control's data source).</summary>
-        public object DataSource { get { return GridControl?.DataSource; } }
+        object RawDataSource { get { return GridControl?.DataSource; } }
+
+        /// <summary>The list the rows come from: the grid control's data source, or the list behind its BindingSource.</summary>
+        public object DataSource
+        {
+            get
+            {
+                var ds = GridControl?.DataSource;
+                var bs = ds as BindingSource;
+                return bs != null ? bs.List : ds;
+            }
+        }
 
         #region init and attachment
         public override void BeginInit() { initCount++; }
@@ -233,7 +243,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (currencyManager != null) currencyManager.PositionChanged -= Currency_PositionChanged;
             bindingList = null;
             currencyManager = null;
-            object ds = DataSource;
+            object ds = RawDataSource;
             if (ds != null && initCount == 0)
             {
                 bindingList = ds as IBindingList ?? ListBindingHelper.GetList(ds) as IBindingList;
@@ -310,7 +320,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         IList ResolveList()
         {
-            object ds = DataSource;
+            object ds = RawDataSource;
             if (ds == null) return null;
             return ListBindingHelper.GetList(ds) as IList;
         }
@@ -320,7 +330,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             get
             {
                 if (props == null)
-                    props = DataSource == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(DataSource);
+                    props = RawDataSource == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(RawDataSource);
                 return props;
             }
         }
