@@ -119,7 +119,9 @@ namespace Renvolix.Monitoring.Reports
                 case Driving.DrivingWizard w:
                     return Each(w.SelectedTransports, t => report.GetDrivingReport(t.Id, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime(), w.Parking, w.chkMap.Checked));
                 case Stop.StopWizard w:
-                    return new Stop.StopReportMapPrint(w.SelectedTransports.SelectMany(t => report.GetStopReport(t.Id, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime(), w.Parking)).ToList(), w.DateFrom, w.DateTo);
+                    var parkings = w.SelectedTransports.SelectMany(t => report.GetStopReport(t.Id, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime(), w.Parking)).ToList();
+                    parkings.ForEach(p => p.StartAddress = GetAddress(p.StartAddress, p.StartX, p.StartY));
+                    return new Stop.StopReportMapPrint(parkings, w.DateFrom, w.DateTo);
                 case Driving.OdometerWizard w:
                     return Each(w.SelectedTransports, t => report.GetOdometerByDay(t.Id, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime(), w.Amount));
                 case Route.ObjectIntranceWizard w:
@@ -236,13 +238,20 @@ namespace Renvolix.Monitoring.Reports
             var view = new GridView();
             grid.MainView = view;
             view.OptionsBehavior.Editable = false;
+            view.OptionsView.ColumnAutoWidth = false;
             Type type = rows.GetType().IsGenericType ? rows.GetType().GetGenericArguments()[0] : typeof(object);
             int index = 0;
             foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(type))
             {
                 Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
-                if (t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(DateTime) || t == typeof(decimal))
-                    view.Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.Name, VisibleIndex = index++ });
+                if (!(t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(DateTime) || t == typeof(decimal))) continue;
+                var column = new GridColumn { FieldName = p.Name, Caption = p.Name, VisibleIndex = index++ };
+                if (t == typeof(DateTime))
+                {
+                    column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                    column.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm";
+                }
+                view.Columns.Add(column);
             }
             view.CustomColumnDisplayText += (s, e) =>
             {

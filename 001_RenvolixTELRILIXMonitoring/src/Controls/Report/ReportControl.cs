@@ -12,8 +12,9 @@ using ObjectSelector = Renvolix.Monitoring.Core.b2b_report.ObjectSelector;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Report
 {
-    // Inside the namespace, so it comes before the namespace Controls.Route.
+    // Inside the namespace, so they come before the namespaces Controls.Route and Controls.Enumeration.
     using Route = Renvolix.Monitoring.Reports.Data.Route;
+    using Enumeration = Renvolix.Monitoring.Core.b2b.Enumeration;
 
     public partial class ReportControl : Renvolix.TELRILIX.Monitoring.Controls.BaseControl
     {
