@@ -152,6 +152,33 @@ namespace MonitoringServer
             store.Put(b.Item);
         }
 
+        // ---- messages between users -----------------------------------------------------------------------------
+
+        public UserMessage[] GetAllUserMessages() => All<UserMessage>().Where(m => m.UserToId == user?.Id || m.UserFromId == user?.Id).ToArray();
+
+        public Guid SendUserMessage(UserMessage item)
+        {
+            item.Id = item.UserMessageId = Guid.NewGuid();
+            item.UserFromId = user?.Id ?? Guid.Empty;
+            item.NameFrom = user?.Name;
+            item.NameTo = All<User>().FirstOrDefault(u => u.Id == item.UserToId)?.Name;
+            item.DateCreated = DateTime.UtcNow;
+            item.IsRead = false;
+            return (Guid)Put(item);
+        }
+
+        public void UpdateUserMessageRead(Guid id)
+        {
+            foreach (var m in All<UserMessage>().Where(m => m.Id == id))
+            {
+                m.IsRead = true;
+                m.DateReading = DateTime.UtcNow;
+            }
+        }
+
+        /// <summary>Feedback to the back-end's support: it is written to the server's log.</summary>
+        public void SendFeedback(string text) => Console.WriteLine($"feedback from {UserName}: {text}");
+
         // ---- logs and events ------------------------------------------------------------------------------------
 
         IEnumerable<Log> Logs => All<Log>();
