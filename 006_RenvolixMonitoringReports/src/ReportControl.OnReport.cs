@@ -128,7 +128,13 @@ namespace Renvolix.Monitoring.Reports
                     return Each(w.SelectedTransports, t => report.GetObjectEntrancesForSpeedReport(t.Id, w.SelectedObjects.ToArray(), w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime()));
                 case Route.TransportEntranceWizard w:
                     var objects = GetObjects();
-                    return Each(w.SelectedTransports, t => Logic.Route.GetRoute(GetLocations(t.Id, w.DateFrom, w.DateTo, true), objects).Entrances);
+                    // A vehicle's route (from its first entry to its last, with the distance between) and its entries.
+                    return Plain(w.SelectedTransports.SelectMany(t =>
+                    {
+                        var route = Logic.Route.GetRoute(GetLocations(t.Id, w.DateFrom, w.DateTo, true), objects);
+                        return new[] { new KeyValuePair<string, IList>(t.Name, new List<TransportEntrance> { route }),
+                            new KeyValuePair<string, IList>(t.Name + ": заезды", route.Entrances) };
+                    }));
                 case Route.RouteWizard w:
                     return Plain(w.SelectedRoutes.Select(r => new KeyValuePair<string, IList>(r.Name, r.Points)));
                 case Route.RouteFinishedWizard w:
