@@ -1,6 +1,7 @@
 // Stand-in for the monitoring back-end (the SOAP services Api, Report, Monitor and the address search):
 // a console program that serves them on 127.0.0.1 from a store seeded by seed.xml.
-// Usage: mono MonitoringServer.exe [port] [seed file]; the default port 8731 is the one the program's settings use.
+// Usage: mono MonitoringServer.exe [port] [seed file] [--stdin]; the default port 8731 is the one the program's settings use.
+// With --stdin it ends when its standard input closes (a test's server ends with the test run, even a crashed one).
 using System;
 using System.IO;
 using System.Linq;
@@ -15,8 +16,11 @@ namespace MonitoringServer
     {
         public static void Main(string[] args)
         {
-            int port = args.Length > 0 ? int.Parse(args[0]) : 8731;
-            string seed = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml");
+            var list = args.ToList();
+            if (list.Remove("--stdin"))
+                new Thread(() => { Console.In.ReadToEnd(); Environment.Exit(0); }) { IsBackground = true }.Start();
+            int port = list.Count > 0 ? int.Parse(list[0]) : 8731;
+            string seed = list.Count > 1 ? list[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml");
             var store = new Store(typeof(Api).Assembly);
             store.Load(seed);
             Guid company = store.Of(nameof(Account)).Cast<Account>().First().Id;

@@ -24,7 +24,7 @@ namespace Monitoring.Tests.Server
             string root = Path.GetDirectoryName(typeof(TestServer).Assembly.Location);
             while (!File.Exists(Path.Combine(root, "Monitoring.sln"))) root = Path.GetDirectoryName(root);
             string exe = Path.Combine(root, "stubs", "MonitoringServer", "bin", "Debug", "net48", "MonitoringServer.exe");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" {port}") { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" {port} --stdin") { UseShellExecute = false, RedirectStandardInput = true });
             BaseUrl = $"http://127.0.0.1:{port}/service/";
             for (int i = 0; ; i++)
                 try
