@@ -50,7 +50,7 @@ namespace Monitoring.Tests.Server
         }
 
         [Fact]
-        public void SavedItemShowsInTheNextListWithItsNewIdAndDeletedItemLeavesIt()
+        public void SavedItemShowsInTheNextListAndDeletedItemGoesToTheBinUntilRestored()
         {
             Guid id = Api("admin1", "admin123").SaveObject(new GeoObject { Name = "Новая точка", Address = "Москва, ул. Новая, д. 2", X = 37.5, Y = 55.6 });
 
@@ -60,6 +60,11 @@ namespace Monitoring.Tests.Server
 
             Api("admin1", "admin123").DeleteObject(id);
             Assert.DoesNotContain(Api().GetObjects(), o => o.Id == id);
+            Assert.Equal("Новая точка", Api().GetDeleted().Single(t => t.Id == id).Name);
+
+            Api("admin1", "admin123").CancelDelete(id);
+            Assert.Contains(Api().GetObjects(), o => o.Id == id);
+            Assert.DoesNotContain(Api().GetDeleted(), t => t.Id == id);
         }
 
         [Fact]
