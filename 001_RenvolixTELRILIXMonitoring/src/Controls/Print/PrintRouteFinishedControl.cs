@@ -11,6 +11,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Utils = Renvolix.TELRILIX.Monitoring.Controls.Utils;
 
     /// <summary>
     /// This is a print-options panel for a finished route. Each checkbox adds one section to the

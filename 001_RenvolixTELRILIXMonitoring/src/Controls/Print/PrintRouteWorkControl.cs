@@ -15,6 +15,17 @@ using DataRouteEvent = Renvolix.Telrilix.Print.Data.RouteEvent;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Print
 {
+	using Route = Renvolix.Monitoring.Core.b2b.Route;
+	using Log = Renvolix.Monitoring.Core.b2b.Log;
+	using History = Renvolix.Monitoring.Core.b2b.History;
+	using Group = Renvolix.Monitoring.Core.b2b.Group;
+	using Driver = Renvolix.Monitoring.Core.b2b.Driver;
+	using Workstation = Renvolix.Monitoring.Core.b2b.Workstation;
+	using Category = Renvolix.Monitoring.Core.b2b.Category;
+	using Enumeration = Renvolix.Monitoring.Core.b2b.Enumeration;
+	using Transport = Renvolix.Monitoring.Core.b2b.Transport;
+	using TransportDevice = Renvolix.Monitoring.Core.b2b.TransportDevice;
+	using User = Renvolix.Monitoring.Core.b2b.User;
 	/// <summary>
 	/// Print options panel for one route. Each ticked box adds one section to the report, and the
 	/// data comes from the shared cache when Print is called.
