@@ -19,7 +19,6 @@ using Renvolix.TELRILIX.Monitoring.Controls.Account;
 using Renvolix.TELRILIX.Monitoring.Controls.Device;
 using Renvolix.TELRILIX.Monitoring.Controls.Transport;
 using Renvolix.TELRILIX.Monitoring.Controls.TransportDevice;
-using Renvolix.TELRILIX.Monitoring.Controls.MapLayer;
 using Renvolix.TELRILIX.Monitoring.Controls.Enumeration;
 using Renvolix.TELRILIX.Monitoring.Controls.Sensor;
 using Renvolix.TELRILIX.Monitoring.Controls.User;
@@ -29,12 +28,9 @@ using Renvolix.TELRILIX.Monitoring.Controls.Driver;
 using Renvolix.TELRILIX.Monitoring.Controls.Client;
 using Renvolix.TELRILIX.Monitoring.Controls.Dictionary;
 using Renvolix.TELRILIX.Monitoring.Controls.Workstation;
-using Renvolix.TELRILIX.Monitoring.Controls.DashboardTiles;
-using Renvolix.TELRILIX.Monitoring.Controls.DashboardReports;
 using Renvolix.TELRILIX.Monitoring.Controls.Group;
 using Renvolix.TELRILIX.Monitoring.Controls.Object;
 using Renvolix.TELRILIX.Monitoring.Controls.Route;
-using Renvolix.TELRILIX.Monitoring.Controls.Rule;
 using Renvolix.TELRILIX.Monitoring.Controls.SensorTemplate;
 using Renvolix.Monitoring.Reports;
 using Renvolix.TELRILIX.Monitoring.Controls.GpsLabel;
@@ -469,7 +465,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
 						control = new TransportEdit();
 						break;
 					case "TransportDevice":
-						control = new TransportDeviceEdit();
+						control = new Renvolix.TELRILIX.Monitoring.Controls.TransportDevice.TransportDeviceEdit();
 						break;
 					case "Workstation":
 						control = new WorkstationEdit();
@@ -489,7 +485,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
 							control = new ObjectCategoryEdit();
 						break;
 					case "Route":
-						if (((Renvolix.Monitoring.Core.b2b.Route)item).Type == RouteType.Base)
+						if (((Renvolix.Monitoring.Core.b2b.Route)item).Type == Renvolix.Monitoring.Core.b2b.RouteType.Base)
 							control = new RouteBaseEdit();
 						else
 							control = new RouteEdit();

@@ -28,6 +28,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 		{
 			entityTypeForPermission = b2b.EntityType.Route;
 			Size = new System.Drawing.Size(900, 640);
+			PrintEnabled = true;
 			cmbStatus.Properties.Items.AddRange(Utils.GetEntityStatus(true));
 			FillGroupControl(cmbGroup);
 			SetNullableControl(lookupDriver);
@@ -137,6 +138,11 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 			Singleton<Cache>.Instance.SaveRoute(route);
 			Singleton<Cache>.Instance.Copy(CurrentItem, route);
 			return true;
+		}
+
+		public override void Print()
+		{
+			new DialogForm(new Print.PrintRouteWorkControl(), CurrentItem).ShowDialog(Cache.AppInstance);
 		}
 
 		public override void Delete()

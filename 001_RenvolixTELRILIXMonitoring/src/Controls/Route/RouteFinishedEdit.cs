@@ -25,6 +25,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 			entityTypeForPermission = b2b.EntityType.Route;
 			Size = new System.Drawing.Size(900, 600);
 			StatusEnabled = false;
+			PrintEnabled = true;
 			EditorRows.Add(panelContent, "Наименование", txtCode);
 			EditorRows.Add(panelContent, "Период", txtPeriod);
 			EditorRows.Add(panelContent, "ТС", txtTransport);
@@ -62,6 +63,14 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 			txtParentRoute.EditValue = route.ParentRoute;
 			pointList.DataBind(route);
 			EditMode = false;
+		}
+
+		/// <summary>The printout takes the route's journal; points, history and events it reads itself.</summary>
+		public override void Print()
+		{
+			var route = (b2b.RouteFinished)CurrentItem;
+			var logs = new System.Collections.Generic.List<b2b.Log>(Singleton<Cache>.Instance.GetLogsByRoute(route.Id, route.StartDate, route.FinishDate));
+			new DialogForm(new Print.PrintRouteFinishedControl { LogList = logs }, route).ShowDialog(Cache.AppInstance);
 		}
 	}
 }
