@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -25,6 +26,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.History
             public string Property { get; set; }
             public string OldValue { get; set; }
             public string Value { get; set; }
+            /// <summary>The server's entry the row comes from (not a column).</summary>
+            internal Renvolix.Monitoring.Core.b2b.History Entry;
         }
 
         private readonly GridControl grid = new GridControl();
@@ -43,7 +46,25 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.History
                 view.Columns.Add(new GridColumn { FieldName = columns[i, 0], Caption = columns[i, 1], Visible = true, VisibleIndex = i });
             view.Columns["Date"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             view.Columns["Date"].DisplayFormat.FormatString = "dd.MM.yyyy HH:mm:ss";
+            view.DoubleClick += (s, e) => PrintEntry(view.GetRow(view.FocusedRowHandle) as HistoryRow);
             Controls.Add(grid);
+        }
+
+        /// <summary>Prints the change entry of a row: when, who, from where, and each property's old and new value.</summary>
+        private static void PrintEntry(HistoryRow row)
+        {
+            if (row == null)
+                return;
+            Renvolix.Monitoring.Core.b2b.History h = row.Entry;
+            new Renvolix.Telrilix.Print.PrintControl(new Renvolix.Telrilix.Print.Data.History
+            {
+                CreatedDate = row.Date,
+                User = h.User,
+                Action = row.Action,
+                Workstation = h.Workstation,
+                Ip = h.Ip,
+                Items = (h.Items ?? new HistoryItem[0]).Select(i => new Renvolix.Telrilix.Print.Data.HistoryItem { PropertyName = i.PropertyName, OldValue = i.OldValue, Value = i.Value }).ToList()
+            }, Utils.GetItemNameByEntity(h.EntityType, h.EntityId));
         }
 
         /// <summary>The rows shown.</summary>
@@ -68,7 +89,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.History
                             Workstation = h.Workstation,
                             Property = hi?.PropertyName,
                             OldValue = hi?.OldValue,
-                            Value = hi?.Value
+                            Value = hi?.Value,
+                            Entry = h
                         });
                 }
                 rows.Sort((a, b) => b.Date.CompareTo(a.Date));

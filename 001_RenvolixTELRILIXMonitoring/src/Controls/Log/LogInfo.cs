@@ -28,6 +28,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
             EditorRows.Add(panelContent, "Скорость, координаты", txtSpeed);
             EditorRows.Add(panelContent, "Детали", txtInfo).Height = 150;
             StatusEnabled = false;
+            PrintEnabled = true;
             Title = "Событие";
             Size = new System.Drawing.Size(460, EditorRows.Height(8) + 130);
         }
@@ -45,6 +46,12 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
             txtAddress.EditValue = log.Location == null ? null : log.Location.Address;
             txtSpeed.EditValue = log.Location == null ? null : string.Format("{0} км/ч; {1:f6}, {2:f6}", log.Location.Speed, log.Location.Y, log.Location.X);
             txtInfo.EditValue = Details(log.Info);
+        }
+
+        /// <summary>Prints the record (the print control prints on binding and closes itself).</summary>
+        public override void Print()
+        {
+            new DialogForm(new Renvolix.TELRILIX.Monitoring.Controls.Print.PrintLogControl(null, null), CurrentItem).ShowDialog(Cache.AppInstance);
         }
 
         /// <summary>A telemetry record (XML) decoded line by line; other text as it is.</summary>
