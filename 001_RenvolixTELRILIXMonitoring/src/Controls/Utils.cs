@@ -335,7 +335,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         /// <typeparam name="T"></typeparam>
         /// <param name="items"></param>
         /// <returns></returns>
-        public static List<T> ConvertToList<T>(ICollection items) where T : Entity, new()
+        public static List<T> ConvertToList<T>(IEnumerable<T> items) where T : Entity, new()
         {
             List<T> newItems = new List<T>();
 
