@@ -1,4 +1,4 @@
-namespace Renvolix.TELRILIX.Monitoring {
+namespace Renvolix.TELRILIX.Monitoring.Controls {
     // Strongly-typed resource class in the form of Images.Designer.cs; every image is a blank placeholder.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Renvolix.TELRILIX.Monitoring.Controls.Route.Classes;
-using Renvolix.TELRILIX.Monitoring.Controls.Route.Interfaces;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls
 {

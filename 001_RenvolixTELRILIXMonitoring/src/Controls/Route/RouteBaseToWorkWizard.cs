@@ -6,6 +6,7 @@ using Renvolix.TELRILIX.Monitoring.Controls.General;
 using Renvolix.TELRILIX.Monitoring.Utils;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
+using GridCheckMarks = Renvolix.Monitoring.Reports.Selectors.GridCheckMarks;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
+using GridCheckMarks = Renvolix.Monitoring.Reports.Selectors.GridCheckMarks;
 using Renvolix.TELRILIX.Monitoring.Controls;
 using Renvolix.TELRILIX.Monitoring.Properties;
 using Renvolix.TELRILIX.Monitoring.Utils;
