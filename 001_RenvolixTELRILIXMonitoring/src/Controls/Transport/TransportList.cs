@@ -436,9 +436,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
             // imageCondition
             // 
             this.imageCondition.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCondition.ImageStream")));
-            this.imageCondition.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI._1_0, "_1_0", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 51);
+            this.imageCondition.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI._1_0, "_1_0", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 51);
             this.imageCondition.Images.SetKeyName(51, "_1_0");
-            this.imageCondition.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.alarm_cancel, "alarm_cancel", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 52);
+            this.imageCondition.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.alarm_cancel, "alarm_cancel", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 52);
             this.imageCondition.Images.SetKeyName(52, "alarm_cancel");
             // 
             // colMarkaModel
@@ -590,37 +590,37 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
             this.imageTest.ImageSize = new System.Drawing.Size(16, 16);
             this.imageTest.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageTest.ImageStream")));
             this.imageTest.IsDpiAware = DevExpress.Utils.DefaultBoolean.True;
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.IconTest, "IconTest", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 0);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.IconTest, "IconTest", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 0);
             this.imageTest.Images.SetKeyName(0, "IconTest");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.IconTest_120DPI, "IconTest_120DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 1);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.IconTest_120DPI, "IconTest_120DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 1);
             this.imageTest.Images.SetKeyName(1, "IconTest_120DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.IconTest_144DPI, "IconTest_144DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 2);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.IconTest_144DPI, "IconTest_144DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 2);
             this.imageTest.Images.SetKeyName(2, "IconTest_144DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.IconTest_192DPI, "IconTest_192DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 3);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.IconTest_192DPI, "IconTest_192DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 3);
             this.imageTest.Images.SetKeyName(3, "IconTest_192DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Apply, "Apply", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 4);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Apply, "Apply", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 4);
             this.imageTest.Images.SetKeyName(4, "Apply");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Apply_120DPI, "Apply_120DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 5);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Apply_120DPI, "Apply_120DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 5);
             this.imageTest.Images.SetKeyName(5, "Apply_120DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Apply_144DPI, "Apply_144DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 6);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Apply_144DPI, "Apply_144DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 6);
             this.imageTest.Images.SetKeyName(6, "Apply_144DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Apply_192DPI, "Apply_192DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 7);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Apply_192DPI, "Apply_192DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 7);
             this.imageTest.Images.SetKeyName(7, "Apply_192DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.atm, "atm", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 8);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.atm, "atm", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 8);
             this.imageTest.Images.SetKeyName(8, "atm");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.atm_120DPI, "atm_120DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 9);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.atm_120DPI, "atm_120DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 9);
             this.imageTest.Images.SetKeyName(9, "atm_120DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.atm_144DPI, "atm_144DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 10);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.atm_144DPI, "atm_144DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 10);
             this.imageTest.Images.SetKeyName(10, "atm_144DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.atm_192DPI, "atm_192DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 11);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.atm_192DPI, "atm_192DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 11);
             this.imageTest.Images.SetKeyName(11, "atm_192DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Board_SmallImage, "Board_SmallImage", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 12);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Board_SmallImage, "Board_SmallImage", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 12);
             this.imageTest.Images.SetKeyName(12, "Board_SmallImage");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Board_SmallImage_120DPI, "Board_SmallImage_120DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 13);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Board_SmallImage_120DPI, "Board_SmallImage_120DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 13);
             this.imageTest.Images.SetKeyName(13, "Board_SmallImage_120DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Board_SmallImage_144DPI, "Board_SmallImage_144DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 14);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Board_SmallImage_144DPI, "Board_SmallImage_144DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 14);
             this.imageTest.Images.SetKeyName(14, "Board_SmallImage_144DPI");
-            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Board_SmallImage_192DPI, "Board_SmallImage_192DPI", typeof(global::Renvolix.TELRILIX.Monitoring.Properties.ImageAllDPI), 15);
+            this.imageTest.InsertImage(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI.Board_SmallImage_192DPI, "Board_SmallImage_192DPI", typeof(global::Renvolix.TELRILIX.Monitoring.ImageAllDPI), 15);
             this.imageTest.Images.SetKeyName(15, "Board_SmallImage_192DPI");
             // 
             // TransportList
