@@ -289,8 +289,8 @@ namespace Renvolix.TELRILIX.Monitoring
 				}
 				else if (category == navTransportDevice)
 				{
-					list = this.GetListControl<TransportDeviceList>();
-					edit = this.GetEditControl<TransportDeviceEdit>();
+					list = this.GetListControl<Controls.TransportDevice.TransportDeviceList>();
+					edit = this.GetEditControl<Controls.TransportDevice.TransportDeviceEdit>();
 					splitContainerControl1.Panel1.Controls.Add(list);
 					splitContainerControl1.Panel2.Controls.Add(edit);
 				}

@@ -71,7 +71,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 // to Guid.Empty, so the marker falls under the empty-type visibility entry.
                 if (MapView.LoadAllItems&& item.EnumerationId!=null)
                 { 
-                    List<Enumeration> types = new List<Enumeration>(Singleton<Cache>.Instance.GetEnumeration(EntityType.GeozoneType));
+                    List<Renvolix.Monitoring.Core.b2b.Enumeration> types = new List<Renvolix.Monitoring.Core.b2b.Enumeration>(Singleton<Cache>.Instance.GetEnumeration(EntityType.GeozoneType));
                     if(types.Count(x=>x.Id==item.EnumerationId) == 0)
                         marker.Tag = Guid.Empty;
 

@@ -201,7 +201,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
             // disappears.
             Markers.Clear();
 
-            foreach (Transport transport in MapView.LoadAllItems ? Cache.Instance.GetAllTransports() : Cache.Instance.GetTransports(true))
+            foreach (Renvolix.Monitoring.Core.b2b.Transport transport in MapView.LoadAllItems ? Cache.Instance.GetAllTransports() : Cache.Instance.GetTransports(true))
             {
                 // Locations with X or Y equal to 0, or X equal to -1, are treated as having no fix
                 // and get no marker.
@@ -218,7 +218,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
             // Drivers and GPS labels appear only when the map is not loading all items.
             if (!MapView.LoadAllItems)
             {
-               foreach (Driver driver in Cache.Instance.GetDrivers())
+               foreach (Renvolix.Monitoring.Core.b2b.Driver driver in Cache.Instance.GetDrivers())
                 {
                     // Drivers and labels without a SubscriberId are skipped.
                     if (driver is null || !driver.SubscriberId.HasValue || driver.CurrentLocation is null || driver.CurrentLocation.X == 0 | driver.CurrentLocation.Y == 0 || driver.CurrentLocation.X == -1)
@@ -229,7 +229,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                     Markers.Add(marker);
                 }
 
-                foreach (GpsLabel gpsLabel in Cache.Instance.GetGpsLabels())
+                foreach (Renvolix.Monitoring.Core.b2b.GpsLabel gpsLabel in Cache.Instance.GetGpsLabels())
                 {
                     if (gpsLabel is null || !gpsLabel.SubscriberId.HasValue || gpsLabel.CurrentLocation is null || gpsLabel.CurrentLocation.X == 0 | gpsLabel.CurrentLocation.Y == 0 || gpsLabel.CurrentLocation.X == -1)
                         continue;
@@ -263,7 +263,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
             {
                 // The transport enumerations are copied into a list on every call, so each marker
                 // update rereads them from the cache.
-                var Enums = new List<Enumeration>(Cache.Instance.GetEnumeration(EntityType.Transport));
+                var Enums = new List<Renvolix.Monitoring.Core.b2b.Enumeration>(Cache.Instance.GetEnumeration(EntityType.Transport));
                 if (Enums.Count(x => x.Id == transport.EnumerationId) == 0)
                     marker.Tag = Guid.Empty;
             }
@@ -320,7 +320,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 {
                     //Проверка GSM
                     bool type_Accum = false;
-                    Sensor sensor = Cache.Instance.GetSensors().FirstOrDefault(item => item.Type == SensorType.GSM);
+                    Renvolix.Monitoring.Core.b2b.Sensor sensor = Cache.Instance.GetSensors().FirstOrDefault(item => item.Type == SensorType.GSM);
                     // The GSM sensor's Number selects one bit of LastLocation.Sensors. For
                     // example, Number 5 tests mask 32. When the bit is clear, or there is no GSM
                     // sensor or no last location, the marker gets the "off" icon and a gray ring,
@@ -583,7 +583,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         /// <param name="e">Аргументы события</param>
         private void LayerTransport_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
-            var list = sender as CoreBindingList<Transport>;
+            var list = sender as CoreBindingList<Renvolix.Monitoring.Core.b2b.Transport>;
             if (list != null)
             {
                 if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted)
@@ -607,7 +607,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                     // ignored here rather than indexed.
                     if ((e.NewIndex >= 0) && (e.NewIndex < list.Count))
                     {
-                        Transport entity = list[e.NewIndex];
+                        Renvolix.Monitoring.Core.b2b.Transport entity = list[e.NewIndex];
                         var marker = GetById(entity.Id);
                         if (marker != null)
                         {
@@ -637,7 +637,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         /// <param name="e">Аргументы события</param>
         private void LayerDriver_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
-            var list = sender as CoreBindingList<Driver>;
+            var list = sender as CoreBindingList<Renvolix.Monitoring.Core.b2b.Driver>;
             if (list != null)
             {
                 if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted)
@@ -658,7 +658,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 {
                     if ((e.NewIndex >= 0) && (e.NewIndex < list.Count))
                     {
-                        Driver entity = list[e.NewIndex];
+                        Renvolix.Monitoring.Core.b2b.Driver entity = list[e.NewIndex];
                         var marker = GetById(entity.Id);
                         if (marker != null)
                         {
@@ -686,7 +686,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         /// <param name="e">Аргументы события</param>
         private void LayerGpsLabel_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
-            var list = sender as CoreBindingList<GpsLabel>;
+            var list = sender as CoreBindingList<Renvolix.Monitoring.Core.b2b.GpsLabel>;
             if (list != null)
             {
                 if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted)
@@ -707,7 +707,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 {
                     if ((e.NewIndex >= 0) && (e.NewIndex < list.Count))
                     {
-                        GpsLabel entity = list[e.NewIndex];
+                        Renvolix.Monitoring.Core.b2b.GpsLabel entity = list[e.NewIndex];
                         var marker = GetById(entity.Id);
                         if (marker != null)
                         {

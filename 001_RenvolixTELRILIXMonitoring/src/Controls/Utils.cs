@@ -581,8 +581,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 item.Value = itemList;
                 permissionsItems.Add(item);
             }
-            Enumeration[] roles = Singleton<Cache>.Instance.GetEnumeration(EntityType.Role);
-            foreach (Enumeration enumRole in roles)
+            Renvolix.Monitoring.Core.b2b.Enumeration[] roles = Singleton<Cache>.Instance.GetEnumeration(EntityType.Role);
+            foreach (Renvolix.Monitoring.Core.b2b.Enumeration enumRole in roles)
             {
                 ImageComboBoxItem item = new ImageComboBoxItem();
                 List<UserPermission> itemList = new List<UserPermission>();
@@ -2809,28 +2809,28 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 #region Class
                 case EntityType.Account:
                 {
-                    Account entityAccount = Singleton<Cache>.Instance.GetAccount(entityID);
+                    Renvolix.Monitoring.Core.b2b.Account entityAccount = Singleton<Cache>.Instance.GetAccount(entityID);
                     if (entityAccount != null)
                         result = entityAccount.Name;
                     break;
                 }
                 case EntityType.TransportCategory:
                 {
-                    Category entityCategory = (Singleton<Cache>.Instance.GetCategory(entityID));
+                    Renvolix.Monitoring.Core.b2b.Category entityCategory = (Singleton<Cache>.Instance.GetCategory(entityID));
                     if (entityCategory != null)
                         result = entityCategory.Name;
                     break;
                 }
                 case EntityType.Device: 
                 {
-                    Device entityDevice = Singleton<Cache>.Instance.GetDevices().GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.Device entityDevice = Singleton<Cache>.Instance.GetDevices().GetByKey(entityID);
                     if (entityDevice != null)
                         result = entityDevice.Code;
                     break;
                 }
                 case EntityType.Driver:
                 {
-                    Driver entityDriver = Singleton<Cache>.Instance.GetDrivers().GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.Driver entityDriver = Singleton<Cache>.Instance.GetDrivers().GetByKey(entityID);
                     if (entityDriver != null)
                         result = entityDriver.Name;
                     break;
@@ -2851,49 +2851,49 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 }
                 case EntityType.Route:
                 {
-                    Route entityRoute = Singleton<Cache>.Instance.GetRoutesBase().GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.Route entityRoute = Singleton<Cache>.Instance.GetRoutesBase().GetByKey(entityID);
                     if (entityRoute != null)
                         result = entityRoute.Code;
                     break;
                 }
                 case EntityType.Sensor:
                 {
-                    Sensor entitySensor = Singleton<Cache>.Instance.GetSensors().GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.Sensor entitySensor = Singleton<Cache>.Instance.GetSensors().GetByKey(entityID);
                     if (entitySensor != null)
                         result = entitySensor.Name;
                     break;
                 }
                 case EntityType.Transport:
                 {
-                    Transport entityTransport = Singleton<Cache>.Instance.GetTransports(true).GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.Transport entityTransport = Singleton<Cache>.Instance.GetTransports(true).GetByKey(entityID);
                     if (entityTransport != null)
                         result = entityTransport.Number;
                     break;
                 }
                 case EntityType.User:
                 {
-                    User entityUser = Singleton<Cache>.Instance.GetUsers().GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.User entityUser = Singleton<Cache>.Instance.GetUsers().GetByKey(entityID);
                     if (entityUser != null)
                         result = entityUser.Name;
                     break;
                 }
                 case EntityType.Workstation:
                 {
-                    Workstation entityWorkstation = Singleton<Cache>.Instance.GetWorkstations().GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.Workstation entityWorkstation = Singleton<Cache>.Instance.GetWorkstations().GetByKey(entityID);
                     if (entityWorkstation != null)
                         result = entityWorkstation.Name;
                     break;
                 }
                 case EntityType.SensorTemplate: 
                 {
-                    SensorTemplate entitySensorTemplate = Singleton<Cache>.Instance.GetSensorTemplates().GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.SensorTemplate entitySensorTemplate = Singleton<Cache>.Instance.GetSensorTemplates().GetByKey(entityID);
                     if (entitySensorTemplate != null)
                         result = entitySensorTemplate.Name;
                     break;
                 }
                 case EntityType.TransportDevice:
                 {
-                    TransportDevice entityTransportDevice = Singleton<Cache>.Instance.GetTransportDevices().GetByKey(entityID);
+                    Renvolix.Monitoring.Core.b2b.TransportDevice entityTransportDevice = Singleton<Cache>.Instance.GetTransportDevices().GetByKey(entityID);
                     if (entityTransportDevice != null)
                         result = entityTransportDevice.Identity;
                     break;

@@ -8,6 +8,7 @@ using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Category {
+    using Route = Renvolix.Monitoring.Core.b2b.Route;
 	/// <summary>
 	/// Класс CategoryList
 	/// </summary>

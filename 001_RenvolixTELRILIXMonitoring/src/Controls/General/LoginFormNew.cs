@@ -15,6 +15,7 @@ using Renvolix.Monitoring.Core.b2b;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.General
 {
+    using User = Renvolix.Monitoring.Core.b2b.User;
     public class LoginFormNew : XtraForm
     {
         private DevExpress.XtraEditors.SimpleButton btnLogin;
@@ -29,7 +30,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
         private DevExpress.XtraEditors.SimpleButton helpButton;
         private System.ComponentModel.IContainer components = null;
 
-        readonly ILog logger = LogManager.GetLogger(typeof (LoginForm));
+        readonly ILog logger = LogManager.GetLogger(typeof (LoginFormNew));
         bool isLoaded = false;
 
         public LoginFormNew()

@@ -23,6 +23,11 @@ using System.Linq;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Log
 {
+    using Driver = Renvolix.Monitoring.Core.b2b.Driver;
+    using GpsLabel = Renvolix.Monitoring.Core.b2b.GpsLabel;
+    using Transport = Renvolix.Monitoring.Core.b2b.Transport;
+    using TransportDevice = Renvolix.Monitoring.Core.b2b.TransportDevice;
+    using User = Renvolix.Monitoring.Core.b2b.User;
     using Log = Renvolix.Monitoring.Core.b2b.Log;
     using Route = Renvolix.Monitoring.Core.b2b.Route;
 

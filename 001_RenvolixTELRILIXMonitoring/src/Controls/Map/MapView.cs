@@ -17,6 +17,7 @@ using Renvolix.TELRILIX.Monitoring.Controls.Map.Search;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Map
 {
+    using Enumeration = Renvolix.Monitoring.Core.b2b.Enumeration;
     public class MapView : BaseControl
     {
         #region Private vars

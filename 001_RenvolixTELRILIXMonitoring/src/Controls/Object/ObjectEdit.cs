@@ -24,6 +24,7 @@ using DevExpress.Utils;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 {
+    using Group = Renvolix.Monitoring.Core.b2b.Group;
     using Route = Renvolix.Monitoring.Core.b2b.Route;
     public partial class ObjectEdit : ViewControl
     {

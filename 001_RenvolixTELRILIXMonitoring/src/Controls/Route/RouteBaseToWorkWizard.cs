@@ -15,6 +15,10 @@ using System.Text.RegularExpressions;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 {
+    using Category = Renvolix.Monitoring.Core.b2b.Category;
+    using Group = Renvolix.Monitoring.Core.b2b.Group;
+    using Transport = Renvolix.Monitoring.Core.b2b.Transport;
+    using Workstation = Renvolix.Monitoring.Core.b2b.Workstation;
 	public class RouteBaseToWorkWizard : DevExpress.XtraEditors.XtraForm
 	{
 		#region Fields

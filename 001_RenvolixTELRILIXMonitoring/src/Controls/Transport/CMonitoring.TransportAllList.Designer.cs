@@ -25,6 +25,8 @@ using Renvolix.Monitoring.Core.b2b;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+    using Group = Renvolix.Monitoring.Core.b2b.Group;
+    using TransportDevice = Renvolix.Monitoring.Core.b2b.TransportDevice;
 	using Transport = Renvolix.Monitoring.Core.b2b.Transport;
 
 	public class TransportAllList : ListControl

@@ -17,6 +17,7 @@ using Renvolix.TELRILIX.Monitoring.Utils;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+    using Driver = Renvolix.Monitoring.Core.b2b.Driver;
     using Transport = Renvolix.Monitoring.Core.b2b.Transport;
     using Route = Renvolix.Monitoring.Core.b2b.Route;
     using Log = Renvolix.Monitoring.Core.b2b.Log;
@@ -613,7 +614,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                         }
                         else
                             return null;
-                    }, delegate(Object obj) {
+                    }, delegate(object obj) {
                         // The picture box is hidden whenever the task yields no image, so a stale
                         // snapshot never stays visible.
                         pictureBox1.Visible = obj != null;

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+    using TransportDevice = Renvolix.Monitoring.Core.b2b.TransportDevice;
     using Log = Renvolix.Monitoring.Core.b2b.Log;
     using Sensor = Renvolix.Monitoring.Core.b2b.Sensor;
     public partial class TransportChart : BaseControl

@@ -22,6 +22,7 @@ using DevExpress.XtraBars;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+    using Driver = Renvolix.Monitoring.Core.b2b.Driver;
     using Log = Renvolix.Monitoring.Core.b2b.Log;
     /// <summary>
     /// Read-only panel that shows transport and driver markers on the map and draws the logged

@@ -20,6 +20,8 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+    using Driver = Renvolix.Monitoring.Core.b2b.Driver;
+    using GpsLabel = Renvolix.Monitoring.Core.b2b.GpsLabel;
     public partial class TransportMonitoringList : ListControl
     {
         Renvolix.Monitoring.Core.CoreBindingList<BLEntity> list = new Renvolix.Monitoring.Core.CoreBindingList<BLEntity>();

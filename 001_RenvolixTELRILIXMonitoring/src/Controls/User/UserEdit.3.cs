@@ -10,6 +10,7 @@ using DevExpress.XtraGrid;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.User
 {
+    using Group = Renvolix.Monitoring.Core.b2b.Group;
     public partial class UserEdit : ViewControl
     {
         private void gridObjPermissionView_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)

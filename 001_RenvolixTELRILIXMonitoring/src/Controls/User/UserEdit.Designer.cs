@@ -15,6 +15,7 @@ using System.Windows.Forms;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.User
 {
+    using Transport = Renvolix.Monitoring.Core.b2b.Transport;
   public partial class UserEdit : ViewControl
   {
     private void InitializeComponent()
