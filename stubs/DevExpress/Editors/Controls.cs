@@ -189,6 +189,8 @@ namespace DevExpress.XtraEditors.Controls
             : this(fieldName, caption, width, formatType, formatString, visible, alignment) { SortOrder = sortOrder; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, ColumnSortOrder sortOrder, DefaultBoolean allowSort)
             : this(fieldName, caption, width, formatType, formatString, visible, alignment, sortOrder) { AllowSort = allowSort; }
+        public LookUpColumnInfo(string fieldName, object caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, ColumnSortOrder sortOrder, DefaultBoolean allowSort)
+            : this(fieldName, caption == null ? "" : caption.ToString(), width, formatType, formatString, visible, alignment, sortOrder, allowSort) { }
 
         public string FieldName { get; set; }
         public string Caption { get; set; }
