@@ -39,6 +39,7 @@ namespace Renvolix.TELRILIX.Monitoring.Properties {
         internal static System.Drawing.Bitmap поиск2 => (System.Drawing.Bitmap)ResourceManager.GetObject("поиск2", resourceCulture);
         internal static System.Drawing.Bitmap очистить => (System.Drawing.Bitmap)ResourceManager.GetObject("очистить", resourceCulture);
         internal static System.Drawing.Bitmap import => (System.Drawing.Bitmap)ResourceManager.GetObject("import", resourceCulture);
+        internal static System.Drawing.Bitmap сместить => (System.Drawing.Bitmap)ResourceManager.GetObject("сместить", resourceCulture);
         internal static System.Drawing.Bitmap рассчитать_red => (System.Drawing.Bitmap)ResourceManager.GetObject("рассчитать_red", resourceCulture);
         internal static System.Drawing.Bitmap рассчитать => (System.Drawing.Bitmap)ResourceManager.GetObject("рассчитать", resourceCulture);
         internal static System.Drawing.Bitmap да => (System.Drawing.Bitmap)ResourceManager.GetObject("да", resourceCulture);
@@ -47,9 +48,11 @@ namespace Renvolix.TELRILIX.Monitoring.Properties {
         internal static System.Drawing.Bitmap bell_delete => (System.Drawing.Bitmap)ResourceManager.GetObject("bell_delete", resourceCulture);
         internal static System.Drawing.Bitmap вверх => (System.Drawing.Bitmap)ResourceManager.GetObject("вверх", resourceCulture);
         internal static System.Drawing.Bitmap вниз => (System.Drawing.Bitmap)ResourceManager.GetObject("вниз", resourceCulture);
-        internal static System.Drawing.Bitmap сместить => (System.Drawing.Bitmap)ResourceManager.GetObject("сместить", resourceCulture);
         internal static System.Drawing.Bitmap group_add => (System.Drawing.Bitmap)ResourceManager.GetObject("group_add", resourceCulture);
         internal static System.Drawing.Bitmap Print => (System.Drawing.Bitmap)ResourceManager.GetObject("Print", resourceCulture);
+        internal static System.Drawing.Bitmap Legend => (System.Drawing.Bitmap)ResourceManager.GetObject("Legend", resourceCulture);
+        internal static System.Drawing.Bitmap фото_минус => (System.Drawing.Bitmap)ResourceManager.GetObject("фото_минус", resourceCulture);
+        internal static System.Drawing.Bitmap фото_плюс => (System.Drawing.Bitmap)ResourceManager.GetObject("фото_плюс", resourceCulture);
         internal static System.Drawing.Bitmap Object_SmallImage => (System.Drawing.Bitmap)ResourceManager.GetObject("Object_SmallImage", resourceCulture);
         internal static System.Drawing.Bitmap monitor => (System.Drawing.Bitmap)ResourceManager.GetObject("monitor", resourceCulture);
     }

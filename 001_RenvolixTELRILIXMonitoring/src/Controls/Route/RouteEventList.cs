@@ -17,6 +17,7 @@ using DevExpress.XtraBars;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 {
+    using RouteType = Renvolix.Monitoring.Core.b2b.RouteType;
     using Route = Renvolix.Monitoring.Core.b2b.Route;
     using Transport = Renvolix.Monitoring.Core.b2b.Transport;
     using RouteObject = Renvolix.Monitoring.Core.b2b.RouteObject;

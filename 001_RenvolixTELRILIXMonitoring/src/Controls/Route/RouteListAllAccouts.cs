@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 {
+    using RouteType = Renvolix.Monitoring.Core.b2b.RouteType;
     using Group = Renvolix.Monitoring.Core.b2b.Group;
     public class RouteListAllAccouts : ListControl
     {

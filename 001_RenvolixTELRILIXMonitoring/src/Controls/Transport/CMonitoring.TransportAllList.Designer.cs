@@ -161,7 +161,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 
 		protected override void OnNew(object sender, EventArgs e)
 		{
-			this.ViewControl.Edit(TransportEdit.New());
+			ViewControl.Edit(TransportEdit.New());
 		}
 
 		public override void Delete()

@@ -17,6 +17,7 @@ using Renvolix.TELRILIX.Monitoring.Utils;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 {
+    using RouteType = Renvolix.Monitoring.Core.b2b.RouteType;
     using Driver = Renvolix.Monitoring.Core.b2b.Driver;
     using Transport = Renvolix.Monitoring.Core.b2b.Transport;
     using Route = Renvolix.Monitoring.Core.b2b.Route;

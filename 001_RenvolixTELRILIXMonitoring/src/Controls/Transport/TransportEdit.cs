@@ -241,7 +241,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 
 
 
-                b2b.TransportKind transportKind = Utils.GetUserTCPermission(this.currentItem.Id, Program.CurrentUser, true);
+                b2b.UserTransport transportKind = Utils.GetUserTCPermission(this.currentItem.Id, Program.CurrentUser, true);
                 // The user's permission on this vehicle overrides the read-only state set by the
                 // caller.
                 ReadOnly = !transportKind.CanEdit;

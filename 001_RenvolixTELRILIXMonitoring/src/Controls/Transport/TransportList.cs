@@ -54,7 +54,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
             {
                 this.listBindingSource.DataSource = Singleton<Cache>.Instance.GetTransports(true);
             }
-            else if (Utils.GetUserPermission(Program.CurrentUser, EntityType.Monitoring).CanRead)
+            else if (Monitoring.Controls.Utils.GetUserPermission(Program.CurrentUser, EntityType.Monitoring).CanRead)
             {
                 this.listBindingSource.DataSource = Singleton<Cache>.Instance.GetTransports(false);
             }
@@ -76,12 +76,12 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 
         protected override void OnNew(object sender, EventArgs e)
         {
-            this.ViewControl.Edit(TransportEdit.New());
+            ViewControl.Edit(TransportEdit.New());
         }
 
         public override void Delete()
         {
-            UserPermission userPermission = Utils.GetUserPermission(Program.CurrentUser, EntityType.Transport);
+            UserPermission userPermission = Monitoring.Controls.Utils.GetUserPermission(Program.CurrentUser, EntityType.Transport);
 
             // Without Transport edit rights, deletion does nothing.
             if (userPermission.CanEdit)
