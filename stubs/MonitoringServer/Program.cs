@@ -31,6 +31,9 @@ namespace MonitoringServer
             foreach (Transport t in store.Of(nameof(Transport)))
                 t.CurrentLocation = t.LastLocation = store.Of(nameof(Log)).Cast<Log>().Where(l => l.TransportId == t.Id && l.Location != null)
                     .OrderBy(l => l.ActionDate).LastOrDefault()?.Location;
+            foreach (GpsLabel g in store.Of(nameof(GpsLabel)))
+                g.CurrentLocation = store.Of(nameof(Log)).Cast<Log>().Where(l => l.ObjectId == g.Id && l.Location != null)
+                    .OrderBy(l => l.ActionDate).LastOrDefault()?.Location;
             var service = new Service(store);
             var operations = Soap.Operations(typeof(Api).Assembly);
             var listener = new HttpListener();

@@ -240,6 +240,14 @@ namespace MonitoringServer
         /// <summary>The periods without valid GPS positions: every stored point is valid, so there are none.</summary>
         public object[] GpsOffReport(Guid id, DateTime from, DateTime to) => new object[0];
 
+        /// <summary>The GPS label with its log points of the period (the label's points are logs of its ObjectId).</summary>
+        public object GetGpsLabelReport(Guid gpsLabelId, DateTime from, DateTime to) => new
+        {
+            GpsLabel = All<GpsLabel>().FirstOrDefault(g => g.Id == gpsLabelId) ?? throw new SoapFault("Метка не найдена."),
+            Locations = Logs.Where(l => l.ObjectId == gpsLabelId && l.Location != null && l.ActionDate >= from.ToUniversalTime() && l.ActionDate <= to.ToUniversalTime())
+                .OrderBy(l => l.ActionDate).Select(l => new { l.ActionDate, l.Location.X, l.Location.Y, Speed = (double)l.Location.Speed, ALARM = l.Type == LogType.Alarm }).ToArray()
+        };
+
         /// <summary>The transports that have log points in the period.</summary>
         public Guid[] GetActivityPeriod(DateTime from, DateTime to) =>
             All<Transport>().Where(tr => Track(tr.Id, from, to).Any()).Select(tr => tr.Id).ToArray();

@@ -92,7 +92,7 @@ namespace MonitoringServer
             if (type == typeof(string)) return s;
             if (type == typeof(Guid)) return Id(s);
             if (type == typeof(DateTime)) return Date(s);
-            if (type.IsEnum) return Enum.Parse(type, s, true);
+            if (type.IsEnum) return Enum.Parse(type, s, !Enum.IsDefined(type, s));
             if (type == typeof(byte[])) return System.Convert.FromBase64String(s);
             if (type == typeof(bool)) return bool.Parse(s);
             if (type.IsArray) return Convert(s.Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries), type);
