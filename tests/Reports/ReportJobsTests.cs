@@ -58,12 +58,12 @@ namespace Monitoring.Tests.Reports
         static T Find<T>(Control root, string name = null) where T : Control =>
             All(root).OfType<T>().First(c => name == null || c.Name == name);
 
-        /// <summary>Ticks the vehicles of these numbers in the wizard's vehicle list.</summary>
-        static void Tick(Form wizard, params string[] numbers)
+        /// <summary>Ticks the rows of these names (vehicle numbers, label names) in the selector's list.</summary>
+        static void Tick(Control selector, params string[] names)
         {
-            var view = (GridView)Find<GridControl>(Find<TransportSelect>(wizard)).MainView;
+            var view = (GridView)Find<GridControl>(selector).MainView;
             for (int i = 0; i < view.DataRowCount; i++)
-                if (numbers.Contains(((TransportSelector)view.GetRow(i)).Name)) view.SelectRow(i);
+                if (names.Contains((string)view.GetRow(i).GetType().GetProperty("Name").GetValue(view.GetRow(i)))) view.SelectRow(i);
         }
 
         /// <summary>Sets the period as the user types it, then presses Next page by page (after onEachPage) and Finish
@@ -90,7 +90,7 @@ namespace Monitoring.Tests.Reports
         {
             var wizard = ReportControl.CreateWizard(type);
             wizard.Show();
-            Tick(wizard, numbers);
+            if (numbers.Length > 0) Tick(Find<TransportSelect>(wizard), numbers);
             return wizard;
         }
 
@@ -177,6 +177,21 @@ namespace Monitoring.Tests.Reports
             Assert.Equal("В456ОР77", row.Name);
             Assert.Equal(10, row.Fuel);
             Assert.Equal(Math.Round(row.Distance * 10 / 100, 2), row.TotalFuel);
+        }
+
+        [Fact]
+        public void GpsLabels_ReportHoldsTheLabelsPointsOfThePeriod()
+        {
+            var wizard = Wizard(ReportType.GPSmarksReport);
+            Tick(Find<GpsLabelSelect>(wizard), "Метка курьера Смирнова");
+            All(wizard).OfType<CheckEdit>().First(c => c.Properties.Caption == "Сообщения").Checked = true;
+            Assert.True(Finish(wizard, From, To));
+
+            var report = (Renvolix.Monitoring.Reports.GpsLabel.GpsLabelReport)Control().BuildReport(ReportType.GPSmarksReport, wizard);
+            var label = Assert.Single((List<Renvolix.Monitoring.Core.b2b_report.GpsLabelReport>)report.DataSource);
+            Assert.Equal("Метка курьера Смирнова", label.GpsLabel.Name);
+            Assert.Equal(5, label.Locations.Length);
+            Assert.Equal(From, report.Parameters["DateFrom"].Value);
         }
 
         [Fact]
