@@ -113,7 +113,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Request
             // This must follow InitializeComponent, because mapView is created there. The layer
             // name "Route" must match the name passed to ZoomAndCenterLayer in DataBind.
             this.routeLayer = new RouteLayer(this.mapView.MainMap, "Route");
-            this.mapView.AddLayer((MapLayer)this.routeLayer);
+            this.mapView.AddLayer((GMap.NET.MapLayer)this.routeLayer);
         }
 
         /// <summary>
