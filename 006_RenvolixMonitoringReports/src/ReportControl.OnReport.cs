@@ -120,7 +120,11 @@ namespace Renvolix.Monitoring.Reports
                     return Each(w.SelectedTransports, t => report.GetDrivingReport(t.Id, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime(), w.Parking, w.chkMap.Checked));
                 case Stop.StopWizard w:
                     var parkings = w.SelectedTransports.SelectMany(t => report.GetStopReport(t.Id, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime(), w.Parking)).ToList();
-                    parkings.ForEach(p => p.StartAddress = GetAddress(p.StartAddress, p.StartX, p.StartY));
+                    parkings.ForEach(p =>
+                    {
+                        p.StartAddress = GetAddress(p.StartAddress, p.StartX, p.StartY);
+                        p.MapImage = StopMap(p);
+                    });
                     return new Stop.StopReportMapPrint(parkings, w.DateFrom, w.DateTo);
                 case Driving.OdometerWizard w:
                     return Each(w.SelectedTransports, t => report.GetOdometerByDay(t.Id, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime(), w.Amount));
@@ -186,6 +190,23 @@ namespace Renvolix.Monitoring.Reports
                     return sensor;
             }
             return null;
+        }
+
+        /// <summary>
+        /// The place of a stop on the map, marked, at the size of the stops printout's picture.
+        /// </summary>
+        static System.Drawing.Image StopMap(Core.b2b_report.DrivingReport stop)
+        {
+            using (var map = new Map.MapView { Size = new System.Drawing.Size(1067, 500) })
+            {
+                map.Layers.Add(new GMap.NET.TraceLayer(map, "Trace"));
+                var layer = new GMap.NET.MapLayer(map, "Parking");
+                map.Layers.Add(layer);
+                Utils.FillTrace(stop.Name, new[] { new LocationPoint { ActionDate = stop.StartDate, isValid = true, X = stop.StartX, Y = stop.StartY } }, map, "Trace", true, false, 0, true);
+                layer.Markers.Add(new GMap.NET.MapMarker(Guid.Empty, stop.Name, new GMap.NET.PointLatLng(stop.StartY, stop.StartX)) { Image = Properties.Resources.ImageParking });
+                layer.UpdateMarkerLocalPosition();
+                return map.GetImage();
+            }
         }
 
         /// <summary>

@@ -126,6 +126,7 @@ namespace Monitoring.Tests.Reports
             var stops = (List<Renvolix.Monitoring.Core.b2b_report.DrivingReport>)print.DataSource;
             Assert.Equal(new[] { Yesterday.AddHours(8).AddMinutes(18), Yesterday.AddHours(9).AddMinutes(34) }, stops.Select(s => s.StartDate.ToUniversalTime()));
             Assert.Equal(new[] { TimeSpan.FromMinutes(60).Ticks, TimeSpan.FromMinutes(506).Ticks }, stops.Select(s => s.ParkingTime));
+            Assert.All(stops, s => Assert.NotNull(s.MapImage));
         }
 
         [Fact]
