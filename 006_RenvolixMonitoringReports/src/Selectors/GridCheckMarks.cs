@@ -52,6 +52,18 @@ namespace Renvolix.Monitoring.Reports.Selectors
             Changed();
         }
 
+        /// <summary>
+        /// Ticks or unticks the row of the handle; a handle without a row (a group row) changes nothing.
+        /// </summary>
+        public void SelectRow(int rowHandle, bool select)
+        {
+            object row = view.GetRow(rowHandle);
+            if (row == null) return;
+            selection.Remove(row);
+            if (select) selection.Add(row);
+            Changed();
+        }
+
         void View_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
         {
             if (e.Column != CheckMarkColumn) return;

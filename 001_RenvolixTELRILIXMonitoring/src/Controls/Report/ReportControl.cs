@@ -12,9 +12,14 @@ using ObjectSelector = Renvolix.Monitoring.Core.b2b_report.ObjectSelector;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.Report
 {
-    // Inside the namespace, so they come before the namespaces Controls.Route and Controls.Enumeration.
+    // Inside the namespace, so they come before the namespaces of Controls named alike.
     using Route = Renvolix.Monitoring.Reports.Data.Route;
     using Enumeration = Renvolix.Monitoring.Core.b2b.Enumeration;
+    using GpsLabel = Renvolix.Monitoring.Core.b2b.GpsLabel;
+    using TransportDevice = Renvolix.Monitoring.Core.b2b.TransportDevice;
+    using Sensor = Renvolix.Monitoring.Core.b2b.Sensor;
+    using Transport = Renvolix.Monitoring.Core.b2b.Transport;
+    using Log = Renvolix.Monitoring.Core.b2b.Log;
 
     public partial class ReportControl : Renvolix.TELRILIX.Monitoring.Controls.BaseControl
     {
