@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Renvolix.Monitoring.Core;
-using Renvolix.TELRILIX.Monitoring;
 using Renvolix.TELRILIX.Monitoring.Controls;
 using Renvolix.TELRILIX.Monitoring.Controls.Print;
 using Monitoring.Tests.Server;
@@ -12,6 +11,8 @@ using Xunit;
 
 namespace Monitoring.Tests.App
 {
+    using Cache = Renvolix.Monitoring.Core.Cache;
+
     /// <summary>
     /// Print jobs started from the program (issue 11): the print panel in its window as the editor
     /// opens it, filled from the cache against the server stand-in, its Печать button, and the
@@ -26,7 +27,7 @@ namespace Monitoring.Tests.App
         {
             cache.Url = server.BaseUrl + "api.asmx";
             cache.SetCredentials("admin1", "admin123");
-            Program.CurrentUser = cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "").Item1;
+            cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "");
         }
 
         public void Dispose()
