@@ -196,6 +196,24 @@ namespace Monitoring.Tests.Reports
         }
 
         [Fact]
+        public void FinishedRequests_PlainReportHoldsTheRequestsOfTheChosenVehicle()
+        {
+            var wizard = Wizard(ReportType.FinishedZayavki);
+            Find<ImageComboBoxEdit>(wizard, "imageComboBoxEdit1").SelectedIndex = 2;
+            // The vehicles' list is built when its page opens.
+            Assert.True(Finish(wizard, From, To, () =>
+            {
+                var vehicles = All(wizard).OfType<TransportSelect>().FirstOrDefault();
+                if (vehicles != null && vehicles.SelectedTransports.Count == 0) Tick(vehicles, "В456ОР77");
+            }));
+
+            var plain = (PlainReport)Control().BuildReport(ReportType.FinishedZayavki, wizard);
+            var request = Assert.Single(plain["Заявки"].Cast<Renvolix.Monitoring.Core.b2b.RequestFinished>());
+            Assert.Equal("12/26-0000", request.Name);
+            Assert.Equal("В456ОР77", request.Transport);
+        }
+
+        [Fact]
         public void EveryButtonOpensItsWizard_AWizardGivenNothingStopsAtItsChecks()
         {
             var opened = new List<string>();
