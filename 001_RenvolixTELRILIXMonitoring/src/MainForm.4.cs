@@ -21,6 +21,7 @@ using Renvolix.TELRILIX.Monitoring.Controls.Trash;
 using Renvolix.TELRILIX.Monitoring.Controls.User;
 using Renvolix.TELRILIX.Monitoring.Controls.Workstation;
 using Renvolix.Monitoring.Core;
+using Renvolix.TELRILIX.Monitoring.Controls.MonitoredObject;
 using Renvolix.Monitoring.Core.b2b;
 using System;
 using System.Diagnostics;
