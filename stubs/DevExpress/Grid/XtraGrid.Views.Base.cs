@@ -166,16 +166,16 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
     public class RowObjectCustomDrawEventArgs : CustomDrawEventArgs
     {
-        public RowObjectCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle, object info, GridObjectPainter painter)
+        public RowObjectCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle, DevExpress.XtraGrid.Views.Grid.ViewInfo.GridGroupRowInfo info, GridObjectPainter painter)
             : base(graphics, bounds, appearance)
         {
             RowHandle = rowHandle;
             Info = info;
-            Painter = painter;
+            Painter = info.Painter = painter;
         }
         public int RowHandle { get; private set; }
-        /// <summary>What is drawn (for a group row a GridGroupRowInfo).</summary>
-        public object Info { get; private set; }
+        /// <summary>What is drawn: the group row, with the painter that draws it the default way.</summary>
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridGroupRowInfo Info { get; private set; }
         /// <summary>Draws the object the default way.</summary>
         public GridObjectPainter Painter { get; private set; }
     }

@@ -35,6 +35,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         internal Rectangle Bounds { get; set; }
         internal int Level { get; set; }
         internal bool IsExpanded { get; set; }
+        public DevExpress.XtraGrid.Views.Base.GridObjectPainter Painter { get; internal set; }
     }
 
     /// <summary>A column header as drawn: its caption is the one inner element.</summary>

@@ -135,7 +135,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.User
       this.layoutControl1.BeginInit();
       this.layoutControl1.SuspendLayout();
       this.lookUpEditDefaultCompany.Properties.BeginInit();
-      this.bsCompany.BeginInit();
+      ((System.ComponentModel.ISupportInitialize) this.bsCompany).BeginInit();
       this.chkAuthByDomain.Properties.BeginInit();
       this.chkAuthByME.Properties.BeginInit();
       this.chkAuthByLogin.Properties.BeginInit();
@@ -201,14 +201,14 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.User
       this.layoutControl4.BeginInit();
       this.layoutControl4.SuspendLayout();
       this.gridObjPermission.BeginInit();
-      this.bsObjects.BeginInit();
+      ((System.ComponentModel.ISupportInitialize) this.bsObjects).BeginInit();
       this.gridObjPermissionView.BeginInit();
       this.repositoryItemCheckEdit5.BeginInit();
       this.repositoryItemCheckEdit6.BeginInit();
       this.layoutControlGroup7.BeginInit();
       this.layoutControlItem18.BeginInit();
       this.tabHistory.SuspendLayout();
-      this.bsTransports.BeginInit();
+      ((System.ComponentModel.ISupportInitialize) this.bsTransports).BeginInit();
       this.SuspendLayout();
       this.panelContent.Controls.Add((Control) this.xtraTabControl1);
       this.panelContent.Location = new Point(0, 24);
@@ -1160,7 +1160,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.User
       this.tabHistory.Text = "Журнал";
       this.historyView1.AllowEdit = true;
       this.historyView1.CanDelete = false;
-      this.historyView1.CurrentItem = (object) null;
+      this.historyView1.CurrentItem = null;
       this.historyView1.Dock = DockStyle.Fill;
       this.historyView1.EditMode = false;
       this.historyView1.IsActive = false;
@@ -1189,7 +1189,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.User
       this.layoutControl1.EndInit();
       this.layoutControl1.ResumeLayout(false);
       this.lookUpEditDefaultCompany.Properties.EndInit();
-      this.bsCompany.EndInit();
+      ((System.ComponentModel.ISupportInitialize) this.bsCompany).EndInit();
       this.chkAuthByDomain.Properties.EndInit();
       this.chkAuthByME.Properties.EndInit();
       this.chkAuthByLogin.Properties.EndInit();
@@ -1255,14 +1255,14 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.User
       this.layoutControl4.EndInit();
       this.layoutControl4.ResumeLayout(false);
       this.gridObjPermission.EndInit();
-      this.bsObjects.EndInit();
+      ((System.ComponentModel.ISupportInitialize) this.bsObjects).EndInit();
       this.gridObjPermissionView.EndInit();
       this.repositoryItemCheckEdit5.EndInit();
       this.repositoryItemCheckEdit6.EndInit();
       this.layoutControlGroup7.EndInit();
       this.layoutControlItem18.EndInit();
       this.tabHistory.ResumeLayout(false);
-      this.bsTransports.EndInit();
+      ((System.ComponentModel.ISupportInitialize) this.bsTransports).EndInit();
       this.ResumeLayout(false);
       this.PerformLayout();
     }
