@@ -154,7 +154,7 @@ namespace MonitoringServer
             return new
             {
                 Name = transport?.Number, transport?.Mark, DriverName = All<Driver>().FirstOrDefault(d => d.Id == transport?.DriverId)?.Name,
-                Distance = km, DrivingTime = total - parking, ParkingTime = parking,
+                Distance = km, DistanceMT = km, DrivingTime = total - parking, ParkingTime = parking,
                 Fuel = km * (transport?.Fuel ?? 0) / 100, Locations = t.Select(Reports.Point).ToArray()
             };
         }
