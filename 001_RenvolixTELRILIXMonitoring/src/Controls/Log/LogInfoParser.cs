@@ -674,7 +674,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
             }
 
             // All four bytes are reversed, so lamp 0 is bit 24 of the value and lamp 31 is bit 7.
-            bytes = bytes.Reverse().ToArray();
+            bytes = Enumerable.Reverse(bytes).ToArray();
 
             var bitArray = new BitArray(bytes);
 
