@@ -26,6 +26,7 @@ using Renvolix.TELRILIX.Monitoring.Controls.User;
 using Renvolix.TELRILIX.Monitoring.Controls.Workstation;
 using Monitoring.Tests.Server;
 using Xunit;
+using ListControl = Renvolix.TELRILIX.Monitoring.Controls.ListControl;
 using KitEdit = Renvolix.TELRILIX.Monitoring.Controls.TransportDevice.TransportDeviceEdit;
 using KitList = Renvolix.TELRILIX.Monitoring.Controls.TransportDevice.TransportDeviceList;
 
@@ -210,7 +211,7 @@ namespace Monitoring.Tests.App
         static void AddPoint(Control edit, DateTime from)
         {
             GeoObject target = Singleton<Cache>.Instance.GetObjects().First(o => o.Status == EntityStatus.Active);
-            ((List<RoutePoint>)All(edit).OfType<ListInnerControl>().Single().DataSource)
+            ((List<RoutePoint>)(object)All(edit).OfType<ListInnerControl>().Single().DataSource)
                 .Add(new RoutePoint { ObjectId = target.Id, EntryFrom = from.AddHours(1), EntryTo = from.AddHours(2) });
         }
 
@@ -251,7 +252,7 @@ namespace Monitoring.Tests.App
             var transport = Rows(list).Cast<EnumerationType>().Single(t => t.EntityType == EntityType.Transport);
             Assert.Equal(new[] { "Грузовой", "Легковой" }, transport.Enumerations.Select(x => x.Name).OrderBy(n => n));
 
-            var edit = new EnumerationTypeEdit();
+            var edit = new EnumerationTypeEdit { EditMode = false };
             Show(edit);
             edit.SetCommand(CommandEventArgs.DataBind(transport));
             edit.EditMode = true;
@@ -276,7 +277,7 @@ namespace Monitoring.Tests.App
 
             TrashList bin = Open<TrashList>();
             var trash = Rows(bin).Cast<Trash>().Single(t => t.Id == id);
-            var edit = new TrashEdit();
+            var edit = new TrashEdit { EditMode = false };
             Show(edit);
             edit.SetCommand(CommandEventArgs.DataBind(trash));
             Assert.Single(Boxes(() => All(edit).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Отменить удаление").PerformClick()));
