@@ -34,7 +34,9 @@ namespace Renvolix.TELRILIX.Monitoring
             {
                 // Network-deployed copies are skipped here, so this check runs only for other
                 // installs.
-                if (ApplicationDeployment.IsNetworkDeployed) return;
+                bool deployed = false;
+                Utils.Deployment.Guard(() => deployed = ApplicationDeployment.IsNetworkDeployed);
+                if (deployed) return;
 
                 logger.Info($"Application update. Current version: {Assembly.GetExecutingAssembly().GetName().Version}");
 

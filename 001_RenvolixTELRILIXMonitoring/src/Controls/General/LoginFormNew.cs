@@ -60,6 +60,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
             isLoaded = true;
             Icon = Images.trackGPS;
             ShowIcon = true;
+            Monitoring.Utils.Deployment.Guard(() => {
             if (ApplicationDeployment.IsNetworkDeployed && ApplicationDeployment.CurrentDeployment.CheckForUpdate())
             {
                 if (MessageBox.Show("Доступно новое обновление.\nОбновить?", "Обновление", MessageBoxButtons.YesNo,
@@ -70,6 +71,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
                     Application.Restart();
                 }
             }
+            });
             if (Program.IsDebugDevelopMode)
                 btnLogin_Click(null, null);
 
@@ -166,9 +168,11 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
                 {
                     Version currentVersion = null;
                     Version serverVersion = null;
+                    Monitoring.Utils.Deployment.Guard(() => {
                     if (ApplicationDeployment.IsNetworkDeployed)
                         currentVersion = ApplicationDeployment.CurrentDeployment.CurrentVersion;
-                    else
+                    });
+                    if (currentVersion == null)
                         Version.TryParse(Application.ProductVersion, out currentVersion);
 
                     Version.TryParse(Program.ServerInfo.MinimumMonitoringVersion, out serverVersion);
