@@ -148,8 +148,9 @@ namespace Renvolix.TELRILIX.Monitoring
 			// reads from the form must already exist by this point.
 			workerProcess.RunWorkerAsync();
 			// DeviceDpi gives the DPI of the monitor the form is on. The field starts at 96, the
-			// 100 % baseline, until this line runs.
-			DpiForm = this.DeviceDpi;
+			// 100 % baseline, until this line runs, and stays there where Windows Forms has no
+			// DeviceDpi (Mono).
+			try { DpiForm = GetDeviceDpi(); } catch (MissingMethodException) { }
 
             // The caption takes the form "User(Account, Workstation)", or "User(Account)" when no
             // workstation is set. For example, it reads "Ivanov(Depot, WS-1)".

@@ -112,6 +112,9 @@ namespace Renvolix.TELRILIX.Monitoring
                 catch { }
             }
         }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private int GetDeviceDpi() => DeviceDpi;
+
         public static float DpiFixFonts(Control c)
         {
             var g = c.CreateGraphics();
