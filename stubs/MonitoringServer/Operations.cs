@@ -43,6 +43,8 @@ namespace MonitoringServer
             return a;
         }
 
+        public Account[] GetAccounts() => All<Account>().Select(x => GetAccount(x.Id)).ToArray();
+
         public string[] GetAllowMaps() =>
             (All<Setting>().FirstOrDefault(s => s.Key == "AllowMaps")?.Text ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
