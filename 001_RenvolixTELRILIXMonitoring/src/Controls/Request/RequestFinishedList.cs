@@ -15,7 +15,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Request
 	{
 		private readonly BarEditItem txtDateFrom = new BarEditItem { Caption = "с", EditValue = DateTime.Today.AddDays(-7), Width = 85 };
 		private readonly BarEditItem txtDateTo = new BarEditItem { Caption = "по", EditValue = DateTime.Today, Width = 85 };
-		private readonly BarButtonItem btnApply = new BarButtonItem { Caption = "Применить", Glyph = Properties.Resources.да };
+		private readonly BarButtonItem btnApply = new BarButtonItem { Caption = "Применить", Glyph = Properties.Resources.да, PaintStyle = BarItemPaintStyle.CaptionGlyph };
 
 		public RequestFinishedList()
 		{
