@@ -8,7 +8,7 @@ if ! dotnet build Monitoring.sln -nologo -v q -clp:NoSummary; then
   echo "build failed"; echo "0 passed, 1 failed"; exit 1
 fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
-mkdir -p test-results
+mkdir -p test-results && rm -f test-results/results.xml
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Monitoring.Tests.dll \
   -noappdomain -xml test-results/results.xml
 rc=$?

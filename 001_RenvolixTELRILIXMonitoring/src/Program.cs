@@ -5,6 +5,8 @@ using Renvolix.Monitoring.Core.b2b;
 using Renvolix.Monitoring.Core.TAPI;
 using Renvolix.TELRILIX.Monitoring.Controls.General;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Monitoring.Tests")]
+
 namespace Renvolix.TELRILIX.Monitoring
 {
     /// <summary>

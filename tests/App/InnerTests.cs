@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
-using Renvolix.TELRILIX.Monitoring;
 using Renvolix.TELRILIX.Monitoring.Controls;
 using Renvolix.TELRILIX.Monitoring.Controls.Object;
 using Renvolix.TELRILIX.Monitoring.Controls.Route;
@@ -27,14 +26,16 @@ namespace Monitoring.Tests.App
     public class InnerTests : IClassFixture<TestServer>, IDisposable
     {
         readonly TestServer server;
-        readonly Cache cache = Singleton<Cache>.Instance;
+        readonly Renvolix.Monitoring.Core.Cache cache = Singleton<Renvolix.Monitoring.Core.Cache>.Instance;
 
         public InnerTests(TestServer server)
         {
             this.server = server;
             cache.Url = server.BaseUrl + "api.asmx";
             cache.SetCredentials("admin1", "admin123");
-            Program.CurrentUser = cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "").Item1;
+            // The program keeps the user who logged in (Program is internal to the program).
+            typeof(DialogForm).Assembly.GetType("Renvolix.TELRILIX.Monitoring.Program").GetField("CurrentUser")
+                .SetValue(null, cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "").Item1);
         }
 
         public void Dispose() => cache.Stop();
@@ -120,7 +121,7 @@ namespace Monitoring.Tests.App
                     dialog.control.SetCommand("Save");
                 });
 
-                var sensors = (List<SensorMap>)list.DataSource;
+                var sensors = (List<SensorMap>)(object)list.DataSource;
                 Assert.Equal(2, sensors.Count);
                 kit.Sensors = sensors.ToArray();
                 cache.SaveTransportDevice(kit);
@@ -149,7 +150,7 @@ namespace Monitoring.Tests.App
                         dialog.control.SetCommand("Save");
                     });
 
-                    var rows = (List<FuelCalibration>)list.DataSource;
+                    var rows = (List<FuelCalibration>)(object)list.DataSource;
                     Assert.Equal(new[] { 0, 2047.5, 4095 }, rows.Select(r => r.Code));
                     Assert.Equal(new[] { 0, 50.25, 100 }, rows.Select(r => r.Value));
                     Assert.Equal(new[] { 1, 1, 2 }, rows.Select(r => r.TankNumber));

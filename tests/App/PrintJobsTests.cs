@@ -21,7 +21,7 @@ namespace Monitoring.Tests.App
     [Collection("Cache")]
     public class PrintJobsTests : IClassFixture<TestServer>, IDisposable
     {
-        readonly Cache cache = Singleton<Cache>.Instance;
+        readonly Cache cache = Singleton<Renvolix.Monitoring.Core.Cache>.Instance;
 
         public PrintJobsTests(TestServer server)
         {

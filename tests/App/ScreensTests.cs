@@ -40,7 +40,7 @@ namespace Monitoring.Tests.App
     [Collection("Cache")]
     public class ScreensTests : IClassFixture<TestServer>, IDisposable
     {
-        readonly Cache cache = Singleton<Cache>.Instance;
+        readonly Renvolix.Monitoring.Core.Cache cache = Singleton<Renvolix.Monitoring.Core.Cache>.Instance;
         readonly List<Form> forms = new List<Form>();
 
         public ScreensTests(TestServer server)
@@ -210,7 +210,7 @@ namespace Monitoring.Tests.App
         /// <summary>A route holds at least one active object visited within its period.</summary>
         static void AddPoint(Control edit, DateTime from)
         {
-            GeoObject target = Singleton<Cache>.Instance.GetObjects().First(o => o.Status == EntityStatus.Active);
+            GeoObject target = Singleton<Renvolix.Monitoring.Core.Cache>.Instance.GetObjects().First(o => o.Status == EntityStatus.Active);
             ((List<RoutePoint>)(object)All(edit).OfType<ListInnerControl>().Single().DataSource)
                 .Add(new RoutePoint { ObjectId = target.Id, EntryFrom = from.AddHours(1), EntryTo = from.AddHours(2) });
         }
