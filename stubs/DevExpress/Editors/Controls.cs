@@ -55,12 +55,13 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
+        // Each setter notifies only on a change: handlers of PropertiesChanged set these again (001 BaseControl).
+        public string Caption { get { return caption; } set { if (caption == (value ?? "")) return; caption = value ?? ""; OnChanged(); } }
         public int Width { get; set; }
-        public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
-        public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
+        public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; OnChanged(); } }
+        public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; OnChanged(); } }
         public bool IsLeft { get; set; }
-        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; OnChanged(); } }
+        public Image Image { get { return ImageOptions.Image; } set { if (ImageOptions.Image == value) return; ImageOptions.Image = value; OnChanged(); } }
         public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
         public EditorButtonImageOptions ImageOptions { get; private set; }
         public KeyShortcut Shortcut { get; set; }

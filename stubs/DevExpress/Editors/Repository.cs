@@ -121,11 +121,27 @@ namespace DevExpress.XtraEditors.Repository
         protected internal void RaiseKeyPress(object sender, KeyPressEventArgs e) { if (KeyPress != null) KeyPress(sender, e); }
         protected internal void RaiseClick(object sender) { if (Click != null) Click(sender, EventArgs.Empty); }
 
+        bool raising, changedAgain;
+
+        /// <summary>Tells PropertiesChanged handlers and the editor; a change made by a handler meanwhile runs the round
+        /// again (a few times at most) instead of nesting.</summary>
         protected internal virtual void OnPropertiesChanged()
         {
             if (IsLoading) return;
-            if (PropertiesChanged != null) PropertiesChanged(this, EventArgs.Empty);
-            if (OwnerEdit != null) OwnerEdit.OnPropertiesChangedCore();
+            if (raising) { changedAgain = true; return; }
+            raising = true;
+            try
+            {
+                int rounds = 0;
+                do
+                {
+                    changedAgain = false;
+                    if (PropertiesChanged != null) PropertiesChanged(this, EventArgs.Empty);
+                    if (OwnerEdit != null) OwnerEdit.OnPropertiesChangedCore();
+                }
+                while (changedAgain && ++rounds < 3);
+            }
+            finally { raising = false; }
         }
 
         /// <summary>A new editor that works with these settings (grids and bars host it to edit a value).</summary>
@@ -155,11 +171,11 @@ namespace DevExpress.XtraEditors.Repository
         bool useSystemPasswordChar;
 
         public MaskProperties Mask { get; } = new MaskProperties();
-        public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
-        public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
-        public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
+        public int MaxLength { get { return maxLength; } set { if (maxLength == (value)) return; maxLength = value; OnPropertiesChanged(); } }
+        public char PasswordChar { get { return passwordChar; } set { if (passwordChar == (value)) return; passwordChar = value; OnPropertiesChanged(); } }
+        public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { if (useSystemPasswordChar == (value)) return; useSystemPasswordChar = value; OnPropertiesChanged(); } }
         string nullValuePrompt = "";
-        public string NullValuePrompt { get { return nullValuePrompt; } set { nullValuePrompt = value ?? ""; OnPropertiesChanged(); } }
+        public string NullValuePrompt { get { return nullValuePrompt; } set { if (nullValuePrompt == (value ?? "")) return; nullValuePrompt = value ?? ""; OnPropertiesChanged(); } }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
 
@@ -194,7 +210,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public EditorButtonCollection Buttons { get; private set; }
-        public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
+        public TextEditStyles TextEditStyle { get { return textEditStyle; } set { if (textEditStyle == (value)) return; textEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
 
@@ -313,11 +329,11 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
 
-        public string Caption { get { return caption; } set { caption = value; OnPropertiesChanged(); } }
+        public string Caption { get { return caption; } set { if (caption == (value)) return; caption = value; OnPropertiesChanged(); } }
         CheckStyles checkStyle;
         int radioGroupIndex = -1;
-        public CheckStyles CheckStyle { get { return checkStyle; } set { checkStyle = value; OnPropertiesChanged(); } }
-        public int RadioGroupIndex { get { return radioGroupIndex; } set { radioGroupIndex = value; OnPropertiesChanged(); } }
+        public CheckStyles CheckStyle { get { return checkStyle; } set { if (checkStyle == (value)) return; checkStyle = value; OnPropertiesChanged(); } }
+        public int RadioGroupIndex { get { return radioGroupIndex; } set { if (radioGroupIndex == (value)) return; radioGroupIndex = value; OnPropertiesChanged(); } }
         public bool AutoWidth { get; set; }
         public bool AllowGrayed { get; set; }
         public object ValueChecked { get; set; } = true;
@@ -371,8 +387,8 @@ namespace DevExpress.XtraEditors.Repository
 
         // The shown text follows the rows: a value set before its row arrived shows once the row is there.
         void DataSourceListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType != ListChangedType.ItemChanged) OnPropertiesChanged(); }
-        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
-        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
+        public string ValueMember { get { return valueMember; } set { if (valueMember == (value ?? "")) return; valueMember = value ?? ""; OnPropertiesChanged(); } }
+        public string DisplayMember { get { return displayMember; } set { if (displayMember == (value ?? "")) return; displayMember = value ?? ""; OnPropertiesChanged(); } }
         public int DropDownRows { get; set; } = 7;
 
         /// <summary>The rows of DataSource (a list, a BindingSource, a DataTable or any enumerable).</summary>
@@ -503,8 +519,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTrackBar : RepositoryItem
     {
         int minimum, maximum = 10;
-        public int Minimum { get { return minimum; } set { minimum = value; OnPropertiesChanged(); } }
-        public int Maximum { get { return maximum; } set { maximum = value; OnPropertiesChanged(); } }
+        public int Minimum { get { return minimum; } set { if (minimum == (value)) return; minimum = value; OnPropertiesChanged(); } }
+        public int Maximum { get { return maximum; } set { if (maximum == (value)) return; maximum = value; OnPropertiesChanged(); } }
         public int SmallChange { get; set; } = 1;
         public int LargeChange { get; set; } = 5;
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
