@@ -138,6 +138,8 @@ namespace MonitoringServer
             return (Guid)Put(item);
         }
 
+        public byte[] DownloadRI_FileContent(int fileId) => store.Files.TryGetValue(fileId, out byte[] content) ? content : null;
+
         public Trash[] GetDeleted() => store.Bin.Select(b => new Trash
         {
             Id = (Guid)Store.Get(b.Item, "Id"), Name = (Store.Get(b.Item, "Name") ?? Store.Get(b.Item, "Number") ?? Store.Get(b.Item, "Code"))?.ToString(),

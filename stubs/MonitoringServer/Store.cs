@@ -19,6 +19,8 @@ namespace MonitoringServer
         public readonly Dictionary<string, List<object>> Items = new Dictionary<string, List<object>>();
         /// <summary>Deleted items, newest last, with who deleted them and when.</summary>
         public readonly List<(object Item, DateTime Date, string User)> Bin = new List<(object, DateTime, string)>();
+        /// <summary>The contents of the route import files (RI_File) by their id.</summary>
+        public readonly Dictionary<int, byte[]> Files = new Dictionary<int, byte[]>();
         readonly Assembly model;
         public long LastLogId;
 
@@ -116,12 +118,14 @@ namespace MonitoringServer
 
         /// <summary>Reads the seed: each element is an item of the model class of its name, its attributes and
         /// child elements are the item's members (a member holding an array lists its items as elements).
-        /// A Track element holds a transport's log points, one a line: "HH:mm lat lon speed sensors".</summary>
+        /// A Track element holds a transport's log points, one a line: "HH:mm lat lon speed sensors";
+        /// a File element the text of the route import file of that id.</summary>
         public void Load(string path)
         {
             foreach (var e in XDocument.Load(path).Root.Elements())
             {
                 if (e.Name.LocalName == "Track") { LoadTrack(e); continue; }
+                if (e.Name.LocalName == "File") { Files[(int)e.Attribute("Id")] = Encoding.UTF8.GetBytes(e.Value.Trim() + "\n"); continue; }
                 Put(Read(e, ModelType(e.Name.LocalName) ?? throw new Exception($"seed: no class {e.Name.LocalName}")));
             }
         }
@@ -144,7 +148,7 @@ namespace MonitoringServer
             if (Prop(type, "Id")?.PropertyType == typeof(Guid) && (Guid)Get(item, "Id") == Guid.Empty) Set(item, "Id", Guid.NewGuid());
             if (Prop(type, "LongId") != null) Set(item, "LongId", ++LastLogId);
             if (Get(item, "EntityType") is Enum kind && System.Convert.ToInt32(kind) == 0 && Enum.IsDefined(kind.GetType(), type.Name)) Set(item, "EntityType", type.Name);
-            if (Get(item, "Status") is Enum status && System.Convert.ToInt32(status) == 0) Set(item, "Status", "ENABLED");
+            if (Get(item, "Status") is Enum status && System.Convert.ToInt32(status) == 0 && Enum.IsDefined(status.GetType(), "ENABLED")) Set(item, "Status", "ENABLED");
             return item;
         }
 

@@ -99,8 +99,13 @@ namespace Monitoring.Tests.Server
         [Fact]
         public void OperationTheServerDoesNotServeAnswersAFault()
         {
-            var ex = Assert.ThrowsAny<SoapException>(() => Api().DownloadRI_FileContent(1));
-            Assert.Contains("DownloadRI_FileContent", ex.Message);
+            var client = new System.Net.WebClient();
+            client.Headers["SOAPAction"] = "\"http://api.example/monitoring/NoSuchOperation\"";
+            client.Headers["Content-Type"] = "text/xml; charset=utf-8";
+            var ex = Assert.Throws<System.Net.WebException>(() => client.UploadString(server.BaseUrl + "api.asmx",
+                "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body /></soap:Envelope>"));
+            string fault = new System.IO.StreamReader(ex.Response.GetResponseStream()).ReadToEnd();
+            Assert.Contains("<faultstring>Операция «http://api.example/monitoring/NoSuchOperation» не поддерживается сервером.</faultstring>", fault);
         }
     }
 }
