@@ -20,6 +20,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
             int y = 10 + RowHeight * row;
             LabelControl label = new LabelControl { Text = caption ?? string.Empty, Location = new Point(10, y + 3), AutoSize = true, Tag = "row" };
             panel.Controls.Add(label);
+            // A drop-down editor shows its button, as the designer gives it one.
+            PopupBaseEdit popup = editor as PopupBaseEdit;
+            if (popup != null && popup.Properties.Buttons.Count == 0)
+                popup.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
             editor.Location = new Point(caption == null ? 10 : 170, y);
             editor.Width = width;
             panel.Controls.Add(editor);

@@ -34,14 +34,18 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Category
         public CategoryEventControl()
         {
             spinEditMin.Properties.IsFloatValue = spinEditMax.Properties.IsFloatValue = false;
-            timeFrom.Properties.EditFormat.FormatString = timeTo.Properties.EditFormat.FormatString = "HH:mm";
+            foreach (TimeEdit time in new[] { timeFrom, timeTo })
+                time.Properties.EditFormat.FormatString = time.Properties.DisplayFormat.FormatString = "HH:mm";
             cmbImportance.Properties.Items.AddRange(Utils.GetImportance());
             cmbImportance.EditValue = CategortyImportance.Normal;
             toolTip.SetToolTip(chkWindow, "Показывать в окне событий");
             toolTip.SetToolTip(chkLine, "Показывать в ленте событий маршрута");
             toolTip.SetToolTip(chkSMS, "Отправлять на E-mail");
             chkOn.CheckedChanged += (s, e) => UpdateEditors();
-            Controls.AddRange(new Control[] { chkOn, spinEditMin, spinEditMax, timeFrom, timeTo, cmbImportance, chkWindow, chkLine, chkSMS });
+            chkOn.Properties.PropertiesChanged += (s, e) => UpdateEditors();
+            // The check comes last, so when the host locks or unlocks the editors one by one, the
+            // row's other editors end as the check decides.
+            Controls.AddRange(new Control[] { spinEditMin, spinEditMax, timeFrom, timeTo, cmbImportance, chkWindow, chkLine, chkSMS, chkOn });
             Size = new Size(298, 26);
             DateTimeView = Renvolix.Monitoring.Core.Type.oneSpin;
         }
@@ -87,6 +91,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Category
             {
                 textPattern = value ?? string.Empty;
                 spinEditMin.Properties.IsFloatValue = textPattern.Length > 0;
+                spinEditMin.Properties.DisplayFormat.FormatType = spinEditMin.Properties.EditFormat.FormatType = textPattern.Length > 0 ? DevExpress.Utils.FormatType.Numeric : DevExpress.Utils.FormatType.None;
                 spinEditMin.Properties.DisplayFormat.FormatString = spinEditMin.Properties.EditFormat.FormatString = textPattern;
             }
         }

@@ -80,6 +80,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
             public ScheduleEdit()
             {
                 txtFrom.Properties.EditFormat.FormatString = txtTo.Properties.EditFormat.FormatString = "HH:mm";
+                txtFrom.Properties.DisplayFormat.FormatString = txtTo.Properties.DisplayFormat.FormatString = "HH:mm";
                 EditorRows.Add(panelContent, "С", txtFrom, 100);
                 EditorRows.Add(panelContent, "По", txtTo, 100);
                 StatusEnabled = false;

@@ -36,7 +36,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
             rdoDirection.Properties.Items.AddRange(new[] { new RadioGroupItem(1, "Позже"), new RadioGroupItem(-1, "Раньше") });
             rdoMode.SelectedIndex = data.ShiftMode;
             rdoDirection.EditValue = data.ShiftDirection;
-            txtShift.Properties.EditFormat.FormatString = "HH:mm";
+            txtShift.Properties.EditFormat.FormatString = txtShift.Properties.DisplayFormat.FormatString = "HH:mm";
             txtShift.EditValue = DateTime.Today.Add(data.TimeShift.TimeOfDay);
             rdoMode.SetBounds(10, 10, 310, 80);
             rdoDirection.SetBounds(10, 100, 150, 60);

@@ -17,9 +17,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
         private readonly LookUpEdit cmbObject = new LookUpEdit();
         private readonly DateEdit txtEntryFrom = new DateEdit();
         private readonly DateEdit txtEntryTo = new DateEdit();
-        private readonly CheckEdit chkOn = new CheckEdit { Text = "Заезд", Width = 130 };
+        private readonly CheckEdit chkOn = new CheckEdit { Text = "Заезд", Width = 100 };
         private readonly CheckEdit chkService = new CheckEdit { Text = "Обслуживание", Width = 130 };
-        private readonly CheckEdit chkControlPoint = new CheckEdit { Text = "Контрольная точка", Width = 130 };
+        private readonly CheckEdit chkControlPoint = new CheckEdit { Text = "Контрольная точка", Width = 160 };
         private readonly LabelControl lblAdditional = new LabelControl { ForeColor = Color.Red, AutoSize = false, Height = 28 };
 
         public RoutePointEdit()

@@ -48,13 +48,15 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
             txtFromDays.Properties.IsFloatValue = txtToDays.Properties.IsFloatValue = false;
             txtFromDays.Properties.MaxValue = txtToDays.Properties.MaxValue = 30;
             txtFromTime.Properties.EditFormat.FormatString = txtToTime.Properties.EditFormat.FormatString = "HH:mm";
+            txtFromTime.Properties.DisplayFormat.FormatString = txtToTime.Properties.DisplayFormat.FormatString = "HH:mm";
             EditorRows.Add(panelContent, byRoute ? "Маршрут" : "Объект", cmbTarget);
             EditorRows.Add(panelContent, "Заезд с (дней, время)", Pair(txtFromDays, txtFromTime));
             EditorRows.Add(panelContent, "Заезд по (дней, время)", Pair(txtToDays, txtToTime));
             FlowLayoutPanel flags = new FlowLayoutPanel { Height = 24 };
             flags.Controls.AddRange(new Control[] { chkOn, chkService, chkControlPoint });
-            foreach (CheckEdit check in new[] { chkOn, chkService, chkControlPoint })
-                check.Width = 130;
+            chkOn.Width = 100;
+            chkService.Width = 130;
+            chkControlPoint.Width = 160;
             EditorRows.Add(panelContent, null, flags, 420);
             FlowLayoutPanel days = new FlowLayoutPanel { Height = 24 };
             string[] names = { "Пн", "Вт", "Ср", "Чт", "Пт", "Сб", "Вс" };

@@ -24,6 +24,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Sensor
             txtTankNumber.Properties.MinValue = 1;
             txtTankNumber.Properties.MaxValue = 10;
             txtVolume.Value = 100;
+            txtMinCode.Value = 0;
             txtMaxCode.Value = 4095;
             txtSteps.Value = 10;
             txtTankNumber.Value = 1;

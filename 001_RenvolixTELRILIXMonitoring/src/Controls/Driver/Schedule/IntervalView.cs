@@ -18,6 +18,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Driver.Schedule
             txtInterval.Properties.MaxValue = 1440;
             txtInterval.Value = 60;
             txtFrom.Properties.EditFormat.FormatString = txtTo.Properties.EditFormat.FormatString = "HH:mm";
+            txtFrom.Properties.DisplayFormat.FormatString = txtTo.Properties.DisplayFormat.FormatString = "HH:mm";
             txtFrom.EditValue = DateTime.Today.AddHours(9);
             txtTo.EditValue = DateTime.Today.AddHours(18);
             Controls.AddRange(new Control[] {

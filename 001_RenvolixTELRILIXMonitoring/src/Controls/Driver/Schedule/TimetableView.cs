@@ -42,7 +42,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Driver.Schedule
 
         public TimetableView()
         {
-            txtTime.Properties.EditFormat.FormatString = "HH:mm";
+            txtTime.Properties.EditFormat.FormatString = txtTime.Properties.DisplayFormat.FormatString = "HH:mm";
             txtTime.EditValue = DateTime.Today.AddHours(9);
             SimpleButton btnAdd = new SimpleButton { Text = "Добавить" };
             SimpleButton btnRemove = new SimpleButton { Text = "Удалить" };
