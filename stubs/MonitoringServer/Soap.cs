@@ -156,7 +156,7 @@ namespace MonitoringServer
             catch (Exception ex)
             {
                 while (ex is TargetInvocationException && ex.InnerException != null) ex = ex.InnerException;
-                if (!(ex is SoapFault)) Console.Error.WriteLine(ex);
+                Console.Error.WriteLine(ex is SoapFault ? "fault: " + ex.Message : ex.ToString());
                 bool client = ex is SoapFault;
                 try
                 {
