@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
+using Renvolix.TELRILIX.Monitoring;
 using Renvolix.TELRILIX.Monitoring.Controls;
 using Renvolix.TELRILIX.Monitoring.Controls.Object;
 using Renvolix.TELRILIX.Monitoring.Controls.Route;
@@ -33,9 +34,12 @@ namespace Monitoring.Tests.App
             this.server = server;
             cache.Url = server.BaseUrl + "api.asmx";
             cache.SetCredentials("admin1", "admin123");
-            // The program keeps the user who logged in (Program is internal to the program).
-            typeof(DialogForm).Assembly.GetType("Renvolix.TELRILIX.Monitoring.Program").GetField("CurrentUser")
-                .SetValue(null, cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "").Item1);
+            // The program keeps the user who logged in and the user's company, as the login form
+            // does (Program is internal to the program).
+            User user = cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "").Item1;
+            System.Type program = typeof(DialogForm).Assembly.GetType("Renvolix.TELRILIX.Monitoring.Program");
+            program.GetField("CurrentUser").SetValue(null, user);
+            program.GetField("Account").SetValue(null, cache.GetAccount(user.AccountId.Value));
         }
 
         public void Dispose() => cache.Stop();
@@ -159,14 +163,19 @@ namespace Monitoring.Tests.App
             finally { File.Delete(file); }
         }
 
-        /// <summary>The object's editor as the program opens it, in edit mode, on a seeded object.</summary>
+        /// <summary>The object's editor as the program opens it (in its own window, for editing), on a seeded object.</summary>
         ObjectEdit OpenObject(string code, out Form form)
         {
+            // The program has started the cache and has its main window, which runs the editors'
+            // background loads, by the time an editor opens.
+            if (!cache.IsStarted)
+                cache.Start();
+            if (MainForm.SingleInstance == null)
+                new MainForm();
             var edit = new ObjectEdit();
-            form = Host(edit);
-            GeoObject item = cache.GetObjects().First(o => o.Code == code);
-            edit.SetCommand(CommandEventArgs.DataBind(item));
-            edit.EditMode = true;
+            form = new DialogForm(edit, cache.GetObjects().First(o => o.Code == code), true);
+            form.Show();
+            Application.DoEvents();
             // A monitored object needs its number to be saved.
             All(edit).OfType<BaseEdit>().Single(c => c.Name == "txtObjectNumber").EditValue = "17";
             return edit;
