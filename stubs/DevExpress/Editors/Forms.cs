@@ -121,9 +121,10 @@ namespace DevExpress.XtraEditors
             switch (ImageOptions.Location)
             {
                 case ImageLocation.MiddleCenter: ImageAlign = ContentAlignment.MiddleCenter; TextImageRelation = TextImageRelation.Overlay; break;
-                case ImageLocation.TopLeft: case ImageLocation.TopCenter: case ImageLocation.TopRight: ImageAlign = ContentAlignment.TopCenter; TextImageRelation = TextImageRelation.ImageAboveText; break;
-                case ImageLocation.MiddleRight: ImageAlign = ContentAlignment.MiddleRight; TextImageRelation = TextImageRelation.TextBeforeImage; break;
-                case ImageLocation.BottomCenter: case ImageLocation.BottomLeft: case ImageLocation.BottomRight: ImageAlign = ContentAlignment.BottomCenter; TextImageRelation = TextImageRelation.TextAboveImage; break;
+                case ImageLocation.TopCenter: ImageAlign = ContentAlignment.TopCenter; TextImageRelation = TextImageRelation.ImageAboveText; break;
+                case ImageLocation.BottomCenter: ImageAlign = ContentAlignment.BottomCenter; TextImageRelation = TextImageRelation.TextAboveImage; break;
+                // Corner places keep the image beside the text, on that side.
+                case ImageLocation.MiddleRight: case ImageLocation.TopRight: case ImageLocation.BottomRight: ImageAlign = ContentAlignment.MiddleRight; TextImageRelation = TextImageRelation.TextBeforeImage; break;
                 default: ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; break;
             }
         }
@@ -133,7 +134,13 @@ namespace DevExpress.XtraEditors
             if (!Appearance.BackColor.IsEmpty && Appearance.Options.UseBackColor) { AppearanceObject.SetBackColor(this, Appearance.BackColor); UseVisualStyleBackColor = false; }
             if (!Appearance.ForeColor.IsEmpty && Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseFont) Font = Appearance.Font;
-            if (!Appearance.BorderColor.IsEmpty && Appearance.Options.UseBorderColor) { FlatStyle = FlatStyle.Flat; FlatAppearance.BorderColor = Appearance.BorderColor; }
+            if (!Appearance.BorderColor.IsEmpty && Appearance.Options.UseBorderColor)
+            {
+                // A transparent border colour means no border.
+                FlatStyle = FlatStyle.Flat;
+                if (Appearance.BorderColor.A == 255) FlatAppearance.BorderColor = Appearance.BorderColor;
+                else BorderStyle = BorderStyles.NoBorder;
+            }
         }
 
         bool pressed, hot;
