@@ -255,6 +255,19 @@ namespace Renvolix.Monitoring.Reports
             }
         }
 
+        static readonly Dictionary<string, string> Captions = new Dictionary<string, string>
+        {
+            { "Name", "Наименование" }, { "Transport", "Транспортное средство" }, { "TransportNumber", "Транспортное средство" },
+            { "ObjectName", "Объект" }, { "Object", "Объект" }, { "Title", "Название" }, { "Address", "Адрес" }, { "Phone", "Телефон" },
+            { "Type", "Тип" }, { "Status", "Статус" }, { "StartDate", "Начало" }, { "EndDate", "Окончание" }, { "FinishDate", "Окончание" },
+            { "EntryDate", "Въезд" }, { "ExitDate", "Выезд" }, { "ActionDate", "Время" }, { "DateTime", "Время" },
+            { "StartAddress", "Адрес начала" }, { "EndAddress", "Адрес окончания" }, { "Distance", "Пробег, км" }, { "Distance1", "Пробег, км" },
+            { "DrivingTime", "Время в движении" }, { "ParkingTime", "Время стоянки" }, { "StopTime", "Время стоянки" },
+            { "AvgSpeed", "Ср. скорость, км/ч" }, { "MaxSpeed", "Макс. скорость, км/ч" }, { "StartSpeed", "Начальная скорость" },
+            { "EndSpeed", "Конечная скорость" }, { "Fuel", "Расход топлива, л" }, { "StartFuel", "Топливо в начале, л" },
+            { "EndFuel", "Топливо в конце, л" }, { "Value", "Значение" }
+        };
+
         /// <summary>
         /// A read-only grid of the rows with a column for each plain member (text, number, date, flag); times
         /// in ticks are shown as durations.
@@ -272,11 +285,18 @@ namespace Renvolix.Monitoring.Reports
             {
                 Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                 if (!(t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(DateTime) || t == typeof(decimal))) continue;
-                var column = new GridColumn { FieldName = p.Name, Caption = p.Name, VisibleIndex = index++ };
+                string caption;
+                var column = new GridColumn { FieldName = p.Name, Caption = Captions.TryGetValue(p.Name, out caption) ? caption : p.Name, VisibleIndex = index++ };
                 if (t == typeof(DateTime))
                 {
                     column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                     column.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm";
+                    column.Width = 110;
+                }
+                else if (t == typeof(double) || t == typeof(float))
+                {
+                    column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                    column.DisplayFormat.FormatString = "0.##";
                 }
                 view.Columns.Add(column);
             }
