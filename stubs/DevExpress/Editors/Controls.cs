@@ -250,8 +250,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
-        public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
-        public void Add(object value) { Add(new CheckedListBoxItem(value, null)); }
+        public void Add(object value, string description) { base.Add(new CheckedListBoxItem(value, description)); }
+        public void Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value, null)); }
     }
 }
 
