@@ -62,7 +62,7 @@ namespace GMap.NET.Internals
     public class Cache
     {
         public string CacheLocation { get; set; }
-        internal readonly Dictionary<string, byte[]> Tiles = new Dictionary<string, byte[]>();
+        internal readonly System.Collections.Concurrent.ConcurrentDictionary<string, byte[]> Tiles = new System.Collections.Concurrent.ConcurrentDictionary<string, byte[]>();
 
         internal static string Key(MapType type, int zoom, Point pos)
         {
