@@ -37,6 +37,8 @@ namespace Renvolix.TELRILIX.Monitoring
             Application.SetCompatibleTextRenderingDefault(false);
             MainForm.TryEnableDPIAware();
             Proxy = new ProxySettings();
+            PhoneApi = new Tapi2Lib.TAPI(Properties.Settings.Default.PhoneProvider);
+            new PhoneForm();
 
             bool login = true;
             while (true)
