@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -151,6 +152,32 @@ namespace Monitoring.Tests.App
                 Assert.Contains(Other().GetObjects(), o => o.Code == "ИМП-2");
             }
             finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void ImportedRouteFileIsListedAndSentToImportAgain()
+        {
+            Login();
+            // The import service records a file it has imported.
+            int fileId = Other().SaveRI_File(new RI_File { FileName = "маршруты.csv", ExternalCreatedDate = DateTime.UtcNow });
+            Other().SaveRI_FileLog(new RI_FileLog { FileId = fileId, Type = EFileLogType.Import, Status = EFileLogStatus.Ok, Date = DateTime.UtcNow });
+            using (var main = new MainForm())
+            {
+                // Перейти / Импорт маршрутов.
+                typeof(MainForm).GetMethod("btnGoImportRoute_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+                var window = Ui.ImportRoute.MainForm.activeForm;
+                Pump();
+                GridView view = ViewOf(window);
+                int rows = view.RowCount;
+                view.FocusedRowHandle = Enumerable.Range(0, rows).First(h => ((RI_FileLog)view.GetRow(h)).FileId == fileId);
+
+                typeof(Ui.ImportRoute.MainForm).GetMethod("btnRetryImport_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { null, null });
+
+                Assert.Contains(Other().GetRI_FileLogs(), l => l.FileId == fileId && l.Type == EFileLogType.ImportRetry);
+                Assert.Equal(rows + 1, view.RowCount);
+                window.Close();
+            }
+            Renvolix.Monitoring.Core.Cache.AppInstance = null;
         }
 
         [Fact]
