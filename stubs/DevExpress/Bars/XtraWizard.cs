@@ -231,6 +231,16 @@ namespace DevExpress.XtraWizard
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); Arrange(); }
 
+        bool arranging;
+        /// <summary>After the form's auto-scaling moved the buttons, they are put back along the bottom.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (arranging) return;
+            arranging = true;
+            try { Arrange(); } finally { arranging = false; }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
