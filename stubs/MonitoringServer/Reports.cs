@@ -237,6 +237,33 @@ namespace MonitoringServer
             } };
         }
 
+        /// <summary>The periods with the ignition off that last longer than duration (minutes).</summary>
+        public object[] GetTransportOff(Guid id, DateTime from, DateTime to, int duration)
+        {
+            var t = TrackOf(id, from, to);
+            return Reports.Runs(t, l => (l.Location.Sensors & Reports.Ignition) == 0)
+                .Select(r => (r.Start, End: Math.Min(r.End + 1, t.Count - 1)))
+                .Where(r => t[r.End].ActionDate - t[r.Start].ActionDate > TimeSpan.FromMinutes(duration))
+                .Select(r => (object)new
+                {
+                    Name = NameOf(id), StartDate = t[r.Start].ActionDate, StartAddress = GeoCoding(t[r.Start].Location.X, t[r.Start].Location.Y, 0),
+                    Comment = (t[r.End].ActionDate - t[r.Start].ActionDate).ToString(@"hh\:mm"), Message = "Зажигание выключено"
+                }).ToArray();
+        }
+
+        /// <summary>Each change of a stored sensor's state at the transport's log points.</summary>
+        public object[] GetTransportSensor(Guid id, DateTime from, DateTime to)
+        {
+            var t = TrackOf(id, from, to);
+            return Enumerable.Range(1, Math.Max(t.Count - 1, 0)).SelectMany(i => All<Sensor>()
+                .Where(s => s.Number != null && ((t[i].Location.Sensors ^ t[i - 1].Location.Sensors) >> s.Number.Value & 1) == 1)
+                .Select(s => (object)new
+                {
+                    s.Name, StartDate = t[i].ActionDate, StartAddress = GeoCoding(t[i].Location.X, t[i].Location.Y, 0), Comment = NameOf(id),
+                    Message = (t[i].Location.Sensors >> s.Number.Value & 1) == 1 ? s.SensorOn : s.SensorOff
+                })).ToArray();
+        }
+
         /// <summary>The periods without valid GPS positions: every stored point is valid, so there are none.</summary>
         public object[] GpsOffReport(Guid id, DateTime from, DateTime to) => new object[0];
 
