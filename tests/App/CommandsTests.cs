@@ -36,6 +36,8 @@ namespace Monitoring.Tests.App
         public void Dispose()
         {
             cache.Stop();
+            Renvolix.Monitoring.Core.Cache.AppInstance = null;
+            Program.PhoneApi = null;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 f.Dispose();
         }
@@ -177,7 +179,6 @@ namespace Monitoring.Tests.App
                 Assert.Equal(rows + 1, view.RowCount);
                 window.Close();
             }
-            Renvolix.Monitoring.Core.Cache.AppInstance = null;
         }
 
         [Fact]
@@ -219,7 +220,6 @@ namespace Monitoring.Tests.App
                 Assert.Equal(new[] { Renvolix.Monitoring.Core.TAPI.TapiEvent.Ring, Renvolix.Monitoring.Core.TAPI.TapiEvent.Esstablish,
                     Renvolix.Monitoring.Core.TAPI.TapiEvent.Free }, events.ToArray());
             }
-            Program.PhoneApi = null;
         }
     }
 }
