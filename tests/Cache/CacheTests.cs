@@ -24,6 +24,7 @@ namespace Monitoring.Tests.Cache
         {
             this.server = server;
             cache.Url = server.BaseUrl + "api.asmx";
+            Renvolix.Monitoring.Core.Cache.AppInstance = null;
         }
 
         public void Dispose() => cache.Stop();
