@@ -40,6 +40,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // data
         IList list;
+        int builtCount = -1;
         PropertyDescriptorCollection props;
         IBindingList bindingList;
         CurrencyManager currencyManager;
@@ -313,6 +314,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         #region row model
         void EnsureData()
         {
+            // A list that shrank before its change notice reached the view (e.g. a BindingSource's CurrentChanged
+            // handler asking for the selection) is rebuilt now, so no handle points past its end.
+            if (!dirty && list != null && list.Count != builtCount) dirty = true;
             if (!dirty) return;
             dirty = false;
             Build();
@@ -453,6 +457,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int oldVisibleIndex = visible.IndexOf(focused);
 
             list = ResolveList();
+            builtCount = list == null ? 0 : list.Count;
             props = null;
             var rows = new List<int>();
             if (list != null)
