@@ -9,6 +9,8 @@ if ! dotnet build Monitoring.sln -nologo -v q -clp:NoSummary; then
 fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 mkdir -p test-results && rm -f test-results/results.xml
+# The program's user settings that earlier test runs saved (the login form saves them) are not this run's.
+rm -rf "$HOME/.local/share/.NET Foundation"/xunit.console.exe_*
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Monitoring.Tests.dll \
   -noappdomain -xml test-results/results.xml
 rc=$?
