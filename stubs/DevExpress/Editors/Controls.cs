@@ -75,7 +75,10 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>The text a plain button shows for this kind when it has neither caption nor image.</summary>
         public string GetDisplayCaption()
         {
-            if (!string.IsNullOrEmpty(caption) || Image != null) return caption;
+            // A blank placeholder image counts as none, so the button still shows what it is.
+            if (!string.IsNullOrEmpty(caption) || (Image != null && !ImageCollection.IsBlank(Image))) return caption;
+            // A button whose picture is missing shows its (short) tooltip, e.g. "Отвязать", rather than a bare sign.
+            if (Image != null && !string.IsNullOrEmpty(ToolTip) && ToolTip.Length <= 12) return ToolTip;
             switch (Kind)
             {
                 case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "▾";

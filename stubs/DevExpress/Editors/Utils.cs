@@ -215,6 +215,26 @@ namespace DevExpress.Utils
             return imageList;
         }
 
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Image, object> blankImages = new System.Runtime.CompilerServices.ConditionalWeakTable<Image, object>();
+
+        /// <summary>True for an image with no visible pixel (the build's placeholders for missing images).</summary>
+        public static bool IsBlank(Image image)
+        {
+            Bitmap b = image as Bitmap;
+            if (b == null) return image == null;
+            return (bool)blankImages.GetValue(image, img =>
+            {
+                try
+                {
+                    for (int y = 0; y < b.Height; y += Math.Max(1, b.Height / 32))
+                        for (int x = 0; x < b.Width; x += Math.Max(1, b.Width / 32))
+                            if (b.GetPixel(x, y).A != 0) return false;
+                    return true;
+                }
+                catch (Exception) { return false; }
+            });
+        }
+
         /// <summary>The image at index from an ImageCollection or an ImageList (the two kinds the code passes).</summary>
         public static Image GetImageListImage(object images, int index)
         {
