@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds the solution and runs tests/ with xunit's console runner under mono (inside Xvfb, since
-# some tests open windows). Ends with "N passed, N failed"; exits non-zero when the build or a test fails.
+# some tests open windows; one test at a time, since libgdiplus is not thread-safe). Ends with "N passed, N failed"; exits non-zero when the build or a test fails.
 set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -12,7 +12,7 @@ mkdir -p test-results && rm -f test-results/results.xml
 # The program's user settings that earlier test runs saved (the login form saves them) are not this run's.
 rm -rf "$HOME/.local/share/.NET Foundation"/xunit.console.exe_*
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Monitoring.Tests.dll \
-  -noappdomain -xml test-results/results.xml
+  -noappdomain -parallel none -xml test-results/results.xml
 rc=$?
 line=$(grep -o '<assembly [^>]*' test-results/results.xml 2>/dev/null | head -1)
 passed=$(sed -n 's/.* passed="\([0-9]*\)".*/\1/p' <<<"$line"); failed=$(sed -n 's/.* failed="\([0-9]*\)".*/\1/p' <<<"$line")
