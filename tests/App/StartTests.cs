@@ -17,6 +17,8 @@ namespace Monitoring.Tests.App
     [Collection("Cache")]
     public class StartTests : IClassFixture<TestServer>, IDisposable
     {
+        readonly string[] saved = { Settings.Default.UrlService1, Settings.Default.UrlService2, Settings.Default.MapService };
+
         public StartTests(TestServer server)
         {
             Settings.Default.UrlService1 = Settings.Default.UrlService2 = server.BaseUrl + "api.asmx";
@@ -26,7 +28,9 @@ namespace Monitoring.Tests.App
 
         public void Dispose()
         {
-            Settings.Default.Reload();
+            Settings.Default.UrlService1 = saved[0];
+            Settings.Default.UrlService2 = saved[1];
+            Settings.Default.MapService = saved[2];
             Program.CurrentUser = null;
             Program.Account = null;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
