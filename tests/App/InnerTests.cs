@@ -42,7 +42,14 @@ namespace Monitoring.Tests.App
             program.GetField("Account").SetValue(null, cache.GetAccount(user.AccountId.Value));
         }
 
-        public void Dispose() => cache.Stop();
+        public void Dispose()
+        {
+            cache.Stop();
+            // The main window a test made has gone; dialogs are owned by no window again.
+            Cache.AppInstance = null;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                f.Dispose();
+        }
 
         Api Other() => new Api { Url = server.BaseUrl + "api.asmx", SecurityHeaderValue = new SecurityHeader { Login = "admin1", Password = "admin123" } };
 
@@ -166,12 +173,9 @@ namespace Monitoring.Tests.App
         /// <summary>The object's editor as the program opens it (in its own window, for editing), on a seeded object.</summary>
         ObjectEdit OpenObject(string code, out Form form)
         {
-            // The program has started the cache and has its main window, which runs the editors'
-            // background loads, by the time an editor opens.
+            // The program has started the cache by the time an editor opens.
             if (!cache.IsStarted)
                 cache.Start();
-            if (MainForm.SingleInstance == null)
-                new MainForm();
             var edit = new ObjectEdit();
             form = new DialogForm(edit, cache.GetObjects().First(o => o.Code == code), true);
             form.Show();
@@ -186,10 +190,11 @@ namespace Monitoring.Tests.App
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "договор");
-            Form form;
-            ObjectEdit edit = OpenObject("Б-1", out form);
-            using (form)
+            // The main window runs the editors' background loads.
+            using (new MainForm())
             {
+                Form form;
+                ObjectEdit edit = OpenObject("Б-1", out form);
                 var documents = Editors<ObjectDocumentList>(edit).Single();
                 Answer(() => Click(documents, "Добавить"), dialog =>
                 {
@@ -199,6 +204,7 @@ namespace Monitoring.Tests.App
                 });
                 Answer(() => edit.SetCommand("Save"));
                 Assert.False(edit.EditMode);
+                form.Dispose();
             }
             File.Delete(file);
 
@@ -210,10 +216,10 @@ namespace Monitoring.Tests.App
         [Fact]
         public void ObjectsServiceHoursAreSavedAndTheHistoryTabListsTheChange()
         {
-            Form form;
-            ObjectEdit edit = OpenObject("С-2", out form);
-            using (form)
+            using (new MainForm())
             {
+                Form form;
+                ObjectEdit edit = OpenObject("С-2", out form);
                 var schedules = Editors<ObjectScheduleList>(edit).Single();
                 Answer(() => Click(schedules, "Добавить"), dialog =>
                 {
@@ -223,18 +229,17 @@ namespace Monitoring.Tests.App
                     dialog.control.SetCommand("Save");
                 });
                 Answer(() => edit.SetCommand("Save"));
-            }
+                form.Dispose();
 
-            ObjectSchedule saved = Other().GetObjects().Single(o => o.Code == "С-2").Schedules.Single();
-            Assert.Equal(new TimeSpan(10, 0, 0), saved.EntryFrom.ToLocalTime().TimeOfDay);
-            Assert.Equal(new TimeSpan(12, 30, 0), saved.EntryTo.ToLocalTime().TimeOfDay);
+                ObjectSchedule saved = Other().GetObjects().Single(o => o.Code == "С-2").Schedules.Single();
+                Assert.Equal(new TimeSpan(10, 0, 0), saved.EntryFrom.ToLocalTime().TimeOfDay);
+                Assert.Equal(new TimeSpan(12, 30, 0), saved.EntryTo.ToLocalTime().TimeOfDay);
 
-            // Reopened, the history tab shows the edit the server recorded.
-            ObjectEdit again = OpenObject("С-2", out form);
-            using (form)
-            {
+                // Reopened, the history tab shows the edit the server recorded.
+                ObjectEdit again = OpenObject("С-2", out form);
                 var history = Editors<Renvolix.TELRILIX.Monitoring.Controls.History.HistoryView>(again).Single();
                 Assert.Contains(history.Rows, r => r.Action == "Изменение" && r.User != null);
+                form.Dispose();
             }
         }
 
