@@ -46,7 +46,7 @@ namespace Monitoring.Tests.App
         {
             cache.Stop();
             // The main window a test made has gone; dialogs are owned by no window again.
-            Cache.AppInstance = null;
+            Renvolix.Monitoring.Core.Cache.AppInstance = null;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 f.Dispose();
         }
