@@ -106,15 +106,6 @@ namespace DevExpress.Utils
             OnChanged();
         }
 
-        /// <summary>Puts the values in force on a control (colours only when set and marked in use).</summary>
-        public void ApplyTo(Control control)
-        {
-            if (control == null) return;
-            if (!backColor.IsEmpty) SetBackColor(control, backColor);
-            if (!foreColor.IsEmpty) control.ForeColor = foreColor;
-            if (font != null) control.Font = font;
-        }
-
         protected void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
 
         /// <summary>Sets a back colour; a control that takes no transparent colour gets the colour made opaque.</summary>
@@ -183,8 +174,6 @@ namespace DevExpress.Utils
     /// <summary>A list of images shared by buttons, bars and combo items; can hand out a Windows Forms ImageList.</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
-        ImageList imageList;
-
         public ImageCollection() { Images = new ImageCollectionImages(); ImageSize = new Size(16, 16); }
         public ImageCollection(IContainer container) : this() { if (container != null) container.Add(this); }
 
@@ -199,21 +188,9 @@ namespace DevExpress.Utils
             if (index < 0 || index > Images.Count) index = Images.Count;
             Images.Insert(index, image);
             Images.SetKeyName(index, name);
-            imageList = null;
         }
 
         public Image GetImage(int index) { return index >= 0 && index < Images.Count ? Images[index] : null; }
-
-        /// <summary>A Windows Forms ImageList holding the same images.</summary>
-        public ImageList ToImageList()
-        {
-            if (imageList == null || imageList.Images.Count != Images.Count)
-            {
-                imageList = new ImageList { ImageSize = ImageSize, ColorDepth = ColorDepth.Depth32Bit };
-                foreach (Image i in Images) imageList.Images.Add(i ?? new Bitmap(ImageSize.Width, ImageSize.Height));
-            }
-            return imageList;
-        }
 
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Image, object> blankImages = new System.Runtime.CompilerServices.ConditionalWeakTable<Image, object>();
 
@@ -269,7 +246,6 @@ namespace DevExpress.Utils
     public class ToolTipItemImageOptions { public Image Image { get; set; } }
     public class ToolTipItem : BaseToolTipItem { }
     public class ToolTipTitleItem : BaseToolTipItem { }
-    public class ToolTipSeparatorItem : BaseToolTipItem { }
 
     public class ToolTipItemCollection : Collection<BaseToolTipItem>
     {
