@@ -8,7 +8,7 @@ using Renvolix.Monitoring.Core.b2b;
 using Monitoring.Tests.Server;
 using Xunit;
 
-namespace Monitoring.Tests.Cache
+namespace Monitoring.Tests.Caching
 {
     /// <summary>
     /// Cache (the program's data layer) against the server stand-in. Cache is a singleton: every test class
