@@ -304,7 +304,7 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return autoSizeMode; }
-            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; FitHeight(); }
+            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; FitHeight(true); }
         }
 
         void ApplyAppearance()
@@ -313,18 +313,29 @@ namespace DevExpress.XtraEditors
             if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseFont) Font = Appearance.Font;
             if (Appearance.Options.UseTextOptions) TextAlign = Appearance.TextOptions.GetContentAlignment();
-            FitHeight();
+            FitHeight(true);
         }
 
-        void FitHeight()
+        int fittedWidth = -1;
+        bool fitting;
+
+        /// <summary>With AutoSizeMode Vertical the height follows the wrapped text. It is refitted only when the width,
+        /// text or font changes, never in answer to a height change, so a layout that sets the height back cannot loop with it.</summary>
+        void FitHeight(bool force = false)
         {
-            if (autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
-            Size s = TextRenderer.MeasureText(Text ?? "", Font, new Size(Width - Padding.Horizontal, int.MaxValue), TextFormatFlags.WordBreak);
+            if (fitting || autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
+            if (!force && Width == fittedWidth) return;
+            fittedWidth = Width;
+            Size s = TextRenderer.MeasureText(Text ?? "", Font, new Size(Math.Max(1, Width - Padding.Horizontal), int.MaxValue), TextFormatFlags.WordBreak);
             int h = s.Height + Padding.Vertical;
-            if (Height != h) Height = h;
+            if (Height == h) return;
+            fitting = true;
+            try { Height = h; }
+            finally { fitting = false; }
         }
 
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(true); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(true); }
         protected override void OnResize(EventArgs e) { base.OnResize(e); FitHeight(); }
     }
 
