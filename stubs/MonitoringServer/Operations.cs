@@ -120,7 +120,9 @@ namespace MonitoringServer
 
         IEnumerable<RoutePoint> Points => All<Route>().SelectMany(r => r.Points ?? new RoutePoint[0]);
         public RoutePoint[] GetRoutePointsByRouteId(Guid routeId) => Points.Where(p => p.RouteId == routeId).ToArray();
-        public RoutePoint[] GetRoutePointsByObjectId(Guid objectId) => Points.Where(p => p.ObjectId == objectId).ToArray();
+        /// <summary>An object's points in the base routes (their times are 01.01.1900 plus a day shift, as the object's editor reads them).</summary>
+        public RoutePoint[] GetRoutePointsByObjectId(Guid objectId) =>
+            GetRoutesBase().SelectMany(r => r.Points ?? new RoutePoint[0]).Where(p => p.ObjectId == objectId).ToArray();
         public RoutePoint GetRoutePointById(Guid id) => Points.FirstOrDefault(p => p.Id == id);
 
         public RouteObject[] GetRouteObjects(Guid routeId) => GetRoutePointsByRouteId(routeId)
