@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
@@ -11,8 +12,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.EventLine
 {
     /// <summary>
     /// The event line of a route row: the cell's value is the route's events, shown in time
-    /// order as "time event" items. EventEditViewInfo places each event on the cell's width by
-    /// its time, so a click can find the event under the pointer.
+    /// order as "time event" items. EventEditViewInfo places each event over its item's text,
+    /// so a click can find the event under the pointer.
     /// </summary>
     public class EventRepository : RepositoryItem
     {
@@ -21,8 +22,12 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.EventLine
             IEnumerable<RouteEvent> events = editValue as IEnumerable<RouteEvent>;
             if (events == null)
                 return base.GetDisplayText(format, editValue);
-            return string.Join("; ", events.OrderBy(e => e.ActionDate)
-                .Select(e => e.ActionDate.ToLocalTime().ToString("HH:mm") + " " + Utils.GetEventTypeName(e.EventType)));
+            return string.Join("; ", events.OrderBy(e => e.ActionDate).Select(Text));
+        }
+
+        internal static string Text(RouteEvent e)
+        {
+            return e.ActionDate.ToLocalTime().ToString("HH:mm") + " " + Utils.GetEventTypeName(e.EventType);
         }
 
         /// <summary>The layout of the events of a cell with the given bounds.</summary>
@@ -32,28 +37,25 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.EventLine
         }
     }
 
-    /// <summary>Where each event of a cell lies: a mark at its time along the cell's width, in cell coordinates.</summary>
+    /// <summary>Where each event of a cell lies: over its item of the cell's text, in cell coordinates.</summary>
     public class EventEditViewInfo
     {
-        private const int MarkWidth = 8;
         private readonly List<KeyValuePair<RouteEvent, Rectangle>> marks = new List<KeyValuePair<RouteEvent, Rectangle>>();
 
         public EventEditViewInfo(IEnumerable<RouteEvent> events, Rectangle bounds)
         {
-            List<RouteEvent> list = events == null ? new List<RouteEvent>() : events.OrderBy(e => e.ActionDate).ToList();
-            if (list.Count == 0)
-                return;
-            DateTime first = list[0].ActionDate, last = list[list.Count - 1].ActionDate;
-            double span = Math.Max(1, (last - first).TotalSeconds);
-            int width = Math.Max(MarkWidth, bounds.Width - MarkWidth);
-            foreach (RouteEvent e in list)
+            string text = "";
+            int left = 0;
+            foreach (RouteEvent e in (events ?? new RouteEvent[0]).OrderBy(e => e.ActionDate))
             {
-                int x = (int)(width * (e.ActionDate - first).TotalSeconds / span);
-                marks.Add(new KeyValuePair<RouteEvent, Rectangle>(e, new Rectangle(x, 0, MarkWidth, bounds.Height)));
+                text += (text.Length == 0 ? "" : "; ") + EventRepository.Text(e);
+                int right = TextRenderer.MeasureText(text, Control.DefaultFont, Size.Empty, TextFormatFlags.NoPadding).Width;
+                marks.Add(new KeyValuePair<RouteEvent, Rectangle>(e, new Rectangle(left, 0, right - left, bounds.Height)));
+                left = right;
             }
         }
 
-        /// <summary>The event under a point of the cell (the latest one where marks overlap), or a hit on no event.</summary>
+        /// <summary>The event under a point of the cell, or a hit on no event.</summary>
         public EditHitInfo CalcHitInfo(Point pt)
         {
             for (int i = marks.Count - 1; i >= 0; i--)
