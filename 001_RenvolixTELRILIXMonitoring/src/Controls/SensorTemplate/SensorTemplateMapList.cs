@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Columns;
 
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
+using Renvolix.TELRILIX.Monitoring.Controls.TransportDevice;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.SensorTemplate
 {
@@ -37,7 +38,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.SensorTemplate
         {
             SensorTemplateMap Map = new SensorTemplateMap();
 
-            SensorTemplateMapEdit Edit = new SensorTemplateMapEdit();
+            TransportDeviceSensorEdit Edit = new TransportDeviceSensorEdit();
 
             Edit.Sensors = (List<SensorTemplateMap>)DataSource;
 
@@ -57,7 +58,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.SensorTemplate
         {
             SensorTemplateMap Map = CurrentItem as SensorTemplateMap;
 
-            SensorTemplateMapEdit Edit = new SensorTemplateMapEdit();
+            TransportDeviceSensorEdit Edit = new TransportDeviceSensorEdit();
 
             Edit.Sensors = (List<SensorTemplateMap>)DataSource;
 

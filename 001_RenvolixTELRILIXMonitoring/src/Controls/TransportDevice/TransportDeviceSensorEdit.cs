@@ -6,7 +6,11 @@ using Renvolix.Monitoring.Core.b2b;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice
 {
-    /// <summary>A sensor of an on-board kit: which sensor, its input number and whether it is direct or inverse.</summary>
+    /// <summary>
+    /// A sensor of an on-board kit (SensorMap) or of a sensor template (SensorTemplateMap): which
+    /// sensor, its input number and whether it is direct or inverse. Both classes hold these under
+    /// the same names, so the item is read and written through dynamic.
+    /// </summary>
     public class TransportDeviceSensorEdit : ViewControl
     {
         private readonly LookUpEdit cmbSensor = new LookUpEdit();
@@ -25,19 +29,19 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice
             EditorRows.Add(panelContent, "Номер", txtNumber, 100);
             EditorRows.Add(panelContent, "Тип датчика", chkIsNormal, 100);
             StatusEnabled = false;
-            Title = "Датчик бортового комплекта";
             Size = new System.Drawing.Size(450, EditorRows.Height(3));
         }
 
-        /// <summary>The kit's sensors, to keep one input from being given twice.</summary>
-        public List<SensorMap> Sensors { get; set; }
+        /// <summary>The kit's or template's sensors, to keep one input from being given twice.</summary>
+        public IEnumerable<Entity> Sensors { get; set; }
 
         public override void DataBind(Entity item)
         {
-            SensorMap map = (SensorMap)item;
-            cmbSensor.EditValue = map.SensorId == Guid.Empty ? (object)null : map.SensorId;
-            txtNumber.Value = map.Number ?? 0;
-            chkIsNormal.Checked = map.Id == Guid.Empty && map.SensorId == Guid.Empty || map.IsNormal;
+            dynamic map = item;
+            Title = item is SensorMap ? "Датчик бортового комплекта" : "Датчик шаблона";
+            cmbSensor.EditValue = (Guid)map.SensorId == Guid.Empty ? null : (object)map.SensorId;
+            txtNumber.Value = (int?)map.Number ?? 0;
+            chkIsNormal.Checked = item.Id == Guid.Empty && (Guid)map.SensorId == Guid.Empty || (bool)map.IsNormal;
         }
 
         public override bool ValidateData()
@@ -48,19 +52,19 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice
                 return false;
             }
             if (Sensors != null)
-                foreach (SensorMap other in Sensors)
-                    if (other != CurrentItem && other.SensorId == (Guid)cmbSensor.EditValue && other.Number == (int)txtNumber.Value)
+                foreach (dynamic other in Sensors)
+                    if (other != CurrentItem && (Guid)other.SensorId == (Guid)cmbSensor.EditValue && (int?)other.Number == (int)txtNumber.Value)
                     {
-                        ValidateError(txtNumber, "Этот датчик с этим номером уже есть в комплекте");
+                        ValidateError(txtNumber, "Этот датчик с этим номером уже есть в " + (CurrentItem is SensorMap ? "комплекте" : "шаблоне"));
                         return false;
                     }
             return base.ValidateData();
         }
 
-        /// <summary>The kit's list keeps the edited sensor itself, so the values go into it.</summary>
+        /// <summary>The kit's or template's list keeps the edited sensor itself, so the values go into it.</summary>
         public override bool Save(Entity item)
         {
-            SensorMap map = (SensorMap)CurrentItem;
+            dynamic map = CurrentItem;
             map.SensorId = (Guid)cmbSensor.EditValue;
             map.Number = (int)txtNumber.Value;
             map.IsNormal = chkIsNormal.Checked;
