@@ -143,31 +143,33 @@ namespace Monitoring.Tests.App
         }
 
         [Fact]
-        public void FuelCalibrationIsImportedFromAFileSkippingItsHeader()
+        public void FuelCalibrationImportedFromAFileIsSavedWithTheKitsFuelSensor()
         {
             string file = Path.GetTempFileName();
             File.WriteAllLines(file, new[] { "Код;Литры;Бак", "0;0;1", "2047,5;50,25;1", "4095;100;2" });
-            try
+            TransportDevice kit = cache.GetTransportDevices().First(d => d.Identity == "356938035643809");
+            var fuel = new SensorMap { SensorId = cache.GetSensors().First(s => s.Name == "Топливо").Id, Number = 2 };
+            // The kit's sensor list opens the sensor in its editor, as for a new sensor.
+            var edit = new TransportDeviceSensorEdit();
+            using (var form = new DialogForm(edit, fuel))
             {
-                var list = new FuelCalibrationList();
-                using (Form form = Host(list))
+                form.Show();
+                Application.DoEvents();
+                Answer(() => Click(Editors<FuelCalibrationList>(edit).Single(), "Импорт значений"), dialog =>
                 {
-                    list.DataSource = new List<FuelCalibration>();
-                    list.EditMode = true;
-
-                    Answer(() => Click(list, "Импорт значений"), dialog =>
-                    {
-                        ((FuelCalibrationImport)dialog.control).FileName = file;
-                        dialog.control.SetCommand("Save");
-                    });
-
-                    var rows = (List<FuelCalibration>)(object)list.DataSource;
-                    Assert.Equal(new[] { 0, 2047.5, 4095 }, rows.Select(r => r.Code));
-                    Assert.Equal(new[] { 0, 50.25, 100 }, rows.Select(r => r.Value));
-                    Assert.Equal(new[] { 1, 1, 2 }, rows.Select(r => r.TankNumber));
-                }
+                    ((FuelCalibrationImport)dialog.control).FileName = file;
+                    dialog.control.SetCommand("Save");
+                });
+                edit.SetCommand("Save");
             }
-            finally { File.Delete(file); }
+            File.Delete(file);
+            kit.Sensors = kit.Sensors.Concat(new[] { fuel }).ToArray();
+            cache.SaveTransportDevice(kit);
+
+            FuelCalibration[] rows = Other().GetTransportDevices().Single(d => d.Id == kit.Id).Sensors.Single(s => s.Number == 2).FuelCalibrations;
+            Assert.Equal(new[] { 0, 2047.5, 4095 }, rows.Select(r => r.Code));
+            Assert.Equal(new[] { 0, 50.25, 100 }, rows.Select(r => r.Value));
+            Assert.Equal(new[] { 1, 1, 2 }, rows.Select(r => r.TankNumber));
         }
 
         /// <summary>The object's editor as the program opens it (in its own window, for editing), on a seeded object.</summary>

@@ -3,19 +3,22 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using Renvolix.Monitoring.Core;
 using Renvolix.Monitoring.Core.b2b;
+using Renvolix.TELRILIX.Monitoring.Controls.Sensor;
 
 namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice
 {
     /// <summary>
     /// A sensor of an on-board kit (SensorMap) or of a sensor template (SensorTemplateMap): which
     /// sensor, its input number and whether it is direct or inverse. Both classes hold these under
-    /// the same names, so the item is read and written through dynamic.
+    /// the same names, so the item is read and written through dynamic. A fuel sensor's
+    /// calibration table (code to litres, which the fuel reports read) is edited below.
     /// </summary>
     public class TransportDeviceSensorEdit : ViewControl
     {
         private readonly LookUpEdit cmbSensor = new LookUpEdit();
         private readonly SpinEdit txtNumber = new SpinEdit();
         private readonly CheckEdit chkIsNormal = new CheckEdit();
+        private readonly FuelCalibrationList calibrationList = new FuelCalibrationList();
 
         public TransportDeviceSensorEdit()
         {
@@ -29,7 +32,20 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice
             EditorRows.Add(panelContent, "Номер", txtNumber, 100);
             EditorRows.Add(panelContent, "Тип датчика", chkIsNormal, 100);
             StatusEnabled = false;
-            Size = new System.Drawing.Size(450, EditorRows.Height(3));
+            Size = new System.Drawing.Size(450, EditorRows.Height(3) + 220);
+            SectionScreen.Rest(panelContent, calibrationList);
+            cmbSensor.EditValueChanged += (s, e) => calibrationList.Visible = cmbSensor.EditValue is Guid
+                && Singleton<Cache>.Instance.GetSensors().GetByKey((Guid)cmbSensor.EditValue)?.Type == SensorType.Fuel;
+        }
+
+        public override bool EditMode
+        {
+            get { return base.EditMode; }
+            set
+            {
+                base.EditMode = value;
+                calibrationList.EditMode = value;
+            }
         }
 
         /// <summary>The kit's or template's sensors, to keep one input from being given twice.</summary>
@@ -41,6 +57,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice
             Title = item is SensorMap ? "Датчик бортового комплекта" : "Датчик шаблона";
             cmbSensor.EditValue = (Guid)map.SensorId == Guid.Empty ? null : (object)map.SensorId;
             txtNumber.Value = (int?)map.Number ?? 0;
+            calibrationList.DataSource = Utils.ConvertToList<FuelCalibration>((FuelCalibration[])map.FuelCalibrations
+                ?? (item.Id == Guid.Empty ? null : Singleton<Cache>.Instance.GetFuelCalibration(item.Id)));
             chkIsNormal.Checked = item.Id == Guid.Empty && (Guid)map.SensorId == Guid.Empty || (bool)map.IsNormal;
         }
 
@@ -68,6 +86,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice
             map.SensorId = (Guid)cmbSensor.EditValue;
             map.Number = (int)txtNumber.Value;
             map.IsNormal = chkIsNormal.Checked;
+            map.FuelCalibrations = ((List<FuelCalibration>)calibrationList.DataSource).ToArray();
             return true;
         }
     }
