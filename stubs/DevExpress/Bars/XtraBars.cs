@@ -377,7 +377,7 @@ namespace DevExpress.XtraBars
             ti.ToolTipText = !string.IsNullOrEmpty(hint) ? hint : SuperTip != null && !SuperTip.IsEmpty ? SuperTip.ToString() : null;
             ti.Enabled = enabled;
             ti.Available = visibility != BarItemVisibility.Never;
-            var image = CurrentImage;
+            var image = ImageCollection.IsBlank(CurrentImage) ? null : CurrentImage; // a blank placeholder shows the caption
             ti.Image = image;
             var style = link.UserPaintStyle ?? paintStyle;
             if (inMenu) ti.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
@@ -466,6 +466,7 @@ namespace DevExpress.XtraBars
             {
                 var sb = new ToolStripSplitButton { DropDown = DropDownControl.Strip };
                 sb.ButtonClick += (s, e) => Press(link);
+                sb.DropDownOpening += (s, e) => Fill(sb.DropDownItems, DropDownControl.ItemLinks, true); // Mono opens no empty drop-down
                 return sb;
             }
             var b = new ToolStripButton();
@@ -679,7 +680,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A context menu of links, shown at a screen point.</summary>
-    public class PopupMenu : Component, ISupportInitialize
+    public class PopupMenu : Component, ISupportInitialize, IDXDropDownControl
     {
         ContextMenuStrip strip;
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(); LinksPersistInfo = new LinksInfo(ItemLinks); }
@@ -721,6 +722,9 @@ namespace DevExpress.XtraBars
 
         public void ShowPopup(Point screenPoint) => Strip.Show(screenPoint);
         public void HidePopup() { if (strip != null && strip.Visible) strip.Close(); }
+        void IDXDropDownControl.Show(IDXMenuManager manager, Control control, Point pos) => Strip.Show(control, pos);
+        void IDXDropDownControl.Hide() => HidePopup();
+        bool IDXDropDownControl.Visible => strip != null && strip.Visible;
 
         protected override void Dispose(bool disposing) { if (disposing) strip?.Dispose(); base.Dispose(disposing); }
     }

@@ -102,6 +102,7 @@ namespace DevExpress.XtraWizard
 
         public WizardControl()
         {
+            Dock = DockStyle.Fill;
             Pages = new WizardPageCollection(this);
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             BackColor = Color.White;
