@@ -34,7 +34,7 @@ namespace MonitoringServer
             if (All<Account>().Any(a => a.Id == accountId)) user.AccountId = accountId;
         }
 
-        public bool UserExistsME() => false;
+        public bool UserExistsME() => All<Subscriber>().Any();
 
         public Account GetAccount(Guid id)
         {
@@ -82,11 +82,11 @@ namespace MonitoringServer
         {
             var t = new Transport { Number = number, Code = number, EntityType = EntityType.Transport };
             Put(t);
-            Put(new TransportDevice { TransportId = t.Id, Identity = imei, DeviceId = All<Device>().Select(d => d.Id).FirstOrDefault(), EntityType = EntityType.TransportDevice });
+            Put(new TransportDevice { TransportId = t.Id, Identity = imei, DeviceId = All<Device>().Select(d => d.Id).FirstOrDefault(), Sensors = new SensorMap[0], EntityType = EntityType.TransportDevice });
             return t;
         }
 
-        public Subscriber[] GetSubscribers(bool active) => null;
+        public Subscriber[] GetSubscribers(bool active) => All<Subscriber>().ToArray();
 
         public TransportStatistics GetTransportStatistics(Guid transportId) => new TransportStatistics();
 

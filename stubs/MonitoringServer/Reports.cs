@@ -68,7 +68,7 @@ namespace MonitoringServer
             return TrackAlgorithm.GetDistance(x, y, cx, cy) * 1000 <= radius;
         }
 
-        public static object Point(Log l) => new { l.ActionDate, l.Location.X, l.Location.Y, l.Location.Speed, MaxSpeed = l.Location.Speed, isValid = true };
+        public static object Point(Log l) => new { l.ActionDate, l.Location.X, l.Location.Y, l.Location.Speed, MaxSpeed = l.Location.Speed, isValid = l.Location.Valid };
     }
 
     public partial class Service
@@ -92,9 +92,9 @@ namespace MonitoringServer
                 return (object)new
                 {
                     ID = (long)n, IsEmpty = false, StartDate = moving[0].ActionDate, EndDate = moving[last - first].ActionDate,
-                    Distance = (long)Reports.Distance(moving), ValidPercent = 100f,
+                    Distance = (long)Reports.Distance(moving), ValidPercent = moving.Count(l => l.Location.Valid) * 100f / moving.Count,
                     ParkingTime = Reports.Stops(moving, TimeSpan.FromSeconds(new TrackAlgorithm().ProperTimeDeltaForInterval)).Sum(s => (moving[s.End].ActionDate - moving[s.Start].ActionDate).TotalSeconds),
-                    Locations = map ? moving.Select(l => (object)new { PositionDate = l.ActionDate, Lon = l.Location.X, Lat = l.Location.Y, Velocity = (double)l.Location.Speed, l.Location.Sensors, IsValid = true }).ToArray() : null
+                    Locations = map ? moving.Select(l => (object)new { PositionDate = l.ActionDate, Lon = l.Location.X, Lat = l.Location.Y, Velocity = (double)l.Location.Speed, l.Location.Sensors, IsValid = l.Location.Valid }).ToArray() : null
                 };
             }).ToArray();
 
@@ -136,12 +136,16 @@ namespace MonitoringServer
             return trips.ToArray();
         }
 
-        public object[] GetOdometerByDayReport(Guid id, DateTime from, DateTime to, float amount, int offset) =>
-            TrackOf(id, from, to).GroupBy(l => l.ActionDate.AddHours(offset).Date).Select(day => (object)new
+        /// <summary>Each day's distance; the fuel it took at the rate of the transport's card, and that fuel's cost at the price (amount) a litre.</summary>
+        public object[] GetOdometerByDayReport(Guid id, DateTime from, DateTime to, float amount, int offset)
+        {
+            double rate = All<Transport>().FirstOrDefault(t => t.Id == id)?.Fuel ?? 0;
+            return TrackOf(id, from, to).GroupBy(l => l.ActionDate.AddHours(offset).Date).Select(day =>
             {
-                Name = NameOf(id), StartDate = day.First().ActionDate, EndDate = day.Last().ActionDate, Distance1 = Reports.Distance(day.ToList()) / 1000,
-                FuelAmount = (double)amount, Fuel = Reports.Distance(day.ToList()) / 1000 * amount / 100
+                double km = Reports.Distance(day.ToList()) / 1000;
+                return (object)new { Name = NameOf(id), StartDate = day.First().ActionDate, EndDate = day.Last().ActionDate, Distance1 = km, FuelAvg = rate, Fuel = km * rate / 100, FuelAmount = km * rate / 100 * amount };
             }).ToArray();
+        }
 
         /// <summary>The distance (km), the driving and parking time (ticks) of the period.</summary>
         public object GetDistanceReport(Guid id, DateTime from, DateTime to, int minimumParking, bool useAddressInLocations)
@@ -247,7 +251,7 @@ namespace MonitoringServer
                 .Select(r => (object)new
                 {
                     Name = NameOf(id), StartDate = t[r.Start].ActionDate, StartAddress = GeoCoding(t[r.Start].Location.X, t[r.Start].Location.Y, 0),
-                    Comment = (t[r.End].ActionDate - t[r.Start].ActionDate).ToString(@"hh\:mm"), Message = "Зажигание выключено"
+                    Comment = "Зажигание выключено", Message = "Продолжительность " + (t[r.End].ActionDate - t[r.Start].ActionDate).ToString(@"hh\:mm")
                 }).ToArray();
         }
 
@@ -259,13 +263,21 @@ namespace MonitoringServer
                 .Where(s => s.Number != null && ((t[i].Location.Sensors ^ t[i - 1].Location.Sensors) >> s.Number.Value & 1) == 1)
                 .Select(s => (object)new
                 {
-                    s.Name, StartDate = t[i].ActionDate, StartAddress = GeoCoding(t[i].Location.X, t[i].Location.Y, 0), Comment = NameOf(id),
-                    Message = (t[i].Location.Sensors >> s.Number.Value & 1) == 1 ? s.SensorOn : s.SensorOff
+                    Name = NameOf(id), StartDate = t[i].ActionDate, StartAddress = GeoCoding(t[i].Location.X, t[i].Location.Y, 0),
+                    Comment = s.Name + ": " + ((t[i].Location.Sensors >> s.Number.Value & 1) == 1 ? s.SensorOn : s.SensorOff)
                 })).ToArray();
         }
 
-        /// <summary>The periods without valid GPS positions: every stored point is valid, so there are none.</summary>
-        public object[] GpsOffReport(Guid id, DateTime from, DateTime to) => new object[0];
+        /// <summary>The periods without a valid GPS position: from the first invalid point to the next valid one.</summary>
+        public object[] GpsOffReport(Guid id, DateTime from, DateTime to)
+        {
+            var t = TrackOf(id, from, to);
+            return Reports.Runs(t, l => !l.Location.Valid).Select(r => (r.Start, End: Math.Min(r.End + 1, t.Count - 1))).Select(r => (object)new
+            {
+                Name = NameOf(id), StartDate = t[r.Start].ActionDate, StartAddress = GeoCoding(t[r.Start].Location.X, t[r.Start].Location.Y, 0),
+                Comment = "Нет GPS-сигнала", Message = "Продолжительность " + (t[r.End].ActionDate - t[r.Start].ActionDate).ToString(@"hh\:mm")
+            }).ToArray();
+        }
 
         /// <summary>The GPS label with its log points of the period (the label's points are logs of its ObjectId).</summary>
         public object GetGpsLabelReport(Guid gpsLabelId, DateTime from, DateTime to) => new

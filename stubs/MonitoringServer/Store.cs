@@ -118,7 +118,8 @@ namespace MonitoringServer
 
         /// <summary>Reads the seed: each element is an item of the model class of its name, its attributes and
         /// child elements are the item's members (a member holding an array lists its items as elements).
-        /// A Track element holds a transport's log points, one a line: "HH:mm lat lon speed sensors";
+        /// A Track element holds a transport's log points, one a line: "HH:mm lat lon speed sensors", then any other
+        /// members of the point's Location as Name=value;
         /// a File element the text of the route import file of that id.</summary>
         public void Load(string path)
         {
@@ -164,6 +165,8 @@ namespace MonitoringServer
                 foreach (var (name, value) in new (string, object)[] { ("ActionDate", date), ("GpsDate", date), ("CreatedDate", date),
                     ("Y", f[1]), ("X", f[2]), ("Speed", f[3]), ("MaxSpeed", f[3]), ("Sensors", f.Length > 4 ? f[4] : "0"), ("Valid", true) })
                     Set(location, name, value);
+                foreach (var member in f.Skip(5).Select(x => x.Split('=')))
+                    Set(location, member[0], member[1]);
                 var log = Activator.CreateInstance(logType);
                 foreach (var a in e.Attributes().Where(a => a.Name != "Day")) Set(log, a.Name.LocalName, a.Value);
                 foreach (var (name, value) in new (string, object)[] { ("Id", Guid.NewGuid()), ("LongId", ++LastLogId), ("Type", "Location"),
