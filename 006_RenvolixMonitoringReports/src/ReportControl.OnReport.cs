@@ -168,15 +168,13 @@ namespace Renvolix.Monitoring.Reports
                     return Each(w.SelectedTransports, t => new[] { report.GetExternalSensors(t.Id, null, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime()) });
                 case Temperature.AnalogTransportWizard w:
                     // The battery report reads the supply voltage, the others the analog input, calibrated by the
-                    // transport's sensor marks when asked.
+                    // transport's sensor marks when asked; points without that reading are left out.
+                    Func<Location, float?> volt = l => type == ReportType.power ? l.PowerVolt : l.AipVolt;
                     return Each(w.SelectedTransports, t =>
                     {
                         var marks = w.IsCalibrate && GetFuels != null ? GetFuels(t.Id) : null;
-                        return GetAllLocations(t.Id, w.DateFrom, w.DateTo, true).Select(l => new SensorValue
-                        {
-                            ActionDate = l.ActionDate,
-                            Value = Calibrate(marks, (type == ReportType.power ? l.PowerVolt : l.AipVolt) ?? 0)
-                        }).ToList();
+                        return GetAllLocations(t.Id, w.DateFrom, w.DateTo, true).Where(l => volt(l) != null)
+                            .Select(l => new SensorValue { ActionDate = l.ActionDate, Value = Calibrate(marks, volt(l).Value) }).ToList();
                     });
                 case Debug.DebugWizard w:
                     var sensor = new Sensor.SensorReportPrint();

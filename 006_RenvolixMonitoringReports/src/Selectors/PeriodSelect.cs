@@ -104,7 +104,7 @@ namespace Renvolix.Monitoring.Reports.Selectors
             this.labelPeriod.Text = "Период:";
             this.labelFrom.Location = new System.Drawing.Point(10, 35);
             this.labelFrom.Text = "с";
-            this.labelTo.Location = new System.Drawing.Point(10, 63);
+            this.labelTo.Location = new System.Drawing.Point(170, 35);
             this.labelTo.Text = "по";
             this.cmbPeriod.Location = new System.Drawing.Point(65, 4);
             this.cmbPeriod.Size = new System.Drawing.Size(180, 20);
@@ -113,18 +113,18 @@ namespace Renvolix.Monitoring.Reports.Selectors
             this.cmbPeriod.EditValueChanged += new EventHandler(this.cmbPeriod_SelectedIndexChanged);
             foreach (var date in new[] { this.dateFrom, this.dateTo })
             {
-                date.Size = new System.Drawing.Size(180, 20);
+                date.Size = new System.Drawing.Size(135, 20);
                 date.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
                 date.Properties.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm";
                 date.Properties.EditFormat.FormatString = "dd.MM.yyyy HH:mm";
                 date.Properties.Mask.EditMask = "dd.MM.yyyy HH:mm";
                 date.EditValueChanged += new EventHandler(this.date_EditValueChanged);
             }
-            this.dateFrom.Location = new System.Drawing.Point(65, 32);
-            this.dateTo.Location = new System.Drawing.Point(65, 60);
+            this.dateFrom.Location = new System.Drawing.Point(25, 32);
+            this.dateTo.Location = new System.Drawing.Point(190, 32);
             this.Controls.AddRange(new Control[] { this.labelPeriod, this.labelFrom, this.labelTo, this.cmbPeriod, this.dateFrom, this.dateTo });
             this.Name = "PeriodSelect";
-            this.Size = new System.Drawing.Size(260, 85);
+            this.Size = new System.Drawing.Size(330, 56);
             this.ResumeLayout(false);
         }
     }
