@@ -40,8 +40,10 @@ namespace Monitoring.Tests.Reports
             ReportControl.GetTransports = () => cache.GetTransports(true)
                 .Select(t => new TransportSelector { Id = t.Id, Name = t.Number, Number = t.Code, Fuel = t.Fuel, Mark = t.Mark ?? "", Group = "" }).ToList();
             ReportControl.GetLocations = (id, from, to, asreport) => cache.GetLocationsByTransport((Guid)id, from.ToUniversalTime(), to.ToUniversalTime())
-                .Select(l => new Location { ActionDate = l.ActionDate, Address = l.Address, X = l.X, Y = l.Y, Speed = l.Speed, MaxSpeed = Math.Max(l.Speed, l.MaxSpeed), Sensors = l.Sensors })
+                .Select(l => new Location { ActionDate = l.ActionDate, Address = l.Address, X = l.X, Y = l.Y, Speed = l.Speed, MaxSpeed = Math.Max(l.Speed, l.MaxSpeed), Sensors = l.Sensors,
+                    PowerVolt = l.PowerVolt, AipVolt = l.AipVolt, AccelMaxPos = l.AccelMaxPos, AccelMaxNeg = l.AccelMaxNeg })
                 .OrderBy(l => l.ActionDate).ToList();
+            ReportControl.GetAllLocations = ReportControl.GetLocations;
             ReportControl.GetObjects = () => cache.GetObjects().Select(o => new Renvolix.Monitoring.Core.b2b_report.ObjectSelector
             {
                 Id = o.Id, Name = o.Code, Title = o.Name, Address = o.Address, X = o.X, Y = o.Y, Radius = o.Radius == 0 ? 300 : o.Radius, Group = "",
@@ -214,6 +216,84 @@ namespace Monitoring.Tests.Reports
         }
 
         [Fact]
+        public void Odometer_DayDistanceWithTheFuelAtTheCardsRateAndItsCostAtThePrice()
+        {
+            var wizard = Wizard(ReportType.Odometer, "А123ВС77");
+            Find<SpinEdit>(wizard, "txtFuelAmount").Value = 50;
+            Assert.True(Finish(wizard, From, To));
+
+            var day = Assert.Single(((PlainReport)Control().BuildReport(ReportType.Odometer, wizard))["А123ВС77"].Cast<Renvolix.Monitoring.Core.b2b_report.DrivingReport>());
+            Assert.InRange(day.Distance1, 19.5, 20.5);
+            Assert.Equal(12, day.FuelAvg);
+            Assert.Equal(day.Distance1 * 12 / 100, day.Fuel, 6);
+            Assert.Equal(day.Fuel * 50, day.FuelAmount, 6);
+        }
+
+        [Fact]
+        public void Battery_SupplyVoltageOfThePointsThatCarryIt()
+        {
+            var wizard = Wizard(ReportType.power, "В456ОР77");
+            Assert.True(Finish(wizard, From, To));
+
+            var values = ((PlainReport)Control().BuildReport(ReportType.power, wizard))["В456ОР77"].Cast<ReportControl.SensorValue>();
+            Assert.Equal(new[] { 12.5, 14, 13.9, 13.9, 12.4 }, values.Select(v => Math.Round(v.Value, 1)));
+        }
+
+        [Fact]
+        public void SensorPrints_GpsLossSwitchOffAndSensorChangesOfTheTracks()
+        {
+            foreach (var (type, count) in new[] { (ReportType.Pgps, 1), (ReportType.Boff, 3), (ReportType.Sost, 6) })
+            {
+                var wizard = Wizard(type, "А123ВС77", "В456ОР77");
+                // Switch-offs longer than 40 minutes: the vehicles' long stops.
+                Find<SpinEdit>(wizard, "txtParking").Value = type == ReportType.Boff ? 40 : 5;
+                Assert.True(Finish(wizard, From, To));
+                var rows = (List<Renvolix.Monitoring.Core.b2b_report.Debug>)((Renvolix.Monitoring.Reports.Sensor.SensorReportPrint)Control().BuildReport(type, wizard)).DataSource;
+                Assert.Equal(count, rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Accelerations_RunsWhereTheDeviceMeasuredMoreThanTheWizardsRate()
+        {
+            var wizard = Wizard(ReportType.Agr, "В456ОР77");
+            // 0 to 40 km/h in 5 s: 2.2 m/s², passed once (2.5 at 10:01), not by the 1.5 at 11:01.
+            Find<SpinEdit>(wizard, "txtSpeedToPos").Value = 40;
+            Assert.True(Finish(wizard, From, To));
+
+            var run = Assert.Single(((PlainReport)Control().BuildReport(ReportType.Agr, wizard))["В456ОР77"].Cast<SpeedReport>());
+            Assert.Equal(Yesterday.AddHours(9).AddMinutes(58), run.StartDate.ToUniversalTime());
+            Assert.Equal(2.5, run.AccelMax, 3);
+        }
+
+        [Fact]
+        public void ObjectEntriesAndLongStopsInObjects_FromTheServerForTheChosenObjects()
+        {
+            var wizard = Wizard(ReportType.Zd, "А123ВС77");
+            Find<ObjectSelect>(wizard).SelectAll();
+            Assert.True(Finish(wizard, From, To));
+            var entries = ((PlainReport)Control().BuildReport(ReportType.Zd, wizard))["А123ВС77"].Cast<Renvolix.Monitoring.Core.b2b_report.ObjectEntrance>();
+            Assert.Equal(new[] { "База", "Магазин «Северный»", "База" }, entries.OrderBy(e => e.StartDate).Select(e => e.Name));
+
+            wizard = Wizard(ReportType.ParkingOutZdThanHoursCount, "А123ВС77", "В456ОР77");
+            Find<ObjectSelect>(wizard).SelectAll();
+            Assert.True(Finish(wizard, From, To));
+            var stops = ((PlainReport)Control().BuildReport(ReportType.ParkingOutZdThanHoursCount, wizard))["Стоянки"].Cast<Renvolix.Monitoring.Core.b2b_report.StopInZoneReport>();
+            Assert.Equal(new[] { "База", "Магазин «Северный»", "Склад на Восточной" }, stops.Select(s => s.ObjectName).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void FuelLevel_StartAndEndLevelOfThePeriod()
+        {
+            var wizard = Wizard(ReportType.UrovTopl, "А123ВС77");
+            Assert.True(Finish(wizard, From, To));
+
+            var fuel = Assert.Single(((PlainReport)Control().BuildReport(ReportType.UrovTopl, wizard))["А123ВС77"].Cast<Renvolix.Monitoring.Core.b2b_report.Fuel>());
+            Assert.Equal(60, fuel.StartFuel, 3);
+            Assert.Equal(80, fuel.EndFuel, 3);
+        }
+
+        [Fact]
         public void EveryButtonOpensItsWizard_AWizardGivenNothingStopsAtItsChecks()
         {
             var opened = new List<string>();
@@ -222,7 +302,8 @@ namespace Monitoring.Tests.Reports
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    opened.Add(f.GetType().Name);
+                    // A wizard whose pages are not laid out over the form shows a blank dialog.
+                    opened.Add(f.GetType().Name + (All(f).OfType<WizardControl>().All(w => w.Height > 0) ? "" : " (blank)"));
                     f.Close();
                 }
             };
