@@ -16,6 +16,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
         private readonly TextEdit txtAddress = new TextEdit();
         private readonly TextEdit txtSpeed = new TextEdit();
         private readonly MemoEdit txtInfo = new MemoEdit();
+        /// <summary>The activity whose journal opened the record: its vehicle scheme and map go into the printout.</summary>
+        internal System.Windows.Forms.Control Activity;
 
         public LogInfo()
         {
@@ -51,7 +53,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
         /// <summary>Prints the record (the print control prints on binding and closes itself).</summary>
         public override void Print()
         {
-            new DialogForm(new Renvolix.TELRILIX.Monitoring.Controls.Print.PrintLogControl(null, null), CurrentItem).ShowDialog(Cache.AppInstance);
+            Transport.TransportActivity transport = Activity as Transport.TransportActivity;
+            GpsLabel.GpsLabelActivity label = Activity as GpsLabel.GpsLabelActivity;
+            new DialogForm(new Renvolix.TELRILIX.Monitoring.Controls.Print.PrintLogControl(transport == null ? null : transport.GetTransportImage(transport.CurrentItem),
+                transport != null ? transport.GetMap() : label == null ? null : label.GetMap()), CurrentItem).ShowDialog(Cache.AppInstance);
         }
 
         /// <summary>A telemetry record (XML) decoded line by line; other text as it is.</summary>

@@ -482,7 +482,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
                 {
                     Log row = (Log)gridViewLog.GetRow(gridViewLog.FocusedRowHandle);
 
-                    new DialogForm(new LogInfo(), row, false).ShowDialog(MainForm.SingleInstance);
+                    new DialogForm(new LogInfo { Activity = Parent }, row, false).ShowDialog(MainForm.SingleInstance);
                 }
             }
         }

@@ -169,7 +169,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                 foreach (Log lg in logList1.bsLog.List)
                     if (lg.Id == item.Id)
                     {
-                        new DialogForm(new LogInfo(), lg, false).ShowDialog(Cache.AppInstance);
+                        new DialogForm(new LogInfo { Activity = this }, lg, false).ShowDialog(Cache.AppInstance);
                         break;
                     }
         }
