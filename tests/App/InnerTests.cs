@@ -246,18 +246,16 @@ namespace Monitoring.Tests.App
         }
 
         [Fact]
-        public void RoutePointIsAddedAtTheEndAndMovedUp()
+        public void RoutePointAddedToABaseRouteAndMovedUpIsSavedInItsPlace()
         {
             Route route = cache.GetRoutesBase().First(r => r.Code == "М-001");
-            var list = new RoutePointListBase();
-            int changes = 0;
-            list.ListChanged += (s, e) => changes++;
-            using (Form form = Host(list))
+            GeoObject store = cache.GetObjects().First(o => o.Code == "С-2");
+            var edit = new RouteBaseEdit();
+            using (var form = new DialogForm(edit, route, true))
             {
-                list.DataBind(route);
-                list.EditMode = true;
-                GeoObject store = cache.GetObjects().First(o => o.Code == "С-2");
-
+                form.Show();
+                Application.DoEvents();
+                var list = Editors<RoutePointListBase>(edit).Single();
                 Answer(() => Click(list, "Добавить"), dialog =>
                 {
                     Editors<LookUpEdit>(dialog)[0].EditValue = store.Id;
@@ -267,14 +265,15 @@ namespace Monitoring.Tests.App
                     dialog.control.SetCommand("Save");
                 });
                 Assert.Equal(store.Id, list.RoutePoints.Last().ObjectId);
-                int added = list.RoutePoints.Count - 1;
 
                 Click(list, "Вверх");
-
-                Assert.Equal(store.Id, list.RoutePoints[added - 1].ObjectId);
-                Assert.Equal(Enumerable.Range(list.RoutePoints[0].Order, list.RoutePoints.Count), list.RoutePoints.Select(p => p.Order));
-                Assert.Equal(2, changes);
+                Answer(() => edit.SetCommand("Save"));
             }
+
+            RoutePoint[] saved = Other().GetRoutesBase().Single(r => r.Id == route.Id).Points.OrderBy(p => p.Order).ToArray();
+            Assert.Equal(3, saved.Length);
+            Assert.Equal(store.Id, saved[1].ObjectId);
+            Assert.Equal(new[] { 0, 1, 2 }, saved.Select(p => p.Order));
         }
 
         [Fact]

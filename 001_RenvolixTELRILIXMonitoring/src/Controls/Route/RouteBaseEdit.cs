@@ -42,6 +42,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 			EditorRows.Add(panelContent, "Рабочее место", lookupWorkstation);
 			EditorRows.Add(panelContent, "Группа", cmbGroup);
 			SectionScreen.Rest(panelContent, pointList);
+			// The list tells its host of every change to the points; Save reads them back, and nothing else here shows them.
+			pointList.ListChanged += delegate { };
 		}
 
 		public override Control FocusControl

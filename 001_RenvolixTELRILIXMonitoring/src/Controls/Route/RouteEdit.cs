@@ -44,6 +44,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 			EditorRows.Add(panelContent, "Рабочее место", lookupWorkstation);
 			EditorRows.Add(panelContent, "Группа", cmbGroup);
 			SectionScreen.Rest(panelContent, pointList);
+			// The list tells its host of every change to the points; Save reads them back, and nothing else here shows them.
+			pointList.ListChanged += delegate { };
 			// New points start at the route's start.
 			dateStart.EditValueChanged += (s, e) => pointList.TimeRouteStart = StartLocal;
 			timeStart.EditValueChanged += (s, e) => pointList.TimeRouteStart = StartLocal;
