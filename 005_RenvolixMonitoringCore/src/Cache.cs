@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -384,7 +384,14 @@ namespace Renvolix.Monitoring.Core
                         if (!ids.Contains(list[i].Id))
                             list.RemoveAt(i);
                     foreach (T item in items)
-                        Put(list, list.GetByKey(item.Id), item);
+                    {
+                        T old = list.GetByKey(item.Id);
+                        // Списки, которые окно догрузило к объекту (точки, документы…), обновление списка не присылает.
+                        if (old != null && old != item)
+                            foreach (var p in typeof(T).GetProperties().Where(p => p.PropertyType.IsArray && p.CanWrite && p.GetValue(item) == null))
+                                p.SetValue(item, p.GetValue(old));
+                        Put(list, old, item);
+                    }
                 }
             });
         }
