@@ -263,7 +263,9 @@ namespace Renvolix.Monitoring.Reports
             { "DrivingTime", "Время в движении" }, { "ParkingTime", "Время стоянки" }, { "StopTime", "Время стоянки" },
             { "AvgSpeed", "Ср. скорость, км/ч" }, { "MaxSpeed", "Макс. скорость, км/ч" }, { "StartSpeed", "Начальная скорость" },
             { "EndSpeed", "Конечная скорость" }, { "Fuel", "Расход топлива, л" }, { "StartFuel", "Топливо в начале, л" },
-            { "EndFuel", "Топливо в конце, л" }, { "Value", "Значение" }
+            { "EndFuel", "Топливо в конце, л" }, { "Value", "Значение" }, { "SummaryOut", "Израсходовано, л" }, { "SummaryOutin100", "Расход, л/100 км" },
+            { "SummaryInFuel", "Заправлено, л" }, { "SummaryOutFuel", "Слито, л" }, { "FuelAvg", "Норма, л/100 км" }, { "FuelAmount", "Стоимость топлива" },
+            { "AccelMax", "Ускорение, м/с²" }
         };
 
         /// <summary>

@@ -265,10 +265,24 @@ namespace MonitoringServer
             t.ServiceMessageDate = DateTime.UtcNow;
         }
 
-        /// <summary>The transport has no camera in the store: no recordings, no images.</summary>
-        public DateTime[] GetCamerasDates(Guid transportId) => new DateTime[0];
+        /// <summary>A transport with a camera (CameraType > 0) has a frame at each point of its track, each frame one grey picture.</summary>
+        IEnumerable<DateTime> Frames(Guid transportId) => All<Transport>().Any(t => t.Id == transportId && t.CameraType > 0)
+            ? Logs.Where(l => l.TransportId == transportId && l.Location != null).Select(l => l.ActionDate) : new DateTime[0];
 
-        public byte[] GetImage(string cameraIP, string fileName) => null;
+        public DateTime[] GetCamerasDates(Guid transportId) => Frames(transportId).Select(d => d.ToLocalTime().Date).Distinct().ToArray();
+
+        public TransportVideo[] GetCamerasInfo(Guid transportId, DateTime[] dates) => Frames(transportId).Where(d => dates.Contains(d.ToLocalTime().Date))
+            .Select(d => new TransportVideo { ActionDate = d, FileName0 = d.Ticks + ".jpg", FileSize0 = 1 }).ToArray();
+
+        public byte[] GetImage(string cameraIP, string fileName)
+        {
+            using (var b = new System.Drawing.Bitmap(320, 240)) using (var g = System.Drawing.Graphics.FromImage(b)) using (var m = new System.IO.MemoryStream())
+            {
+                g.Clear(System.Drawing.Color.Gray);
+                b.Save(m, System.Drawing.Imaging.ImageFormat.Jpeg);
+                return m.ToArray();
+            }
+        }
 
         /// <summary>The names of the given kind (Transport, Driver, Partner, Direction, Client) among the requests finished in the period.</summary>
         public string[] GetRequestFinishedGroups(DateTime from, DateTime to, EntityType type) => All<RequestFinished>()

@@ -224,20 +224,32 @@ namespace MonitoringServer
             })).ToArray();
         }
 
-        /// <summary>Distance, driving time and speeds of the period; the fuel levels the points carry, if any.</summary>
-        public object[] GetFuelsForReports(Guid id, DateTime from, DateTime to)
+        /// <summary>Distance, driving time and speeds of the period; the fuel levels the points carry: fills (a rise of minIn % of
+        /// the tank or more), drains (a fall of minOut % within 3 minutes) and the fuel used, start less end plus both.</summary>
+        public object[] GetFuelsForReports(Guid id, DateTime from, DateTime to, int minIn, int minOut)
         {
             var t = TrackOf(id, from, to);
             if (t.Count == 0) return new object[0];
-            var fuel = t.Where(l => l.Location.Fuel != null).Select(l => (double)l.Location.Fuel.Value).ToList();
+            var fuel = t.Where(l => l.Location.Fuel != null).ToList();
+            double tank = All<Transport>().FirstOrDefault(x => x.Id == id)?.FuelTank ?? 0;
+            Func<int, double> change = i => fuel[i].Location.Fuel.Value - fuel[i - 1].Location.Fuel.Value;
+            var steps = Enumerable.Range(1, Math.Max(fuel.Count - 1, 0)).ToList();
+            var fills = steps.Where(i => change(i) > 0 && change(i) >= tank * minIn / 100).ToList();
+            var drains = steps.Where(i => change(i) < 0 && -change(i) >= tank * minOut / 100 && fuel[i].ActionDate - fuel[i - 1].ActionDate <= TimeSpan.FromMinutes(3)).ToList();
+            Func<List<int>, object[]> events = list => list.Select(i => (object)new { StartDate = fuel[i - 1].ActionDate, StartValue = (double)fuel[i - 1].Location.Fuel,
+                EndDate = fuel[i].ActionDate, EndValue = (double)fuel[i].Location.Fuel, Capacity = Math.Abs(change(i)) }).ToArray();
+            double start = fuel.Count > 0 ? fuel[0].Location.Fuel.Value : 0, end = fuel.Count > 0 ? fuel[fuel.Count - 1].Location.Fuel.Value : 0;
+            double filled = fills.Sum(change), drained = -drains.Sum(change);
             long parking = Reports.Stops(t, TimeSpan.Zero).Sum(s => (t[s.End].ActionDate - t[s.Start].ActionDate).Ticks);
             long driving = (t[t.Count - 1].ActionDate - t[0].ActionDate).Ticks - parking;
+            double km = Reports.Distance(t) / 1000;
             return new object[] { new
             {
-                Name = NameOf(id), Distance = Reports.Distance(t) / 1000, DrivingTime = driving, MaxSpeed = (double)t.Max(l => l.Location.Speed),
-                AvgSpeed = Reports.Distance(t) / 1000 / Math.Max(TimeSpan.FromTicks(driving).TotalHours, 1e-9),
-                StartFuel = fuel.FirstOrDefault(), EndFuel = fuel.LastOrDefault(),
-                Fuels = t.Where(l => l.Location.Fuel != null).Select(l => new { Date = l.ActionDate, Speed = (double)l.Location.Speed, Value = (double)l.Location.Fuel.Value }).ToArray()
+                Name = NameOf(id), Distance = km, DrivingTime = driving, MaxSpeed = (double)t.Max(l => l.Location.Speed),
+                AvgSpeed = km / Math.Max(TimeSpan.FromTicks(driving).TotalHours, 1e-9), StartFuel = start, EndFuel = end,
+                SummaryInFuel = filled, SummaryOutFuel = drained, SummaryOut = start - end + filled + drained, SummaryOutin100 = (start - end + filled + drained) / Math.Max(km, 1e-9) * 100,
+                FuelIns = events(fills), FuelOuts = events(drains),
+                Fuels = fuel.Select(l => new { Date = l.ActionDate, Speed = (double)l.Location.Speed, Value = (double)l.Location.Fuel.Value }).ToArray()
             } };
         }
 

@@ -283,14 +283,16 @@ namespace Monitoring.Tests.Reports
         }
 
         [Fact]
-        public void FuelLevel_StartAndEndLevelOfThePeriod()
+        public void FuelLevel_LevelsTheFillAndTheFuelUsed()
         {
             var wizard = Wizard(ReportType.UrovTopl, "А123ВС77");
             Assert.True(Finish(wizard, From, To));
 
             var fuel = Assert.Single(((PlainReport)Control().BuildReport(ReportType.UrovTopl, wizard))["А123ВС77"].Cast<Renvolix.Monitoring.Core.b2b_report.Fuel>());
-            Assert.Equal(60, fuel.StartFuel, 3);
-            Assert.Equal(80, fuel.EndFuel, 3);
+            Assert.Equal(new double[] { 60, 80 }, new[] { fuel.StartFuel, fuel.EndFuel });
+            // Filled 57.6 to 80 at 15:00 (10 % of the 100 l tank or more); used: 20 km at 12 l/100 km.
+            Assert.Equal(22.4, Assert.Single(fuel.FuelIns).Capacity, 3);
+            Assert.Equal(2.4, fuel.SummaryOut, 3);
         }
 
         [Fact]
