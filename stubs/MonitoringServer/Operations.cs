@@ -108,7 +108,9 @@ namespace MonitoringServer
                 Transport = All<Transport>().FirstOrDefault(t => t.Id == r.TransportId)?.Number,
                 Driver = All<Driver>().FirstOrDefault(d => d.Id == r.DriverId)?.Name,
                 Category = All<Category>().FirstOrDefault(x => x.Id == r.CategoryId)?.Name,
-                Group = All<Group>().FirstOrDefault(g => g.Id == r.GroupId)?.Name
+                Group = All<Group>().FirstOrDefault(g => g.Id == r.GroupId)?.Name,
+                ParentRoute = All<Route>().FirstOrDefault(x => x.Id == r.ParentRouteId)?.Code,
+                Workstation = All<Workstation>().FirstOrDefault(w => w.Id == r.WorkstationId)?.Name
             }).Concat(All<RouteFinished>()).ToArray();
 
         public void FinishRoute(Guid routeId)
