@@ -182,8 +182,8 @@ namespace Monitoring.Tests.App
             form = new DialogForm(edit, cache.GetObjects().First(o => o.Code == code), true);
             form.Show();
             Application.DoEvents();
-            // A monitored object needs its number to be saved.
-            All(edit).OfType<BaseEdit>().Single(c => c.Name == "txtObjectNumber").EditValue = "17";
+            // A monitored object needs a number of its own to be saved.
+            All(edit).OfType<BaseEdit>().Single(c => c.Name == "txtObjectNumber").EditValue = code;
             return edit;
         }
 
