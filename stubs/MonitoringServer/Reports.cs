@@ -225,12 +225,13 @@ namespace MonitoringServer
         }
 
         /// <summary>Distance, driving time and speeds of the period; the fuel levels the points carry: fills (a rise of minIn % of
-        /// the tank or more), drains (a fall of minOut % within 3 minutes) and the fuel used, start less end plus both.</summary>
-        public object[] GetFuelsForReports(Guid id, DateTime from, DateTime to, int minIn, int minOut)
+        /// the tank or more), drains (a fall of minOut % within 3 minutes) and the fuel used, start less end plus both; with minPVolt,
+        /// only the levels read while the supply voltage was at least that.</summary>
+        public object[] GetFuelsForReports(Guid id, DateTime from, DateTime to, int minIn, int minOut, float? minPVolt)
         {
             var t = TrackOf(id, from, to);
             if (t.Count == 0) return new object[0];
-            var fuel = t.Where(l => l.Location.Fuel != null).ToList();
+            var fuel = t.Where(l => l.Location.Fuel != null && (minPVolt == null || l.Location.PowerVolt >= minPVolt)).ToList();
             double tank = All<Transport>().FirstOrDefault(x => x.Id == id)?.FuelTank ?? 0;
             Func<int, double> change = i => fuel[i].Location.Fuel.Value - fuel[i - 1].Location.Fuel.Value;
             var steps = Enumerable.Range(1, Math.Max(fuel.Count - 1, 0)).ToList();
