@@ -33,39 +33,38 @@ namespace Monitoring.Tests.Reports
         public ReportJobsTests(TestServer server)
         {
             cache.Url = server.BaseUrl + "api.asmx";
+            Singleton<Gis>.Instance.Url = server.BaseUrl + "search.asmx";
             cache.SetCredentials("admin1", "admin123");
             cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "");
-            // Bound as the program's Reports section binds them, to the cache.
-            ReportControl.GetUserPermission = (type, edit) => true;
-            ReportControl.GetTransports = () => cache.GetTransports(true)
-                .Select(t => new TransportSelector { Id = t.Id, Name = t.Number, Number = t.Code, Fuel = t.Fuel, Mark = t.Mark ?? "", Group = "" }).ToList();
-            ReportControl.GetLocations = (id, from, to, asreport) => cache.GetLocationsByTransport((Guid)id, from.ToUniversalTime(), to.ToUniversalTime())
-                .Select(l => new Location { ActionDate = l.ActionDate, Address = l.Address, X = l.X, Y = l.Y, Speed = l.Speed, MaxSpeed = Math.Max(l.Speed, l.MaxSpeed), Sensors = l.Sensors,
-                    PowerVolt = l.PowerVolt, AipVolt = l.AipVolt, AccelMaxPos = l.AccelMaxPos, AccelMaxNeg = l.AccelMaxNeg })
-                .OrderBy(l => l.ActionDate).ToList();
-            ReportControl.GetAllLocations = ReportControl.GetLocations;
-            ReportControl.GetObjects = () => cache.GetObjects().Select(o => new Renvolix.Monitoring.Core.b2b_report.ObjectSelector
-            {
-                Id = o.Id, Name = o.Code, Title = o.Name, Address = o.Address, X = o.X, Y = o.Y, Radius = o.Radius == 0 ? 300 : o.Radius, Group = "",
-                GeoZones = o.GeoZone?.OrderBy(g => g.Order).Select(g => new Renvolix.Monitoring.Core.b2b_report.GeoZone { X = g.X, Y = g.Y }).ToArray()
-            }).ToList();
-            ReportControl.GetGpsLabel = () => cache.GetGpsLabels().Select(l => new GpsLabelSelector { Id = l.Id, Name = l.Name, Group = "" }).ToList();
-            ReportControl.GetRoutes = (from, to, type) => new List<Route>();
+            // Bound by the program's Reports section (001's ReportControl, activated), to the cache.
+            Renvolix.TELRILIX.Monitoring.Program.Proxy = Renvolix.TELRILIX.Monitoring.Program.Proxy ?? new Renvolix.TELRILIX.Monitoring.ProxySettings();
+            Renvolix.TELRILIX.Monitoring.Program.CurrentUser = cache.CurrentUser;
+            section = new Renvolix.TELRILIX.Monitoring.Controls.Report.ReportControl();
+            section.SetCommand(CommandEventArgs.Activate);
         }
 
-        public void Dispose() => cache.Stop();
+        readonly Renvolix.TELRILIX.Monitoring.Controls.Report.ReportControl section;
+
+        public void Dispose()
+        {
+            section.Dispose();
+            cache.Stop();
+        }
 
         static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         static T Find<T>(Control root, string name = null) where T : Control =>
             All(root).OfType<T>().First(c => name == null || c.Name == name);
 
-        /// <summary>Ticks the rows of these names (vehicle numbers, label names) in the selector's list.</summary>
+        /// <summary>Ticks the rows of these names (vehicle numbers, label names, route codes) in the selector's list: in its
+        /// check-mark column where it has one (as a click on the mark does), else by selecting the row.</summary>
         static void Tick(Control selector, params string[] names)
         {
             var view = (GridView)Find<GridControl>(selector).MainView;
+            var marks = selector.GetType().GetField("selection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(selector) as GridCheckMarks;
             for (int i = 0; i < view.DataRowCount; i++)
-                if (names.Contains((string)view.GetRow(i).GetType().GetProperty("Name").GetValue(view.GetRow(i)))) view.SelectRow(i);
+                if (names.Contains((string)view.GetRow(i).GetType().GetProperty("Name").GetValue(view.GetRow(i))))
+                    if (marks != null) marks.SelectRow(i, true); else view.SelectRow(i);
         }
 
         /// <summary>Sets the period as the user types it, then presses Next page by page (after onEachPage) and Finish
@@ -293,6 +292,31 @@ namespace Monitoring.Tests.Reports
             // Filled 57.6 to 80 at 15:00 (10 % of the 100 l tank or more); used: 20 km at 12 l/100 km.
             Assert.Equal(22.4, Assert.Single(fuel.FuelIns).Capacity, 3);
             Assert.Equal(2.4, fuel.SummaryOut, 3);
+        }
+
+        [Fact]
+        public void Routes_RouteControlRouteSheetAndFinishedRoutes()
+        {
+            // From the first entry into an object (Б-1 База, 08:00) to the entry it never leaves (Б-1 again, 09:34).
+            var wizard = Wizard(ReportType.Kmarsh, "А123ВС77");
+            Assert.True(Finish(wizard, From, To));
+            var route = (TransportEntrance)((PlainReport)Control().BuildReport(ReportType.Kmarsh, wizard))["А123ВС77"][0];
+            Assert.Equal(TimeSpan.FromMinutes(94).Ticks, route.DrivingTime);
+            Assert.Equal(new[] { "Б-1", "М-3", "Б-1" }, route.Entrances.OrderBy(e => e.StartDate).Select(e => e.Name));
+
+            // The route sheet of М-002 (in monitoring) and the finished М-000 with its violations: their points' objects.
+            foreach (var (type, code, objects) in new[] { (ReportType.Marsh, "М-002", new[] { "Б-1", "М-3" }), (ReportType.FinMarsh, "М-000", new[] { "С-2" }) })
+            {
+                wizard = Wizard(type);
+                // The routes are listed once the period is chosen.
+                Assert.True(Finish(wizard, From, To, () =>
+                {
+                    var routes = All(wizard).OfType<RouteSelect>().Single();
+                    if (routes.DataSource != null && routes.SelectedRoutes.Count == 0) Tick(routes, code);
+                }));
+                var plain = (PlainReport)Control().BuildReport(type, wizard);
+                Assert.Equal(objects, plain[code].Cast<RoutePoint>().Select(p => p.Name.Split(' ')[0]));
+            }
         }
 
         [Fact]
