@@ -131,6 +131,21 @@ namespace Monitoring.Tests.App
         }
 
         [Fact]
+        public void SubscribersOfTheMobileServiceSyncedAsTransports()
+        {
+            Login();
+            Subscriber subscriber = cache.GetSubscribers(true).First();
+            using (var sync = new Ui.Transport.TransportSyncForm())
+            {
+                sync.Show();
+                Descendants(sync).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "Добавить").PerformClick();
+                Assert.Equal(DialogResult.OK, sync.DialogResult);
+            }
+            TransportDevice kit = Other().GetAllTransportDevices().Single(d => d.Identity == subscriber.ID.ToString());
+            Assert.Contains(Other().GetTransports(false), t => t.Id == kit.TransportId && t.Number == subscriber.Name);
+        }
+
+        [Fact]
         public void ObjectsImportedFromAFile()
         {
             Login();

@@ -138,16 +138,21 @@ namespace DevExpress.XtraTab
                 g.DrawRectangle(border, 0, HeaderShown ? HeaderHeight : 0, Width - 1, Height - (HeaderShown ? HeaderHeight : 0) - 1);
                 if (!HeaderShown) return;
                 int x = 2;
-                foreach (var page in TabPages.Where(p => p.PageVisible))
+                var pages = TabPages.Where(p => p.PageVisible).ToList();
+                var widths = pages.Select(p => TextRenderer.MeasureText(p.Text ?? "", Font).Width + 16 + (p.ImageOptions.Image != null ? 20 : 0)).ToList();
+                // Headers wider than the control are narrowed alike (their text shortened), so every page stays reachable.
+                double k = Math.Min(1.0, (Width - 4 - pages.Count) / (double)Math.Max(1, widths.Sum()));
+                for (int i = 0; i < pages.Count; i++)
                 {
+                    var page = pages[i];
                     var image = page.ImageOptions.Image;
-                    int w = TextRenderer.MeasureText(page.Text ?? "", Font).Width + 16 + (image != null ? 20 : 0);
+                    int w = (int)(widths[i] * k);
                     var r = new Rectangle(x, page == selected ? 0 : 3, w, HeaderHeight - (page == selected ? 0 : 3));
                     using (var b = new SolidBrush(page == selected ? Color.White : Color.FromArgb(228, 228, 228))) g.FillRectangle(b, r);
                     g.DrawRectangle(border, r.X, r.Y, r.Width, r.Height);
                     int tx = r.X + 8;
                     if (image != null) { g.DrawImage(image, new Rectangle(tx, r.Y + (r.Height - 16) / 2, 16, 16)); tx += 20; }
-                    TextRenderer.DrawText(g, page.Text ?? "", Font, new Rectangle(tx, r.Y, r.Right - tx, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                    TextRenderer.DrawText(g, page.Text ?? "", Font, new Rectangle(tx, r.Y, r.Right - tx, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
                     headers.Add(new KeyValuePair<Rectangle, XtraTabPage>(r, page));
                     x += w + 1;
                 }

@@ -14,7 +14,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
     /// </summary>
     public class TransportSyncForm : XtraForm
     {
-        private readonly CheckedListBox listSubscribers = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+        private readonly CheckedListBox listSubscribers = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, FormattingEnabled = true };
 
         public TransportSyncForm()
         {
