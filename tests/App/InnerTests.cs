@@ -277,6 +277,31 @@ namespace Monitoring.Tests.App
         }
 
         [Fact]
+        public void ClickOnAnEventOfTheRouteEventLineOpensItsBalloon()
+        {
+            // The routes in monitoring are listed once the program has started the cache.
+            if (!cache.IsStarted)
+                cache.Start();
+            var list = new RouteEventList();
+            using (Form form = Host(list))
+            {
+                list.DataBind(null);
+                Application.DoEvents();
+                var grid = All(list).OfType<DataGridView>().Single();
+                int column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "События").Index;
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, 0, false);
+
+                // The route's first event is the first item of the cell's text.
+                var down = typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                down.Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + cell.Height / 2, 0) });
+
+                var balloon = Application.OpenForms.OfType<Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup.MessageBalloon>().Single();
+                Assert.True(balloon.Visible);
+                Assert.Equal(LogType.RouteStart, balloon.RouteEvent.EventType);
+            }
+        }
+
+        [Fact]
         public void PlayersTimeLineStepsThroughTheTransportsTrack()
         {
             Transport transport = cache.GetTransports(true).First(t => t.Number == "А123ВС77");
