@@ -4,8 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Renvolix.Monitoring.Core;
+using Renvolix.TELRILIX.Monitoring;
 using Renvolix.TELRILIX.Monitoring.Controls;
 using Renvolix.TELRILIX.Monitoring.Controls.Print;
+using Renvolix.TELRILIX.Monitoring.Controls.Log;
+using Renvolix.TELRILIX.Monitoring.Controls.Transport;
+using Monitoring.Tests.Print;
 using Monitoring.Tests.Server;
 using Xunit;
 
@@ -27,7 +31,9 @@ namespace Monitoring.Tests.App
         {
             cache.Url = server.BaseUrl + "api.asmx";
             cache.SetCredentials("admin1", "admin123");
-            cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "");
+            // The program keeps the user who logged in and the user's company, as the login form does.
+            Program.CurrentUser = cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "").Item1;
+            Program.Account = cache.GetAccount(Program.CurrentUser.AccountId.Value);
         }
 
         public void Dispose()
@@ -40,26 +46,15 @@ namespace Monitoring.Tests.App
         /// <summary>Presses Печать on the panel shown in its window; the preview is read and closed as a user would.</summary>
         static string Print(BasePrintControl panel, Renvolix.Monitoring.Core.b2b.Entity item, string preview)
         {
-            string text = null;
             using (var form = new DialogForm(panel, item))
-            using (var timer = new Timer { Interval = 100 })
             {
-                timer.Tick += (s, e) =>
-                {
-                    var shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == preview);
-                    if (shown == null) return;
-                    timer.Stop();
-                    text = string.Concat(shown.Controls[0].Controls.Cast<Control>().Select(c => c.AccessibleDescription));
-                    shown.Close();
-                };
                 form.Show();
                 Application.DoEvents();
-                timer.Start();
-                All(panel).OfType<SimpleButton>().Single(b => b.Text == "Печать").PerformClick();
+                var text = PrintTests.ReadPreview(All(panel).OfType<SimpleButton>().Single(b => b.Text == "Печать").PerformClick, preview);
                 // The panel closes its window once the document is built.
                 Assert.False(form.Visible);
+                return text;
             }
-            return text;
         }
 
         [Fact]
@@ -82,6 +77,29 @@ namespace Monitoring.Tests.App
 
             foreach (var value in new[] { "Заявка '12/26-0001'", "ООО «Попутчик»", "Москва - Тверь", "Наличные", "1500", "Иванов Иван Иванович" })
                 Assert.Contains(value, text);
+        }
+
+        [Fact]
+        public void LogRecordFromAVehiclesJournalPrintsWithTheVehiclesSchemeAndMap()
+        {
+            var transport = cache.GetTransports(true).Single(t => t.Number == "А123ВС77");
+            var log = cache.GetLogsByTransport(transport.Id, DateTime.Now.AddDays(-3), DateTime.Now.AddDays(1)).First();
+            // The program has started the cache, and its main window runs the journal's load.
+            cache.Start();
+            var activity = new TransportActivity();
+            var info = new LogInfo { Activity = activity };
+            using (new MainForm())
+            using (var form = new DialogForm(activity, transport))
+            using (new DialogForm(info, log, false))
+            {
+                form.Show();
+                Application.DoEvents();
+
+                var text = PrintTests.ReadPreview(info.Print, "LogDetailPrint");
+
+                Assert.Contains("Изображение ТС", text);
+                Assert.Contains("Карта", text);
+            }
         }
     }
 }

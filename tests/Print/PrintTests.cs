@@ -42,7 +42,7 @@ namespace Monitoring.Tests.Print
         }
 
         /// <summary>Runs a print job; its preview window is read and closed as a user would close it.</summary>
-        static string ReadPreview(Action printJob, string title)
+        internal static string ReadPreview(Action printJob, string title)
         {
             string text = null;
             using (var timer = new Timer { Interval = 100 })
