@@ -39,6 +39,8 @@ namespace Monitoring.Tests.App
         public void Dispose()
         {
             cache.Stop();
+            // The main window a test made has gone; dialogs are owned by no window again.
+            Cache.AppInstance = null;
         }
 
         static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
