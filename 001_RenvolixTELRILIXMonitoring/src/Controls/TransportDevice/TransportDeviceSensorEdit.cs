@@ -33,7 +33,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice
             EditorRows.Add(panelContent, "Тип датчика", chkIsNormal, 100);
             StatusEnabled = false;
             Size = new System.Drawing.Size(450, EditorRows.Height(3) + 220);
-            SectionScreen.Rest(panelContent, calibrationList);
+            SectionScreen.Rest(panelContent, calibrationList).Visible = false;
             cmbSensor.EditValueChanged += (s, e) => calibrationList.Visible = cmbSensor.EditValue is Guid
                 && Singleton<Cache>.Instance.GetSensors().GetByKey((Guid)cmbSensor.EditValue)?.Type == SensorType.Fuel;
         }
