@@ -16,7 +16,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
         private readonly TextEdit txtAddress = new TextEdit();
         private readonly TextEdit txtSpeed = new TextEdit();
         private readonly MemoEdit txtInfo = new MemoEdit();
-        /// <summary>The activity whose journal opened the record: its vehicle scheme and map go into the printout.</summary>
+        /// <summary>The control whose journal opened the record: a vehicle's activity gives the printout its scheme and map.</summary>
         internal System.Windows.Forms.Control Activity;
 
         public LogInfo()
@@ -53,10 +53,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
         /// <summary>Prints the record (the print control prints on binding and closes itself).</summary>
         public override void Print()
         {
-            Transport.TransportActivity transport = Activity as Transport.TransportActivity;
-            GpsLabel.GpsLabelActivity label = Activity as GpsLabel.GpsLabelActivity;
-            new DialogForm(new Renvolix.TELRILIX.Monitoring.Controls.Print.PrintLogControl(transport == null ? null : transport.GetTransportImage(transport.CurrentItem),
-                transport != null ? transport.GetMap() : label == null ? null : label.GetMap()), CurrentItem).ShowDialog(Cache.AppInstance);
+            Transport.TransportActivity activity = Activity as Transport.TransportActivity;
+            new DialogForm(new Renvolix.TELRILIX.Monitoring.Controls.Print.PrintLogControl(activity == null ? null : activity.GetTransportImage(activity.CurrentItem),
+                activity == null ? null : activity.GetMap()), CurrentItem).ShowDialog(Cache.AppInstance);
         }
 
         /// <summary>A telemetry record (XML) decoded line by line; other text as it is.</summary>
