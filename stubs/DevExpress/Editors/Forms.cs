@@ -429,8 +429,8 @@ namespace DevExpress.XtraEditors
             LookAndFeel = new UserLookAndFeel();
             split.SplitterMoved += delegate
             {
-                // Only the user's drag sets the position; moves made by layout keep the one set in code.
-                if (Control.MouseButtons == MouseButtons.None) { if (!applying) ApplyPosition(); return; }
+                // Only the user's drag sets the position; moves made by layout (also during a click elsewhere) keep the one set in code.
+                if (Control.MouseButtons == MouseButtons.None || !split.Visible || !split.RectangleToScreen(split.ClientRectangle).Contains(Control.MousePosition)) { if (!applying) ApplyPosition(); return; }
                 int pos = fixedPanel == SplitFixedPanel.Panel2 ? Length - split.SplitterDistance - split.SplitterWidth : split.SplitterDistance;
                 if (pos != splitterPosition) { splitterPosition = pos; if (SplitterPositionChanged != null) SplitterPositionChanged(this, EventArgs.Empty); }
             };
