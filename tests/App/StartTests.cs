@@ -103,5 +103,23 @@ namespace Monitoring.Tests.App
                 Assert.Contains("парол", shown ?? "", StringComparison.OrdinalIgnoreCase);
             }
         }
+
+        [Fact]
+        public void UnreachableServerKeepsTheFormOpenAndSaysSo()
+        {
+            Settings.Default.UrlService1 = Settings.Default.UrlService2 = "http://127.0.0.1:9/service/api.asmx";   // nothing listens there
+            using (var login = new LoginFormNew())
+            {
+                login.Show();
+                Pump();
+                Field<TextEdit>(login, "txtLogin").Text = "demo01";
+                Field<TextEdit>(login, "txtPassword").Text = "demo01";
+                Field<SimpleButton>(login, "btnLogin").PerformClick();
+
+                Assert.True(login.Visible);
+                Assert.Null(Program.CurrentUser);
+                Assert.Contains("Сервер не доступен", Field<Control>(login, "lblInfo").Text);
+            }
+        }
     }
 }

@@ -143,7 +143,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
                 {
                     Program.ServerInfo = Singleton<Cache>.Instance.GetServerInfo();
                 }
-                catch (System.Net.WebException ex)
+                catch (System.Net.WebException ex) when (ex.Message.IndexOf("HTTP 401") != -1) // others: the reserve server, else "Сервер не доступен"
                 {
                     if (ex.Message.IndexOf("HTTP 401") != -1)
                     {
