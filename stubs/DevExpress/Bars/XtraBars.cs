@@ -395,6 +395,22 @@ namespace DevExpress.XtraBars
                 try { mi.ShortcutKeys = ItemShortcut.Key; } catch (ArgumentException) { }
         }
 
+        /// <summary>Puts a new tool strip item in place of each link's, when the kind of item it needs changed.</summary>
+        internal void RecreateLinks()
+        {
+            foreach (var link in Links)
+            {
+                var old = link.StripItem;
+                var owner = old?.Owner;
+                if (owner == null) continue;
+                bool inMenu = old is ToolStripMenuItem;
+                var ti = link.StripItem = CreateStripItem(link, inMenu);
+                UpdateStripItem(ti, link, inMenu);
+                owner.Items.Insert(owner.Items.IndexOf(old), ti);
+                owner.Items.Remove(old);
+            }
+        }
+
         internal void UpdateLinks()
         {
             foreach (var link in Links)
@@ -425,11 +441,11 @@ namespace DevExpress.XtraBars
 
     public class BarButtonItem : BarItem
     {
-        bool down;
+        bool down; BarButtonStyle buttonStyle; PopupMenu dropDownControl;
         public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) { manager?.Items.Add(this); Caption = caption; }
-        public BarButtonStyle ButtonStyle { get; set; }
-        public PopupMenu DropDownControl { get; set; }
+        public BarButtonStyle ButtonStyle { get => buttonStyle; set { if (buttonStyle == value) return; buttonStyle = value; RecreateLinks(); } }
+        public PopupMenu DropDownControl { get => dropDownControl; set { if (dropDownControl == value) return; dropDownControl = value; RecreateLinks(); } }
         public event ItemClickEventHandler DownChanged;
 
         /// <summary>Pressed state of a button with ButtonStyle Check; a change raises DownChanged.</summary>
