@@ -13,13 +13,16 @@ namespace Renvolix.Telrilix.Print.Controls
         public EventListPrint(Route route)
         {
             PrintStyle.Page(this, PrintStyle.PageBands(string.Format("События маршрута '{0}'", route.Code)));
-            FillData(route.Logs);
+            // The journal is a detail report, so its heading follows the title on the first page.
+            var journal = new DetailReportBand { Name = "DetailReportLogs" };
+            Bands.AddRange(new Band[] { new DetailBand { Name = "Detail" }, journal });
+            FillData(journal, route.Logs);
         }
 
         public EventListPrint(Transport transport)
         {
             PrintStyle.Page(this);
-            FillData(transport.Logs);
+            FillData(this, transport.Logs);
             if (!Visible)
                 return;
             // The last alarm and signal losses of the vehicle go between the title and the column headings.
@@ -33,7 +36,7 @@ namespace Renvolix.Telrilix.Print.Controls
             header.HeightF = y + 25F;
         }
 
-        private void FillData(List<Log> logs)
+        private void FillData(XtraReportBase journal, List<Log> logs)
         {
             if (logs == null || logs.Count == 0)
             {
@@ -42,7 +45,7 @@ namespace Renvolix.Telrilix.Print.Controls
             }
             // Sorts the caller's list in place, newest first.
             logs.Sort(new LogComparer());
-            PrintStyle.List(this, "Журнал событий", logs, "Icon",
+            PrintStyle.List(journal, "Журнал событий", logs, "Icon",
                 ("Дата", "CreatedDateToString", 0.12), ("Событие", "Type", 0.12), ("Маршрут", "RouteCode", 0.08),
                 ("ТС", "Transport", 0.08), ("Водитель", "Driver", 0.1), ("Адрес", "LocationAddress", 0.17),
                 ("Скорость", "SpeedToString", 0.07), ("Канал", "LocationChanel", 0.06), ("Информация", "Info", 0.12),

@@ -12,7 +12,7 @@ namespace Renvolix.Telrilix.Print.Controls
         public HistoryItemPrint(History history, string parentName)
         {
             PrintStyle.Page(this, PrintStyle.PageBands(string.Format("Изменение '{0}'", parentName)));
-            var header = new ReportHeaderBand { Name = "ReportHeaderEntry" };
+            var header = new DetailBand { Name = "Detail" };
             header.Controls.Add(PrintStyle.Header("Операция", 0F));
             header.HeightF = PrintStyle.Fields(header, 33F,
                 "Дата операции", history.CreatedDate.ToString("dd.MM.yyyy HH:mm:ss"), "Пользователь", history.User,
@@ -27,7 +27,7 @@ namespace Renvolix.Telrilix.Print.Controls
             var items = new DetailReportBand { Name = "DetailReportItems" };
             PrintStyle.List(items, "Изменения", history.Items, null,
                 ("Поле", "PropertyName", 0.3), ("Старое значение", "OldValue", 0.35), ("Новое значение", "Value", 0.35));
-            Bands.AddRange(new Band[] { header, new DetailBand { Name = "Detail" }, items });
+            Bands.AddRange(new Band[] { header, items });
         }
     }
 }

@@ -43,7 +43,7 @@ namespace DevExpress.XtraReports.UI
     {
         class Block { public float Height; public bool BreakBefore; public List<RenderItem> Items = new List<RenderItem>(); }
         class Context { public object Row; public List<object> All, Group; public XtraReport Report; }
-        int units;
+        int units, headerAt;
 
         public static RenderedReport Render(XtraReport report)
         {
@@ -68,12 +68,21 @@ namespace DevExpress.XtraReports.UI
             float avail = Math.Max(1, h - m.Top - m.Bottom - header.Height - footer.Height);
 
             var pages = new List<List<RenderItem>> { new List<RenderItem>() };
-            float y = 0;
-            void NewPage() { if (pages.Last().Count > 0) pages.Add(new List<RenderItem>()); y = 0; }
-            foreach (var b in r.Content(report, null, report, false))
+            float y = 0, start = 0; // start: where the first page's content starts, below its page header
+            void NewPage() { if (pages.Last().Count > 0) pages.Add(new List<RenderItem>()); y = start = 0; }
+            // The first page has its page header below the report header; the others have it on top.
+            var content = r.Content(report, null, report, false);
+            content.Insert(r.headerAt, header);
+            float Room() => pages.Count == 1 ? avail + header.Height : avail;
+            foreach (var b in content)
             {
-                if (y > 0 && (b.BreakBefore || y + b.Height > avail)) NewPage();
-                if (b.Height <= avail)
+                if (b == header)
+                {
+                    if (pages.Count == 1 && y + b.Height <= Room()) { pages[0].AddRange(b.Items.Select(i => i.Moved(0, y))); y = start = y + b.Height; }
+                    continue;
+                }
+                if (y > start && (b.BreakBefore || y + b.Height > Room())) NewPage();
+                if (b.Height <= Room())
                 {
                     pages.Last().AddRange(b.Items.Select(i => i.Moved(0, y)));
                     y += b.Height;
@@ -84,7 +93,7 @@ namespace DevExpress.XtraReports.UI
                     .OrderBy(u => u.Min(i => i.Bounds.Y)))
                 {
                     float first = unit.Min(i => i.Bounds.Y), last = unit.Max(i => i.Bounds.Bottom);
-                    if (y + last - cut > avail && y + first - cut > 0) { NewPage(); cut = first; }
+                    if (y + last - cut > Room() && y + first - cut > start) { NewPage(); cut = first; }
                     pages.Last().AddRange(unit.Select(i => i.Moved(0, y - cut)));
                 }
                 y += b.Height - cut;
@@ -102,8 +111,8 @@ namespace DevExpress.XtraReports.UI
                     }
                 }
                 Put(top.Items, 0);
-                Put(header.Items, m.Top);
-                Put(pages[i], m.Top + header.Height);
+                if (i > 0) Put(header.Items, m.Top);
+                Put(pages[i], m.Top + (i > 0 ? header.Height : 0));
                 Put(footer.Items, h - m.Bottom - footer.Height);
                 Put(bottom.Items, h - m.Bottom);
                 doc.Pages.Add(page);
@@ -143,6 +152,7 @@ namespace DevExpress.XtraReports.UI
 
             SetRow(list[0]);
             Print(blocks, rep.Bands.OfType<ReportHeaderBand>().FirstOrDefault(), ctx);
+            if (rep == owner && !subreport) headerAt = blocks.Count;
             if (subreport) Print(blocks, rep.Bands.OfType<PageHeaderBand>().FirstOrDefault(), ctx);
             bool first = true;
             int start = 0;
