@@ -195,14 +195,15 @@ namespace MonitoringServer
 
         public Log[] GetLogsByLastId(long lastId) => Logs.Where(l => l.LongId > lastId).ToArray();
 
-        public Log[] GetEvents() => Logs.Where(l => l.Type != LogType.Location && l.State == null).ToArray();
+        public Log[] GetEvents() => Logs.Where(l => l.Type != LogType.Location && l.Type != LogType.Log && l.State == null).ToArray();
         public Log[] GetMonitorEventStates() => GetEvents();
 
         public void ResolveEventState(Guid id) { foreach (var l in Logs.Where(l => l.Id == id)) l.State = 1; }
 
         public void ResolveEventStateAll() { foreach (var l in GetEvents()) l.State = 1; }
 
-        IEnumerable<Log> Track(Guid transportId, DateTime from, DateTime to) => Logs.Where(l => l.TransportId == transportId && l.Location != null
+        /// <summary>The transport's positions (its Location records; each has a twin Log record, the device's message).</summary>
+        IEnumerable<Log> Track(Guid transportId, DateTime from, DateTime to) => Logs.Where(l => l.TransportId == transportId && l.Location != null && l.Type == LogType.Location
             && l.ActionDate >= from.ToUniversalTime() && l.ActionDate <= to.ToUniversalTime()).OrderBy(l => l.ActionDate);
 
         public Location[] GetLocationsByTransport(Guid transportId, DateTime from, DateTime to) => Track(transportId, from, to).Select(l => l.Location).ToArray();
@@ -269,7 +270,7 @@ namespace MonitoringServer
 
         /// <summary>A transport with a camera (CameraType > 0) has a frame at each point of its track, each frame one grey picture.</summary>
         IEnumerable<DateTime> Frames(Guid transportId) => All<Transport>().Any(t => t.Id == transportId && t.CameraType > 0)
-            ? Logs.Where(l => l.TransportId == transportId && l.Location != null).Select(l => l.ActionDate) : new DateTime[0];
+            ? Track(transportId, DateTime.MinValue, DateTime.MaxValue).Select(l => l.ActionDate) : new DateTime[0];
 
         public DateTime[] GetCamerasDates(Guid transportId) => Frames(transportId).Select(d => d.ToLocalTime().Date).Distinct().ToArray();
 

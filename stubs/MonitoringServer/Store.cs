@@ -119,7 +119,8 @@ namespace MonitoringServer
         /// <summary>Reads the seed: each element is an item of the model class of its name, its attributes and
         /// child elements are the item's members (a member holding an array lists its items as elements).
         /// A Track element holds a transport's log points, one a line: "HH:mm lat lon speed sensors", then any other
-        /// members of the point's Location as Name=value;
+        /// members of the point's Location as Name=value; each point is a Location record (the position) and, for a
+        /// transport device's track, also a Log record (the device's message, which the client's chart reads);
         /// a File element the text of the route import file of that id.</summary>
         public void Load(string path)
         {
@@ -167,12 +168,15 @@ namespace MonitoringServer
                     Set(location, name, value);
                 foreach (var member in f.Skip(5).Select(x => x.Split('=')))
                     Set(location, member[0], member[1]);
-                var log = Activator.CreateInstance(logType);
-                foreach (var a in e.Attributes().Where(a => a.Name != "Day")) Set(log, a.Name.LocalName, a.Value);
-                foreach (var (name, value) in new (string, object)[] { ("Id", Guid.NewGuid()), ("LongId", ++LastLogId), ("Type", "Location"),
-                    ("ActionDate", date), ("CreatedDate", date), ("Location", location) })
-                    Set(log, name, value);
-                Of(logType.Name).Add(log);
+                foreach (var type in e.Attribute("TransportDeviceId") != null ? new[] { "Location", "Log" } : new[] { "Location" })
+                {
+                    var log = Activator.CreateInstance(logType);
+                    foreach (var a in e.Attributes().Where(a => a.Name != "Day")) Set(log, a.Name.LocalName, a.Value);
+                    foreach (var (name, value) in new (string, object)[] { ("Id", Guid.NewGuid()), ("LongId", ++LastLogId), ("Type", type),
+                        ("ActionDate", date), ("CreatedDate", date), ("Location", location) })
+                        Set(log, name, value);
+                    Of(logType.Name).Add(log);
+                }
             }
         }
     }
