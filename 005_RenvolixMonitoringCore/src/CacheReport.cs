@@ -66,6 +66,7 @@ namespace Renvolix.Monitoring.Core
         }
         public ExternalSensor[] GetExternalSensorsNames(Guid transportId)
         {
+            api.Url = Singleton<Cache>.Instance.Url.ToLower().Replace("api.asmx", "report.asmx");
             return api.GetExternalSensorsNames(transportId);
         }
         public ExternalSensorValues GetExternalSensors(Guid transportId, string SensorName, DateTime From, DateTime To)

@@ -164,8 +164,11 @@ namespace Renvolix.Monitoring.Reports
                     return Each(w.SelectedTransports, t => report.GetFuelsForReports(t.Id, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime(), w.useHFFilter, offset,
                         w.Usrerdnenie, w.MinIn, w.MinOut, w.MinPVolt, w.Special, type == ReportType.UrovToplByDistance ? t.Avg : (double?)null));
                 case Temperature.AnalogTransportWizard w when type == ReportType.ExternalSensors:
-                    // No sensor name: the values of all the transport's 1-Wire sensors.
-                    return Each(w.SelectedTransports, t => new[] { report.GetExternalSensors(t.Id, null, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime()) });
+                    // Each 1-Wire sensor of each transport, a part of its own: the sensor's values over the period.
+                    return Plain(w.SelectedTransports.SelectMany(t => report.GetExternalSensorsNames(t.Id)
+                        .Select(s => report.GetExternalSensors(t.Id, s.Name, w.DateFrom.ToUniversalTime(), w.DateTo.ToUniversalTime()))
+                        .Select(v => new KeyValuePair<string, IList>(t.Name + " " + v.Name, (v.Values ?? new Core.b2b_report.KeyValue[0])
+                            .Select(k => new SensorValue { ActionDate = k.Date, Value = k.Value }).ToList()))));
                 case Temperature.AnalogTransportWizard w:
                     // The battery report reads the supply voltage, the others the analog input, calibrated by the
                     // transport's sensor marks when asked; points without that reading are left out.

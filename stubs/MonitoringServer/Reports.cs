@@ -281,6 +281,23 @@ namespace MonitoringServer
                 })).ToArray();
         }
 
+        /// <summary>The 1-Wire readings of the transport's device messages (Info: a tag W + family code and serial
+        /// number, the value its text), those of one sensor if named.</summary>
+        IEnumerable<(DateTime Date, System.Xml.Linq.XElement Tag)> OneWire(Guid id, string name, DateTime from, DateTime to) =>
+            Logs.Where(l => l.TransportId == id && l.Type == LogType.Log && l.ActionDate >= from.ToUniversalTime() && l.ActionDate <= to.ToUniversalTime()
+                && (l.Info ?? "").StartsWith("<")).OrderBy(l => l.ActionDate)
+            .SelectMany(l => System.Xml.Linq.XElement.Parse(l.Info).Elements().Where(e => e.Name.LocalName.StartsWith("W") && (name == null || e.Name.LocalName == name))
+                .Select(e => (l.ActionDate, e)));
+
+        public object[] GetExternalSensorsNames(Guid transportId) =>
+            OneWire(transportId, null, DateTime.MinValue, DateTime.MaxValue).Select(r => r.Tag.Name.LocalName).Distinct().Select(n => (object)new { Name = n }).ToArray();
+
+        public object GetExternalSensors(Guid transportId, string sensorName, DateTime from, DateTime to) => new
+        {
+            Name = sensorName,
+            Values = OneWire(transportId, sensorName, from, to).Select(r => new { r.Date, Value = double.Parse(r.Tag.Value, System.Globalization.CultureInfo.InvariantCulture) }).ToArray()
+        };
+
         /// <summary>The periods without a valid GPS position: from the first invalid point to the next valid one.</summary>
         public object[] GpsOffReport(Guid id, DateTime from, DateTime to)
         {

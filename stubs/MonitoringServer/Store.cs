@@ -119,8 +119,9 @@ namespace MonitoringServer
         /// <summary>Reads the seed: each element is an item of the model class of its name, its attributes and
         /// child elements are the item's members (a member holding an array lists its items as elements).
         /// A Track element holds a transport's log points, one a line: "HH:mm lat lon speed sensors", then any other
-        /// members of the point's Location as Name=value; each point is a Location record (the position) and, for a
-        /// transport device's track, also a Log record (the device's message, which the client's chart reads);
+        /// members of the point's Location as Name=value (other names: tags of the device's message); each point is a
+        /// Location record (the position) and, for a transport device's track, also a Log record (the device's message,
+        /// which the client's chart reads);
         /// a File element the text of the route import file of that id.</summary>
         public void Load(string path)
         {
@@ -166,8 +167,10 @@ namespace MonitoringServer
                 foreach (var (name, value) in new (string, object)[] { ("ActionDate", date), ("GpsDate", date), ("CreatedDate", date),
                     ("Y", f[1]), ("X", f[2]), ("Speed", f[3]), ("MaxSpeed", f[3]), ("Sensors", f.Length > 4 ? f[4] : "0"), ("Valid", true) })
                     Set(location, name, value);
-                foreach (var member in f.Skip(5).Select(x => x.Split('=')))
+                foreach (var member in f.Skip(5).Select(x => x.Split('=')).Where(m => Prop(locationType, m[0]) != null))
                     Set(location, member[0], member[1]);
+                // Other names are the tags of the device's message (such as a 1-Wire sensor's W + 14 hex digits).
+                var tags = f.Skip(5).Select(x => x.Split('=')).Where(m => Prop(locationType, m[0]) == null).Select(m => new XElement(m[0], m[1])).ToList();
                 foreach (var type in e.Attribute("TransportDeviceId") != null ? new[] { "Location", "Log" } : new[] { "Location" })
                 {
                     var log = Activator.CreateInstance(logType);
@@ -175,6 +178,7 @@ namespace MonitoringServer
                     foreach (var (name, value) in new (string, object)[] { ("Id", Guid.NewGuid()), ("LongId", ++LastLogId), ("Type", type),
                         ("ActionDate", date), ("CreatedDate", date), ("Location", location) })
                         Set(log, name, value);
+                    if (type == "Log" && tags.Count > 0) Set(log, "Info", new XElement("Data", tags).ToString(SaveOptions.DisableFormatting));
                     Of(logType.Name).Add(log);
                 }
             }

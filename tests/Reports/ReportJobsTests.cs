@@ -239,6 +239,17 @@ namespace Monitoring.Tests.Reports
         }
 
         [Fact]
+        public void ExternalSensors_EachOneWireSensorsReadingsOfThePeriod()
+        {
+            var wizard = Wizard(ReportType.ExternalSensors, "А123ВС77", "В456ОР77");
+            Assert.True(Finish(wizard, From, To));
+
+            var part = Assert.Single((PlainReport)Control().BuildReport(ReportType.ExternalSensors, wizard));
+            Assert.Equal("А123ВС77 W28FF4A3B1C0401", part.Key);
+            Assert.Equal(new[] { 4.5, 5, 6.5, 3.5 }, part.Value.Cast<ReportControl.SensorValue>().Select(v => v.Value));
+        }
+
+        [Fact]
         public void SensorPrints_GpsLossSwitchOffAndSensorChangesOfTheTracks()
         {
             foreach (var (type, count) in new[] { (ReportType.Pgps, 1), (ReportType.Boff, 3), (ReportType.Sost, 6) })

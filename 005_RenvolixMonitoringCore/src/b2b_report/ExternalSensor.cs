@@ -9,5 +9,17 @@ namespace Renvolix.Monitoring.Core.b2b_report {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://it.example/monitoring")]
     public partial class ExternalSensor {
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
     }
 }

@@ -9,5 +9,29 @@ namespace Renvolix.Monitoring.Core.b2b_report {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://it.example/monitoring")]
     public partial class ExternalSensorValues {
+        
+        private string nameField;
+        
+        private KeyValue[] valuesField;
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public KeyValue[] Values {
+            get {
+                return this.valuesField;
+            }
+            set {
+                this.valuesField = value;
+            }
+        }
     }
 }
