@@ -110,7 +110,8 @@ namespace MonitoringServer
                 Category = All<Category>().FirstOrDefault(x => x.Id == r.CategoryId)?.Name,
                 Group = All<Group>().FirstOrDefault(g => g.Id == r.GroupId)?.Name,
                 ParentRoute = All<Route>().FirstOrDefault(x => x.Id == r.ParentRouteId)?.Code,
-                Workstation = All<Workstation>().FirstOrDefault(w => w.Id == r.WorkstationId)?.Name
+                Workstation = All<Workstation>().FirstOrDefault(w => w.Id == r.WorkstationId)?.Name,
+                Points = r.Points
             }).Concat(All<RouteFinished>()).ToArray();
 
         public void FinishRoute(Guid routeId)
@@ -144,10 +145,12 @@ namespace MonitoringServer
 
         public byte[] DownloadRI_FileContent(int fileId) => store.Files.TryGetValue(fileId, out byte[] content) ? content : null;
 
-        public Trash[] GetDeleted() => store.Bin.Select(b => new Trash
+        /// <summary>The bin of the current company: each item's section by its class, its name by the first naming member it has.</summary>
+        public Trash[] GetDeleted() => store.Bin.Where(b => Own(b.Item)).Select(b => new Trash
         {
-            Id = (Guid)Store.Get(b.Item, "Id"), Name = (Store.Get(b.Item, "Name") ?? Store.Get(b.Item, "Number") ?? Store.Get(b.Item, "Code"))?.ToString(),
-            EntityType = (b.Item as BLEntity)?.EntityType ?? EntityType.None, ModifiedDate = b.Date, ModifiedUser = b.User,
+            Id = (Guid)Store.Get(b.Item, "Id"),
+            Name = new[] { "Name", "Number", "Code", "Identity", "Login" }.Select(n => Store.Get(b.Item, n)?.ToString()).FirstOrDefault(n => !string.IsNullOrEmpty(n)),
+            EntityType = Kind(b.Item), ModifiedDate = b.Date, ModifiedUser = b.User,
             CreatedDate = (b.Item as BLEntity)?.CreatedDate ?? b.Date, CreatedUser = (b.Item as BLEntity)?.CreatedUser
         }).ToArray();
 
@@ -192,6 +195,20 @@ namespace MonitoringServer
         IEnumerable<Log> Logs => All<Log>();
 
         public long GetLastLogId() => store.LastLogId;
+
+        /// <summary>The journal of a transport, or of a GPS label (its points are logs of its ObjectId), in the period.</summary>
+        public Log[] GetLogsByTransport(Guid transportId, DateTime from, DateTime to) => Logs.Where(l => (l.TransportId == transportId || l.ObjectId == transportId)
+            && l.ActionDate >= from.ToUniversalTime() && l.ActionDate <= to.ToUniversalTime()).ToArray();
+
+        /// <summary>The GPS labels with their latest point, as its location and as the label's message (Info).</summary>
+        public GpsLabel[] GetGpsLabels() => All<GpsLabel>().Select(g =>
+        {
+            g.CurrentLocation = Logs.Where(l => l.ObjectId == g.Id && l.Location != null).OrderBy(l => l.ActionDate).LastOrDefault()?.Location;
+            var p = g.CurrentLocation;
+            g.Info = p == null ? new SMSInfo() : new SMSInfo { LAT = p.Y, LON = p.X, Speed = p.Speed, Valid = p.Valid, GPS = p.Valid, MOV = p.Speed > 0 };
+            if (p != null) g.LastValidActionDate = p.ActionDate;
+            return g;
+        }).ToArray();
 
         public Log[] GetLogsByLastId(long lastId) => Logs.Where(l => l.LongId > lastId).ToArray();
 
@@ -274,7 +291,8 @@ namespace MonitoringServer
 
         public DateTime[] GetCamerasDates(Guid transportId) => Frames(transportId).Select(d => d.ToLocalTime().Date).Distinct().ToArray();
 
-        public TransportVideo[] GetCamerasInfo(Guid transportId, DateTime[] dates) => Frames(transportId).Where(d => dates.Contains(d.ToLocalTime().Date))
+        /// <summary>The frames of the given days; no days: all frames.</summary>
+        public TransportVideo[] GetCamerasInfo(Guid transportId, DateTime[] dates) => Frames(transportId).Where(d => dates == null || dates.Contains(d.ToLocalTime().Date))
             .Select(d => new TransportVideo { ActionDate = d, FileName0 = d.Ticks + ".jpg", FileSize0 = 1 }).ToArray();
 
         public byte[] GetImage(string cameraIP, string fileName)

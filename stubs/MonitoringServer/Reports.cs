@@ -111,7 +111,8 @@ namespace MonitoringServer
             }).ToArray();
         }
 
-        /// <summary>The trips between the stops longer than the parking time (minutes).</summary>
+        /// <summary>The trips between the stops longer than the parking time (minutes); a trip after a stop starts at the stop's
+        /// last point at rest, so the trips hold every leg that moves.</summary>
         public object[] GetDrivingReport(Guid id, DateTime from, DateTime to, int minimumParking, bool hasmap)
         {
             var t = TrackOf(id, from, to);
@@ -120,7 +121,7 @@ namespace MonitoringServer
             var trips = new List<object>();
             for (int k = 0; k + 1 < bounds.Count && t.Count > 1; k += 2)
             {
-                int a = bounds[k], b = bounds[k + 1];
+                int a = k == 0 ? 0 : bounds[k] - 1, b = bounds[k + 1];
                 if (b <= a || t.Skip(a).Take(b - a + 1).All(l => l.Location.Speed == 0)) continue;
                 var part = t.GetRange(a, b - a + 1);
                 trips.Add(new
@@ -224,7 +225,7 @@ namespace MonitoringServer
             })).ToArray();
         }
 
-        /// <summary>Distance, driving time and speeds of the period; the fuel levels the points carry: fills (a rise of minIn % of
+        /// <summary>Distance, driving time (the legs that move) and speeds of the period; the fuel levels the points carry: fills (a rise of minIn % of
         /// the tank or more), drains (a fall of minOut % within 3 minutes) and the fuel used, start less end plus both; with minPVolt,
         /// only the levels read while the supply voltage was at least that.</summary>
         public object[] GetFuelsForReports(Guid id, DateTime from, DateTime to, int minIn, int minOut, float? minPVolt)
@@ -241,8 +242,8 @@ namespace MonitoringServer
                 EndDate = fuel[i].ActionDate, EndValue = (double)fuel[i].Location.Fuel, Capacity = Math.Abs(change(i)) }).ToArray();
             double start = fuel.Count > 0 ? fuel[0].Location.Fuel.Value : 0, end = fuel.Count > 0 ? fuel[fuel.Count - 1].Location.Fuel.Value : 0;
             double filled = fills.Sum(change), drained = -drains.Sum(change);
-            long parking = Reports.Stops(t, TimeSpan.Zero).Sum(s => (t[s.End].ActionDate - t[s.Start].ActionDate).Ticks);
-            long driving = (t[t.Count - 1].ActionDate - t[0].ActionDate).Ticks - parking;
+            long driving = Enumerable.Range(1, t.Count - 1).Where(i => t[i - 1].Location.Speed > 0 || t[i].Location.Speed > 0)
+                .Sum(i => (t[i].ActionDate - t[i - 1].ActionDate).Ticks);
             double km = Reports.Distance(t) / 1000;
             return new object[] { new
             {

@@ -20,8 +20,11 @@ namespace MonitoringServer
 
         public Service(Store store) { this.store = store; }
 
-        IEnumerable<T> All<T>() => store.Of(typeof(T).Name).Cast<T>();
-        Account Company => All<Account>().FirstOrDefault();
+        /// <summary>The stored items of a class that belong to the session user's current company (AccountId);
+        /// companies themselves, and items of no company, belong to every one.</summary>
+        IEnumerable<T> All<T>() => store.Of(typeof(T).Name).Where(Own).Cast<T>();
+        bool Own(object item) => !(item is BLEntity e) || e is Account || e.AccountId == null || user?.AccountId == null || e.AccountId == user.AccountId;
+        Account Company => All<Account>().FirstOrDefault(a => a.Id == user?.AccountId) ?? All<Account>().FirstOrDefault();
         string UserName => user?.Login ?? "";
 
         static SoapFault NotServed(Call c) => new SoapFault($"Операция «{c.Op.Name}» не поддерживается сервером.");
@@ -61,7 +64,7 @@ namespace MonitoringServer
 
         /// <summary>The enabled user with that login and password; the store keeps passwords as the client's
         /// UserEdit sends them: "!" and the hash of the lower-cased login followed by the password.</summary>
-        User FindUser(string login, string password) => All<User>().FirstOrDefault(u =>
+        User FindUser(string login, string password) => store.Of(nameof(User)).Cast<User>().FirstOrDefault(u =>
             string.Equals(u.Login, login, StringComparison.OrdinalIgnoreCase) && u.Status == EntityStatus.ENABLED
             && u.Password == "!" + Crypt.HashString((login ?? "").ToLower() + password));
 
@@ -75,7 +78,7 @@ namespace MonitoringServer
         {
             Type returns = c.Op.Method.ReturnType, type = ElementType(returns);
             if (store.ModelType(type.Name) == null) throw NotServed(c);
-            var items = Filter(store.Of(type.Name), c);
+            var items = Filter(store.Of(type.Name).Where(Own), c);
             return returns.IsArray ? items.ToArray() : items.FirstOrDefault();
         }
 
@@ -131,7 +134,7 @@ namespace MonitoringServer
                 e.ModifiedDate = DateTime.UtcNow;
                 e.ModifiedUser = UserName;
                 if (e.AccountId == null && !(e is Account)) e.AccountId = Company?.Id;
-                if (before == null && e.Status == EntityStatus.NotSet) e.Status = EntityStatus.ENABLED;
+                if (before == null && e.Status == EntityStatus.NotSet) e.Status = e is User || e is Account ? EntityStatus.ENABLED : EntityStatus.Approved;
             }
             if (item is User u)
             {
@@ -140,15 +143,36 @@ namespace MonitoringServer
                     u.Password = "!" + Crypt.HashString(u.Login.ToLower() + u.Password);
             }
             store.Put(item);
-            if (id is Guid entityId) Remember(item, entityId, old == null ? ActionType.Create : ActionType.Edit);
+            if (id is Guid entityId) Remember(item, entityId, old == null ? ActionType.Create : ActionType.Edit, old);
             return id;
         }
 
-        void Remember(object item, Guid id, ActionType action) => store.Of(nameof(History)).Add(new History
+        /// <summary>A history entry of the item: for an edit, each changed plain member (text, number, date, flag, id)
+        /// with its old and new value; the workstation the caller logged in from.</summary>
+        void Remember(object item, Guid id, ActionType action, object old = null)
         {
-            Id = Guid.NewGuid(), EntityId = id, Action = action, CreatedDate = DateTime.UtcNow, User = UserName,
-            EntityType = (item as BLEntity)?.EntityType ?? EntityType.None
-        });
+            var history = new History
+            {
+                Id = Guid.NewGuid(), EntityId = id, Action = action, CreatedDate = DateTime.UtcNow, User = UserName, EntityType = Kind(item),
+                Workstation = store.Of(nameof(UserLogin)).Cast<UserLogin>().LastOrDefault(l => l.UserId == user?.Id)?.Workstation
+            };
+            if (old != null)
+                history.Items = item.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && !p.Name.StartsWith("Modified") && !p.Name.StartsWith("Created")
+                        && (p.PropertyType.IsValueType || p.PropertyType == typeof(string)))
+                    .Select(p => (p.Name, Old: Text(p.GetValue(old)), New: Text(p.GetValue(item)))).Where(x => x.Old != x.New)
+                    .Select(x => new HistoryItem { Id = Guid.NewGuid(), HistoryId = history.Id, PropertyName = x.Name, OldValue = x.Old, Value = x.New }).ToArray();
+            store.Of(nameof(History)).Add(history);
+        }
+
+        /// <summary>The section of a stored item, by its class (the program leaves EntityType unset on the items it saves).</summary>
+        static EntityType Kind(object item)
+        {
+            string name = item is Category c ? (c.Type == CategoryType.Object ? "ObjectCategory" : "TransportCategory")
+                : item is Route r && r.Type == RouteType.Base ? "RouteBase" : item.GetType().Name;
+            return Enum.IsDefined(typeof(EntityType), name) ? (EntityType)Enum.Parse(typeof(EntityType), name) : (item as BLEntity)?.EntityType ?? EntityType.None;
+        }
+
+        static string Text(object value) => value is DateTime d ? d.ToString("dd.MM.yyyy HH:mm") : value?.ToString() ?? "";
 
         /// <summary>Delete*: moves the item with the given id to the bin.</summary>
         object Delete(Call c)

@@ -203,7 +203,7 @@ namespace MonitoringServer
             return buffer.ToArray();
         }
 
-        static void Write(HttpListenerResponse response, int status, string contentType, byte[] body)
+        public static void Write(HttpListenerResponse response, int status, string contentType, byte[] body)
         {
             response.StatusCode = status;
             response.ContentType = contentType;

@@ -23,6 +23,8 @@ namespace MonitoringServer
         public readonly Dictionary<int, byte[]> Files = new Dictionary<int, byte[]>();
         readonly Assembly model;
         public long LastLogId;
+        /// <summary>The seed's ApplicationUpdate element: the version and download link of the program's update manifest.</summary>
+        public XElement ApplicationUpdate;
 
         public Store(Assembly model) { this.model = model; }
 
@@ -122,12 +124,13 @@ namespace MonitoringServer
         /// members of the point's Location as Name=value (other names: tags of the device's message); each point is a
         /// Location record (the position) and, for a transport device's track, also a Log record (the device's message,
         /// which the client's chart reads);
-        /// a File element the text of the route import file of that id.</summary>
+        /// a File element the text of the route import file of that id; an ApplicationUpdate element the update manifest's Version and Url.</summary>
         public void Load(string path)
         {
             foreach (var e in XDocument.Load(path).Root.Elements())
             {
                 if (e.Name.LocalName == "Track") { LoadTrack(e); continue; }
+                if (e.Name.LocalName == "ApplicationUpdate") { ApplicationUpdate = e; continue; }
                 if (e.Name.LocalName == "File") { Files[(int)e.Attribute("Id")] = Encoding.UTF8.GetBytes(e.Value.Trim() + "\n"); continue; }
                 Put(Read(e, ModelType(e.Name.LocalName) ?? throw new Exception($"seed: no class {e.Name.LocalName}")));
             }
@@ -151,7 +154,9 @@ namespace MonitoringServer
             if (Prop(type, "Id")?.PropertyType == typeof(Guid) && (Guid)Get(item, "Id") == Guid.Empty) Set(item, "Id", Guid.NewGuid());
             if (Prop(type, "LongId") != null) Set(item, "LongId", ++LastLogId);
             if (Get(item, "EntityType") is Enum kind && System.Convert.ToInt32(kind) == 0 && Enum.IsDefined(kind.GetType(), type.Name)) Set(item, "EntityType", type.Name);
-            if (Get(item, "Status") is Enum status && System.Convert.ToInt32(status) == 0 && Enum.IsDefined(status.GetType(), "ENABLED")) Set(item, "Status", "ENABLED");
+            // Users and companies log in only ENABLED; other items are Approved, the "Активный" of the program's status lists.
+            if (Get(item, "Status") is Enum status && System.Convert.ToInt32(status) == 0 && Enum.IsDefined(status.GetType(), "Approved"))
+                Set(item, "Status", type.Name == "User" || type.Name == "Account" ? "ENABLED" : "Approved");
             return item;
         }
 

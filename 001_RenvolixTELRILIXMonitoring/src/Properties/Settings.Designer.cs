@@ -25,7 +25,7 @@ namespace Renvolix.TELRILIX.Monitoring.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/service/api.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/telrilix.b2b/api.asmx")]
         public string UrlService1 {
             get { return ((string)(this["UrlService1"])); }
             set { this["UrlService1"] = value; }
@@ -33,7 +33,7 @@ namespace Renvolix.TELRILIX.Monitoring.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/service/api.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/telrilix.b2b/api.asmx")]
         public string UrlService2 {
             get { return ((string)(this["UrlService2"])); }
             set { this["UrlService2"] = value; }
@@ -41,7 +41,7 @@ namespace Renvolix.TELRILIX.Monitoring.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/service/search.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/telrilix.b2b/search.asmx")]
         public string MapService {
             get { return ((string)(this["MapService"])); }
             set { this["MapService"] = value; }
