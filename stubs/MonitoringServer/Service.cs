@@ -21,9 +21,10 @@ namespace MonitoringServer
         public Service(Store store) { this.store = store; }
 
         /// <summary>The stored items of a class that belong to the session user's current company (AccountId);
-        /// companies themselves, and items of no company, belong to every one.</summary>
+        /// companies themselves, and items of no company, belong to every one; a log entry is its transport's, label's or route's.</summary>
         IEnumerable<T> All<T>() => store.Of(typeof(T).Name).Where(Own).Cast<T>();
-        bool Own(object item) => !(item is BLEntity e) || e is Account || e.AccountId == null || user?.AccountId == null || e.AccountId == user.AccountId;
+        bool Own(object item) => item is Log l ? Own(store.Find(l.TransportId ?? l.ObjectId ?? l.RouteId ?? Guid.Empty))
+            : !(item is BLEntity e) || e is Account || e.AccountId == null || user?.AccountId == null || e.AccountId == user.AccountId;
         Account Company => All<Account>().FirstOrDefault(a => a.Id == user?.AccountId) ?? All<Account>().FirstOrDefault();
         string UserName => user?.Login ?? "";
 

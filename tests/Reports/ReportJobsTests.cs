@@ -142,10 +142,10 @@ namespace Monitoring.Tests.Reports
             var trips = plain["А123ВС77"].Cast<Renvolix.Monitoring.Core.b2b_report.DrivingReport>().ToList();
             Assert.Equal(2, trips.Count);
             Assert.InRange(trips[0].Distance1, 9.8, 10.2);
-            Assert.All(trips, t => Assert.Equal(33, t.MaxSpeed));
-            // The second trip starts where the stop ends, at the first point that moves (09:18, 1.1 km out).
-            Assert.Equal(Yesterday.AddHours(9).AddMinutes(18), trips[1].StartDate.ToUniversalTime());
-            Assert.InRange(trips[1].Distance1, 8.7, 9.1);
+            Assert.All(trips, t => Assert.Equal(34, t.MaxSpeed));
+            // The second trip starts at the stop's last point at rest (09:16), so the trips add up to the day's 20.04 km.
+            Assert.Equal(Yesterday.AddHours(9).AddMinutes(16), trips[1].StartDate.ToUniversalTime());
+            Assert.InRange(trips.Sum(t => t.Distance1), 20.03, 20.045);
             // В456ОР77 stands 50 minutes between its two trips.
             Assert.Equal(2, plain["В456ОР77"].Count);
         }
@@ -303,6 +303,9 @@ namespace Monitoring.Tests.Reports
             // Filled 57.6 to 80 at 15:00 (10 % of the 100 l tank or more); used: 20 km at 12 l/100 km.
             Assert.Equal(22.4, Assert.Single(fuel.FuelIns).Capacity, 3);
             Assert.Equal(2.4, fuel.SummaryOut, 3);
+            // Driving time: the legs that move, 2 × 18 minutes; so the average speed stays under the maximum.
+            Assert.Equal(TimeSpan.FromMinutes(36).Ticks, fuel.DrivingTime);
+            Assert.InRange(fuel.AvgSpeed, 33, fuel.MaxSpeed);
         }
 
         [Fact]

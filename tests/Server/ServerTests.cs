@@ -27,7 +27,7 @@ namespace Monitoring.Tests.Server
 
             Assert.Equal("demo01", user.Login);
             Assert.Equal(EntityStatus.ENABLED, user.Status);
-            Assert.Equal(user.AccountId, Api().GetAccounts().Single().Id);
+            Assert.Equal("ООО «Транс-Сервис»", Api().GetAccounts().Single(a => a.Id == user.AccountId).Name);
         }
 
         [Fact]
@@ -60,11 +60,44 @@ namespace Monitoring.Tests.Server
 
             Api("admin1", "admin123").DeleteObject(id);
             Assert.DoesNotContain(Api().GetObjects(), o => o.Id == id);
-            Assert.Equal("Новая точка", Api().GetDeleted().Single(t => t.Id == id).Name);
+            Trash deleted = Api().GetDeleted().Single(t => t.Id == id);
+            Assert.Equal("Новая точка", deleted.Name);
+            Assert.Equal(EntityType.GeoObject, deleted.EntityType);
 
             Api("admin1", "admin123").CancelDelete(id);
             Assert.Contains(Api().GetObjects(), o => o.Id == id);
             Assert.DoesNotContain(Api().GetDeleted(), t => t.Id == id);
+        }
+
+        [Fact]
+        public void AnEditIsRememberedWithEachChangedMembersOldAndNewValue()
+        {
+            var admin = Api("admin1", "admin123");
+            GeoObject item = admin.GetObjects().Single(o => o.Code == "М-3");
+            item.Name = "Магазин «Северный-2»";
+            admin.SaveObject(item);
+
+            History edit = admin.GetHistory(item.Id).Single(h => h.Action == ActionType.Edit);
+            HistoryItem change = Assert.Single(edit.Items);
+            Assert.Equal(("Name", "Магазин «Северный»", "Магазин «Северный-2»"), (change.PropertyName, change.OldValue, change.Value));
+        }
+
+        [Fact]
+        public void AfterAChangeOfCompanyTheListsAndTheNewItemsAreThoseOfTheNewCompany()
+        {
+            var admin = Api("admin1", "admin123");
+            Account[] accounts = admin.GetAccounts();
+            Guid first = accounts.Single(a => a.Name == "ООО «Транс-Сервис»").Id, second = accounts.Single(a => a.Name == "ООО «Вектор»").Id;
+            admin.UserChangeAccount(second);
+            try
+            {
+                Assert.Equal(new[] { "Е789КХ50" }, admin.GetTransports(true).Select(t => t.Number));
+                Guid id = admin.SaveObject(new GeoObject { Name = "Склад «Вектора»", Address = "Химки, ул. Заводская, д. 5", X = 37.44, Y = 55.89 });
+                Assert.Equal(second, admin.GetObjects().Single(o => o.Id == id).AccountId);
+                Assert.DoesNotContain(Api().GetObjects(), o => o.Id == id);
+            }
+            finally { admin.UserChangeAccount(first); }
+            Assert.Contains(admin.GetTransports(true), t => t.Number == "А123ВС77");
         }
 
         [Fact]
