@@ -23,6 +23,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         public void LoadData()
         {
             DateTime t1 = DateTime.Now;
+            this.Markers.Clear();
             // Reads from the full object list when the view loads all items, otherwise from the
             // restricted list; the handler attached below must use the same list.
             foreach (GeoObject item in MapView.LoadAllItems ? Singleton<Cache>.Instance.GetAllObjects() : Singleton<Cache>.Instance.GetObjects())

@@ -11,9 +11,6 @@ namespace Renvolix.Monitoring.Core.b2b {
         NotSet,
         
         /// <remarks/>
-        Normal,
-        
-        /// <remarks/>
         New,
         
         /// <remarks/>
@@ -23,13 +20,16 @@ namespace Renvolix.Monitoring.Core.b2b {
         Active,
         
         /// <remarks/>
+        Normal=Active,
+        
+        /// <remarks/>
+        Approved=Active,
+        
+        /// <remarks/>
         ACTIVE=Active,
         
         /// <remarks/>
         Activity,
-        
-        /// <remarks/>
-        Approved,
         
         /// <remarks/>
         NeedApprove,

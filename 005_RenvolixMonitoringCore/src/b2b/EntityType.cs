@@ -80,13 +80,7 @@ namespace Renvolix.Monitoring.Core.b2b {
         GeoObjectKind,
         
         /// <remarks/>
-        GeoObjectType,
-        
-        /// <remarks/>
         Geozone,
-        
-        /// <remarks/>
-        GeozoneType,
         
         /// <remarks/>
         GpsLabelMonitoring,
@@ -117,6 +111,12 @@ namespace Renvolix.Monitoring.Core.b2b {
         
         /// <remarks/>
         Object,
+        
+        /// <remarks/>
+        GeoObjectType=Object,
+        
+        /// <remarks/>
+        GeozoneType=Object,
         
         /// <remarks/>
         ObjectCategory,
@@ -179,6 +179,9 @@ namespace Renvolix.Monitoring.Core.b2b {
         Transport,
         
         /// <remarks/>
+        Vehicle=Transport,
+        
+        /// <remarks/>
         TRANSPORT=Transport,
         
         /// <remarks/>
@@ -219,9 +222,6 @@ namespace Renvolix.Monitoring.Core.b2b {
         
         /// <remarks/>
         Users,
-        
-        /// <remarks/>
-        Vehicle,
         
         /// <remarks/>
         Workstation,

@@ -14,6 +14,9 @@ namespace Renvolix.Monitoring.Core.b2b {
         Location,
         
         /// <remarks/>
+        Ping=Location,
+        
+        /// <remarks/>
         Error,
         
         /// <remarks/>
@@ -54,9 +57,6 @@ namespace Renvolix.Monitoring.Core.b2b {
         
         /// <remarks/>
         Sensor,
-        
-        /// <remarks/>
-        Ping,
         
         /// <remarks/>
         PingLost,
@@ -416,7 +416,7 @@ namespace Renvolix.Monitoring.Core.b2b {
         SpeedExceed,
         
         /// <remarks/>
-        SpeedExcess,
+        SpeedExcess=SpeedExceed,
         
         /// <remarks/>
         StandbyEnergy,

@@ -11,19 +11,19 @@ namespace Renvolix.Monitoring.Core.b2b {
         Base,
         
         /// <remarks/>
+        Template=Base,
+        
+        /// <remarks/>
         Work,
+        
+        /// <remarks/>
+        Temporary=Work,
         
         /// <remarks/>
         Patrol,
         
         /// <remarks/>
         Active,
-        
-        /// <remarks/>
-        Template,
-        
-        /// <remarks/>
-        Temporary,
         
         /// <remarks/>
         Monitoring,

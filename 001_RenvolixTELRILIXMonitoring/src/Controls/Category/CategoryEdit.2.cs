@@ -227,7 +227,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Category
 				ValidateError(txtName, "Наименование категории - обязательное поле и не может быть пустым");
 				return false;
 			}
-			else if (string.IsNullOrWhiteSpace(txtEmail.Text) && (ctrlOpenDoorsAll.Value.SendToEmail || ctrlGsmOff.Value.SendToEmail || ctrlSpeedControl.Value.SendToEmail || ctrlStopOverTime.Value.SendToEmail || ctrlEnterExitObject.Value.SendToEmail))
+			else if (string.IsNullOrWhiteSpace(txtEmail.Text) && (ctrlOpenDoorsAll.Value?.SendToEmail == true || ctrlGsmOff.Value?.SendToEmail == true || ctrlSpeedControl.Value?.SendToEmail == true || ctrlStopOverTime.Value?.SendToEmail == true || ctrlEnterExitObject.Value?.SendToEmail == true))
 			{
 				ValidateError(txtEmail, "Вы не ввели email-адрес, но указали оповещать о событиях по email. Заполните поле Email или снимите уведомление по почте.");
 				return false;

@@ -343,35 +343,35 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Category
                                 case LogType.MyActions: continue;
                                 case LogType.Archive: continue;
                                 case LogType.InvalidState: continue;
-                                case LogType.CUStopOutZone: ctrlStopOutZone.Value = e; break;
-                                case LogType.CUStopInZone: ctrlStopInZone.Value = e; break;
-                                case LogType.CUOpenDoorOutZone: ctrlOpenDoorOutZone.Value = e; break;
-                                case LogType.CUOpenDoor: ctrlOpenDoorsAll.Value = e; break;
-                                case LogType.CUOpenDoorInZone: ctrlOpenDoorInZone.Value = e; break;
-                                case LogType.CUZoneLeave: ctrlZoneLeave.Value = e; break;
-                                case LogType.CUZoneEntrance: ctrlZoneEntrance.Value = e; break;
-                                case LogType.CUServiceInSchedule: ctrlServiceInSchedule.Value = e; break;
-                                case LogType.CUServiceOutSchedule: ctrlServiceOutSchedule.Value = e; break;
-                                case LogType.CUServiceLate: ctrlServiceLate.Value = e; break;
-                                case LogType.CUEntranceInSchedule: ctrlEntranceInSchedule.Value = e; break;
-                                case LogType.CUEntranceOutSchedule: ctrlEntranceOutSchedule.Value = e; break;
-                                case LogType.CUEntranceLate: ctrlEntranceLate.Value = e; break;
-                                case LogType.CUGsmOff: ctrlGsmOff.Value = e; break;
-                                case LogType.CUSpeedControl: ctrlSpeedControl.Value = e; break;
-                                case LogType.CUStopOverTime: ctrlStopOverTime.Value = e; break;
-                                case LogType.CUEnterExitObject: ctrlEnterExitObject.Value = e; break;
+                                case LogType.StopOutZone: ctrlStopOutZone.Value = e; break;
+                                case LogType.StopInZone: ctrlStopInZone.Value = e; break;
+                                case LogType.OpenDoorOutZone: ctrlOpenDoorOutZone.Value = e; break;
+                                case LogType.OpenDoorsAll: ctrlOpenDoorsAll.Value = e; break;
+                                case LogType.OpenDoorInZone: ctrlOpenDoorInZone.Value = e; break;
+                                case LogType.LeaveInZone: ctrlZoneLeave.Value = e; break;
+                                case LogType.EntranceInZone: ctrlZoneEntrance.Value = e; break;
+                                case LogType.ServiceInSchedule: ctrlServiceInSchedule.Value = e; break;
+                                case LogType.ServiceOutSchedule: ctrlServiceOutSchedule.Value = e; break;
+                                case LogType.ServiceLate: ctrlServiceLate.Value = e; break;
+                                case LogType.EntranceInSchedule: ctrlEntranceInSchedule.Value = e; break;
+                                case LogType.EntranceOutSchedule: ctrlEntranceOutSchedule.Value = e; break;
+                                case LogType.EntranceLate: ctrlEntranceLate.Value = e; break;
+                                case LogType.GsmOff: ctrlGsmOff.Value = e; break;
+                                case LogType.SpeedExceed: ctrlSpeedControl.Value = e; break;
+                                case LogType.StopOverTime: ctrlStopOverTime.Value = e; break;
+                                case LogType.ObjectZoneEvent: ctrlEnterExitObject.Value = e; break;
                                 // The battery threshold is stored scaled by 1000 and shown as a
                                 // double, so 11500 appears as 11.5. This writes into the event
                                 // object itself, so the category's event holds the converted value
                                 // after binding.
-                                case LogType.CUBatteryLow: e.CategoryEventParamDouble = e.CategoryEventParam / 1000.0; ctrlAKBLow.Value = e; break;
-                                case LogType.CUBalanceLow: ctrlBalanceLow.Value = e; break;
-                                case LogType.CUWakeUpInPeriod: ctrlWakeUpInPeriod.Value = e; break;
-                                case LogType.CUCountInvalidLocation: ctrlCountInvalidLocation.Value = e; break;
-                                case LogType.CUNeededTO: ctrlNeededTO.Value = e; break;
-                                case LogType.CUCameraOff: ctrlCameraOff.Value = e; break;
-                                case LogType.CUCameraDataNull: ctrlCameraDataNull.Value = e; break;
-                                case LogType.CUMotoHours: ctrlMotoHours.Value = e; break;
+                                case LogType.AKBLow: e.CategoryEventParamDouble = e.CategoryEventParam / 1000.0; ctrlAKBLow.Value = e; break;
+                                case LogType.BalanceLow: ctrlBalanceLow.Value = e; break;
+                                case LogType.WakeUpInPeriod: ctrlWakeUpInPeriod.Value = e; break;
+                                case LogType.CountInvalidLocation: ctrlCountInvalidLocation.Value = e; break;
+                                case LogType.NeededTO: ctrlNeededTO.Value = e; break;
+                                case LogType.CameraOff: ctrlCameraOff.Value = e; break;
+                                case LogType.CameraDataNull: ctrlCameraDataNull.Value = e; break;
+                                case LogType.MotoHours: ctrlMotoHours.Value = e; break;
                                 default: continue;
                             }
                         }

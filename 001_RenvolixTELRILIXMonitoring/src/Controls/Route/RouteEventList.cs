@@ -432,6 +432,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 
                     e.Graphics.DrawString(s1, font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, i));
                     e.Graphics.DrawString(state, e.Appearance.Font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y + i, e.Bounds.Width, 2 * i));
+                    e.Handled = true;
                 }
 
                 if (transport != null && e.Column == colTransport)
@@ -463,6 +464,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
                     e.Graphics.DrawString(s1, font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, i));
                     e.Graphics.DrawString(s2, e.Appearance.Font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y + i, e.Bounds.Width, 2 * i));
                     e.Graphics.DrawString(s3, e.Appearance.Font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y + 2 * i, e.Bounds.Width, 3 * i));
+                    e.Handled = true;
                 }
             }
         }
