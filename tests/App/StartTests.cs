@@ -104,6 +104,25 @@ namespace Monitoring.Tests.App
             }
         }
 
+        /// <summary>
+        /// A server address set in the login form's "Настройки" is read again at the next start, and a
+        /// setting never set keeps its default: the e-mail check still refuses "bad-email".
+        /// </summary>
+        [Fact]
+        public void ServerAddressSetInTheSettingsIsThereAtTheNextStart()
+        {
+            var settings = new SettingForm();
+            using (new Renvolix.TELRILIX.Monitoring.Controls.DialogForm(settings, new Renvolix.Monitoring.Core.b2b.Entity()))
+            {
+                Field<TextEdit>(settings, "txtUrl1").Text = "http://127.0.0.1:8799/service/api.asmx";
+                settings.SetCommand("Save");
+            }
+
+            var next = new Settings();
+            Assert.Equal("http://127.0.0.1:8799/service/api.asmx", next.UrlService1);
+            Assert.DoesNotMatch(next.RegexEmail, "bad-email");
+        }
+
         [Fact]
         public void UnreachableServerKeepsTheFormOpenAndSaysSo()
         {
