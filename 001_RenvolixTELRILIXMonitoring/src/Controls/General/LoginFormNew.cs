@@ -373,7 +373,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
             if (!Renvolix.TELRILIX.Monitoring.Properties.Settings.Default.UrlService1.Contains("tracking.example"))
                 dialog.Icon = Images.trackGPS;
 
-            if (dialog.ShowDialog(MainForm.SingleInstance) == DialogResult.OK)
+            if (dialog.ShowDialog(this) == DialogResult.OK)
             {
             }
         }
@@ -392,7 +392,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
 
         private void helpButton_Click(object sender, EventArgs e)
         {
-            new RecoveryPassword().ShowDialog(MainForm.SingleInstance);
+            new RecoveryPassword().ShowDialog(this);
         }
 
         private void LoginFormNew_LocationChanged(object sender, EventArgs e)

@@ -13,7 +13,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Request
 
     /// <summary>
     /// The reminder of requests whose notify time has come (Cache.GetNotifyRequests). One window for the
-    /// session: Show() brings it up again; a double click opens the request.
+    /// main window: Show() brings it up again; a double click opens the request.
     /// </summary>
     public class NotificationForm : XtraForm
     {
@@ -50,11 +50,15 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Request
             TopMost = true;
         }
 
-        /// <summary>Shows the reminder, made once, in front of the other windows.</summary>
+        /// <summary>Shows the reminder, made once for the main window, in front of the other windows.</summary>
         public static new void Show()
         {
-            if (instance == null || instance.IsDisposed)
+            if (instance == null || instance.IsDisposed || instance.Owner != Cache.AppInstance)
+            {
+                // The main window it belonged to has closed (logout, company change): a new session gets its own.
+                instance?.Dispose();
                 instance = new NotificationForm();
+            }
             if (!instance.Visible)
                 ((Form)instance).Show(Cache.AppInstance);
             instance.Activate();
