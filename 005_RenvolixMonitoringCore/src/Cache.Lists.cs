@@ -56,7 +56,8 @@ namespace Renvolix.Monitoring.Core
         {
             return GetFiltered(() => GetTransportDevices().Where(x => x.TransportId == transportId).ToArray(),
                 (x, p) => x.TransportId == (Guid)p.Params[1],
-                l => Merge(l, GetTransportDevices().Where(x => l.FilterComparer(x, l.FilterParams)).ToArray()),
+                // A free kit added on the transport editor's tab stays listed there until the transport is saved.
+                l => Merge(l, GetTransportDevices().Where(x => l.FilterComparer(x, l.FilterParams) || x.TransportId == null && l.GetByKey(x.Id) != null).ToArray()),
                 "transport", transportId);
         }
 
@@ -131,6 +132,8 @@ namespace Renvolix.Monitoring.Core
 
         public Guid SaveObject(GeoObject item)
         {
+            // An object's points are saved in their routes: the object goes without them and reads them anew when opened.
+            item.Points = null;
             return Saved("Objects", item, api.SaveObject(item));
         }
 

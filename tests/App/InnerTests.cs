@@ -246,6 +246,64 @@ namespace Monitoring.Tests.App
         }
 
         [Fact]
+        public void KitAddedOnTheTransportsKitTabOutlastsARefreshAndIsSavedAsTheTransports()
+        {
+            Guid kit = cache.SaveTransportDevice(new TransportDevice { Identity = "356938035640001", DeviceId = cache.GetDevices()[0].Id, Status = EntityStatus.ACTIVE });
+            Transport transport = cache.GetTransports(true).First(t => t.Number == "В456ОР77");
+            // The program has started the cache by the time an editor opens.
+            cache.Start();
+            var edit = new Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportEdit();
+            using (new MainForm())
+            using (var form = new DialogForm(edit, transport, true))
+            {
+                form.Show();
+                Application.DoEvents();
+                var kits = Editors<Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportDeviceList>(edit).Single();
+                Answer(() => Click(kits, "Добавить"), dialog =>
+                {
+                    All(dialog).OfType<BaseEdit>().Single(c => c.Name == "gridLookUpEdit1").EditValue = kit;
+                    dialog.control.SetCommand("Save");
+                });
+                // The cache's periodic refresh comes before the user saves (Start wakes it at once).
+                cache.Start();
+                for (int i = 0; i < 60; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Contains((IEnumerable<TransportDevice>)(object)kits.DataSource, d => d.Id == kit);
+                Answer(() => edit.SetCommand("Save"));
+            }
+
+            Assert.Equal(transport.Id, Other().GetTransportDevices().Single(d => d.Id == kit).TransportId);
+            Assert.Contains(cache.GetTransportDevices(transport.Id), d => d.Id == kit);
+        }
+
+        [Fact]
+        public void RoutePointAddedOnTheObjectIsListedWhenTheObjectIsOpenedAgain()
+        {
+            // A base route of its own, so the seeded route keeps its points for the other tests.
+            Guid routeId = cache.SaveRoute(new Route { Code = "М-009", Type = Renvolix.Monitoring.Core.b2b.RouteType.Base, Status = EntityStatus.Enabled,
+                StartDate = new DateTime(1900, 1, 1, 8, 0, 0), FinishDate = new DateTime(1900, 1, 1, 18, 0, 0), Points = new RoutePoint[0] });
+            using (new MainForm())
+            {
+                Form form;
+                ObjectEdit edit = OpenObject("М-3", out form);
+                var points = Editors<ObjectRoutePointList>(edit).Single();
+                Answer(() => Click(points, "Добавить"), dialog =>
+                {
+                    Editors<LookUpEdit>(dialog)[0].EditValue = routeId;
+                    var times = Editors<TimeEdit>(dialog);
+                    times[0].EditValue = DateTime.Today.AddHours(12);
+                    times[1].EditValue = DateTime.Today.AddHours(13);
+                    dialog.control.SetCommand("Save");
+                });
+                Answer(() => edit.SetCommand("Save"));
+                form.Dispose();
+
+                ObjectEdit again = OpenObject("М-3", out form);
+                Assert.Contains(Editors<ObjectRoutePointList>(again).Single().Points, p => p.RouteId == routeId);
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void RoutePointAddedToABaseRouteAndMovedUpIsSavedInItsPlace()
         {
             Route route = cache.GetRoutesBase().First(r => r.Code == "М-001");
