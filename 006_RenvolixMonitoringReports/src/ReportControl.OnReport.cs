@@ -142,8 +142,9 @@ namespace Renvolix.Monitoring.Reports
                 case Route.RouteWizard w:
                     return Plain(w.SelectedRoutes.Select(r => new KeyValuePair<string, IList>(r.Name, r.Points)));
                 case Route.RouteFinishedWizard w:
-                    return Plain(w.SelectedRoutes.SelectMany(r => new[] { new KeyValuePair<string, IList>(r.Name, r.Points),
-                        new KeyValuePair<string, IList>(r.Name + ": нарушения", GetViolations(r.Id, w.Violation)) }));
+                    // The routes with their totals first, then each route's points and violations.
+                    return Plain(new[] { new KeyValuePair<string, IList>("Маршруты", w.SelectedRoutes) }.Concat(w.SelectedRoutes.SelectMany(r => new[] { new KeyValuePair<string, IList>(r.Name, r.Points),
+                        new KeyValuePair<string, IList>(r.Name + ": нарушения", GetViolations(r.Id, w.Violation)) })));
                 case Request.RequestWizard w:
                     // The groups are the drivers', partners' or vehicles' names that the finished requests carry.
                     var names = new HashSet<string>(w.SelectedTransports.Select(t => t.Name));
@@ -268,7 +269,8 @@ namespace Renvolix.Monitoring.Reports
             { "EndSpeed", "Конечная скорость" }, { "Fuel", "Расход топлива, л" }, { "StartFuel", "Топливо в начале, л" },
             { "EndFuel", "Топливо в конце, л" }, { "Value", "Значение" }, { "SummaryOut", "Израсходовано, л" }, { "SummaryOutin100", "Расход, л/100 км" },
             { "SummaryInFuel", "Заправлено, л" }, { "SummaryOutFuel", "Слито, л" }, { "FuelAvg", "Норма, л/100 км" }, { "FuelAmount", "Стоимость топлива" },
-            { "AccelMax", "Ускорение, м/с²" }
+            { "AccelMax", "Ускорение, м/с²" }, { "RealStartDate", "Фактическое начало" }, { "RealFinishDate", "Фактическое окончание" },
+            { "PointAll", "Точек" }, { "PointComplited", "Обслужено" }, { "PointError", "Не обслужено" }
         };
 
         /// <summary>

@@ -151,7 +151,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Workstation
 
         public override void Delete()
         {
-            if (DeleteQuestion(Texts.DeleteQuestionCategory, txtName.Text))
+            if (DeleteQuestion(Texts.DeleteQuestionWorkstation, txtName.Text))
             {
                 Singleton<Cache>.Instance.DeleteWorkstation(CurrentItem.Id);
             }
