@@ -10,7 +10,7 @@ fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 mkdir -p test-results && rm -f test-results/results.xml
 # The program's user settings that earlier test runs saved (the login form saves them) are not this run's.
-rm -rf "$HOME/.local/share/.NET Foundation"/xunit.console.exe_*
+rm -rf "$HOME/.local/share/.NET Foundation"/xunit.console.exe_* "$HOME/.local/share/xunit.console.exe"
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Monitoring.Tests.dll \
   -noappdomain -parallel none -xml test-results/results.xml
 rc=$?
