@@ -330,5 +330,37 @@ namespace Monitoring.Tests.App
                 Assert.Equal(moments.Last(), line.Date);
             }
         }
+
+        [Fact]
+        public void SensorsDeletedFromAKitLastRowFirstLeaveItsListEmpty()
+        {
+            TransportDevice kit = cache.GetTransportDevices().First(d => d.Identity == "356938035643810");
+            Sensor fuel = cache.GetSensors().First(s => s.Name == "Топливо");
+            var sensors = new List<SensorMap>(kit.Sensors) { new SensorMap { TransportDeviceId = kit.Id, SensorId = fuel.Id, Number = 1 } };
+            var list = new TransportDeviceSensorList();
+            using (Form form = Host(list))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                list.DataSource = sensors;
+                list.EditMode = true;
+                // The delete question is answered Yes.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToArray())
+                        box.DialogResult = DialogResult.Yes;
+                };
+                timer.Start();
+                var view = All(list).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView as DevExpress.XtraGrid.Views.Grid.GridView;
+                view.FocusedRowHandle = 1;
+
+                Click(list, "Удалить");
+                Application.DoEvents();
+                Assert.Equal(new[] { kit.Sensors[0].SensorId }, sensors.Select(m => m.SensorId));
+                Click(list, "Удалить");
+                Application.DoEvents();
+                Assert.Empty(sensors);
+                Assert.Equal(0, view.RowCount);
+            }
+        }
     }
 }

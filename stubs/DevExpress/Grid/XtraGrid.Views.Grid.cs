@@ -658,7 +658,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             RebuildVisible();
         }
 
-        public override void RefreshData() { dirty = true; SyncGrid(); }
+        /// <summary>Re-reads the list (a plain list changed behind the grid: its currency manager first), then the rows.</summary>
+        public override void RefreshData()
+        {
+            syncingPosition = true;
+            try { currencyManager?.Refresh(); }
+            finally { syncingPosition = false; }
+            dirty = true;
+            SyncGrid();
+        }
         public override void LayoutChanged() { columnsDirty = true; SyncGrid(); }
         public void RefreshRow(int rowHandle) { int i = VisibleIndexOf(rowHandle); if (host != null && i >= 0 && i < host.RowCount) host.InvalidateRow(i); UpdateFooter(); }
         public void RefreshRowCell(int rowHandle, GridColumn column)
