@@ -614,7 +614,7 @@ namespace DevExpress.XtraBars
             {
                 if (Equals(editValue, value)) return;
                 editValue = value;
-                foreach (var l in Links) (l.StripItem as EditHost)?.Show(value);
+                foreach (var l in Links) if (l.StripItem != typing) (l.StripItem as EditHost)?.Show(value);
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -642,7 +642,14 @@ namespace DevExpress.XtraBars
             host.Layout();
         }
 
-        internal void FromEditor(object value) => EditValue = value;
+        EditHost typing;
+        /// <summary>A value typed or picked in a link's editor: that editor keeps its text as typed.</summary>
+        internal void FromEditor(EditHost host, object value)
+        {
+            typing = host;
+            try { EditValue = value; }
+            finally { typing = null; }
+        }
 
         /// <summary>Caption label plus the editor that the RepositoryItem creates.</summary>
         internal class EditHost : ToolStripControlHost
@@ -669,7 +676,10 @@ namespace DevExpress.XtraBars
                 {
                     var e = editor = settings.CreateEditor();
                     e.Width = width;
-                    e.EditValueChanged += (s, a) => { if (!showing) item.FromEditor(e.EditValue); };
+                    e.EditValueChanged += (s, a) => { if (!showing) item.FromEditor(this, e.EditValue); };
+                    // A bar's editor is no control of the form in the suite: a walk over the form's controls
+                    // that switches editors to read-only ("all" marks the editors it leaves) does not reach it.
+                    e.Tag = "all";
                     Control.Controls.Add(e);
                 }
                 Layout();
@@ -684,6 +694,9 @@ namespace DevExpress.XtraBars
                 Control.Size = new Size(cw + (editor?.Width ?? 0), Math.Max(22, editor?.Height ?? 0));
                 Size = Control.Size;
             }
+
+            // The finalizer path does nothing: it would dispose the hosted editor on the finalizer thread.
+            protected override void Dispose(bool disposing) { if (disposing) base.Dispose(disposing); }
 
             internal void Show(object value)
             {
