@@ -204,11 +204,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.Scroll += (s, e) => RepositionBars();
             host.SizeChanged += (s, e) => RepositionBars();
             host.RowHeightInfoNeeded += Host_RowHeightInfoNeeded;
+            host.HandleCreated += Host_HandleCreated;
             grid.FooterPanel.Paint += Footer_Paint;
             grid.BandPanel.Paint += BandPanel_Paint;
             columnsDirty = true;
             OnDataSourceChanged();
         }
+
+        void Host_HandleCreated(object sender, EventArgs e) { SyncGrid(); }
 
         internal void Detach()
         {
@@ -232,6 +235,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.ColumnWidthChanged -= Host_ColumnWidthChanged;
             host.ColumnDisplayIndexChanged -= Host_ColumnDisplayIndexChanged;
             host.RowHeightInfoNeeded -= Host_RowHeightInfoNeeded;
+            host.HandleCreated -= Host_HandleCreated;
             (host.Parent as GridControl)?.FooterPanel.Paint -= Footer_Paint;
             (host.Parent as GridControl)?.BandPanel.Paint -= BandPanel_Paint;
             if (host.View == this) host.View = null;
@@ -1084,7 +1088,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             finally { syncing = was; }
             SyncCurrentCell();
             UpdateFooter();
-            if (lastRowCount != visible.Count || dataReset)
+            // Raised once the grid is shown, so a handler its owner attaches after loading the rows runs too.
+            if (host.IsHandleCreated && (lastRowCount != visible.Count || dataReset))
             {
                 lastRowCount = visible.Count;
                 dataReset = false;

@@ -418,7 +418,14 @@ namespace DevExpress.XtraGrid
                         for (int i = 0; i < columns.Count; i++)
                         {
                             g.DrawRectangle(Pens.LightGray, x, y, widths[i], h);
-                            g.DrawString(view.PrintText(handle, columns[i]), font, Brushes.Black, new RectangleF(x + 2, y + 3, widths[i] - 4, h - 4));
+                            var image = GridEditors.ToImage(view.GetRowCellValue(handle, columns[i]));
+                            if (image != null)
+                            {
+                                // A picture cell prints its picture, shrunk to the cell when larger.
+                                float scale = Math.Min(1, Math.Min((widths[i] - 4) / image.Width, (h - 4) / image.Height));
+                                g.DrawImage(image, x + (widths[i] - image.Width * scale) / 2, y + (h - image.Height * scale) / 2, image.Width * scale, image.Height * scale);
+                            }
+                            else g.DrawString(view.PrintText(handle, columns[i]), font, Brushes.Black, new RectangleF(x + 2, y + 3, widths[i] - 4, h - 4));
                             x += widths[i];
                         }
                     y += h;

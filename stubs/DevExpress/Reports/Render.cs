@@ -658,10 +658,54 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    /// <summary>The preview: the rendered pages one under another in a plain modal window. Each page picture
-    /// carries the page's text as its accessible description.</summary>
+    /// <summary>The preview: the rendered pages one under another in a plain modal window, with the commands
+    /// Печать (print dialog, then the pages on the printer), Экспорт (a file in the chosen format) and Закрыть.
+    /// Each page picture carries the page's text as its accessible description.</summary>
     internal static class ReportPreview
     {
+        static readonly (string Filter, Action<RenderedReport, string> Write)[] Formats =
+        {
+            ("PDF (*.pdf)|*.pdf", ReportExport.Pdf),
+            ("XLSX (*.xlsx)|*.xlsx", ReportExport.Xlsx),
+            ("XLS (*.xls)|*.xls", ReportExport.Xls),
+            ("RTF (*.rtf)|*.rtf", ReportExport.Rtf),
+            ("HTML (*.html)|*.html", (d, p) => ReportExport.Html(d, p, false)),
+            ("MHT (*.mht)|*.mht", (d, p) => ReportExport.Html(d, p, true)),
+            ("Текст (*.txt)|*.txt", (d, p) => ReportExport.Text(d, p, "\t")),
+            ("CSV (*.csv)|*.csv", (d, p) => ReportExport.Text(d, p, ",")),
+            ("PNG (*.png)|*.png", (d, p) => ReportExport.Image(d, p, ImageFormat.Png)),
+            ("JPEG (*.jpg)|*.jpg", (d, p) => ReportExport.Image(d, p, ImageFormat.Jpeg)),
+            ("BMP (*.bmp)|*.bmp", (d, p) => ReportExport.Image(d, p, ImageFormat.Bmp)),
+        };
+
+        static void Print(Form form, RenderedReport doc)
+        {
+            int next = 0;
+            using (var document = new System.Drawing.Printing.PrintDocument { DocumentName = doc.Title })
+            using (var dialog = new PrintDialog { Document = document, UseEXDialog = true })
+                try
+                {
+                    document.DefaultPageSettings.Landscape = doc.PageSize.Width > doc.PageSize.Height;
+                    document.BeginPrint += (s, e) => next = 0;
+                    document.PrintPage += (s, e) =>
+                    {
+                        using (var page = ReportRenderer.DrawPage(doc, doc.Pages[next++]))
+                            e.Graphics.DrawImage(page, new RectangleF(0, 0, doc.PageSize.Width, doc.PageSize.Height));
+                        e.HasMorePages = next < doc.Pages.Count;
+                    };
+                    if (dialog.ShowDialog(form) == DialogResult.OK) document.Print();
+                }
+                catch (Exception ex) { MessageBox.Show(form, ex.Message, form.Text); }
+        }
+
+        static void Export(Form form, RenderedReport doc)
+        {
+            using (var dialog = new SaveFileDialog { Title = "Экспорт", FileName = doc.Title, Filter = string.Join("|", Formats.Select(f => f.Filter)) })
+                if (dialog.ShowDialog(form) == DialogResult.OK)
+                    try { Formats[dialog.FilterIndex - 1].Write(doc, dialog.FileName); }
+                    catch (Exception ex) { MessageBox.Show(form, ex.Message, form.Text); }
+        }
+
         public static void Show(XtraReport report)
         {
             var doc = ReportRenderer.Render(report);
@@ -680,6 +724,11 @@ namespace DevExpress.XtraReports.UI
                         Margin = new Padding(10), AccessibleDescription = ReportExport.PageText(page, "\t")
                     });
                 form.Controls.Add(panel);
+                var bar = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+                bar.Items.Add("Печать", null, (s, e) => Print(form, doc));
+                bar.Items.Add("Экспорт", null, (s, e) => Export(form, doc));
+                bar.Items.Add("Закрыть", null, (s, e) => form.Close());
+                form.Controls.Add(bar);
                 form.ShowDialog();
                 foreach (PictureBox box in panel.Controls) box.Image.Dispose();
             }
