@@ -336,7 +336,7 @@ namespace Monitoring.Tests.App
         {
             TransportDevice kit = cache.GetTransportDevices().First(d => d.Identity == "356938035643810");
             Sensor fuel = cache.GetSensors().First(s => s.Name == "Топливо");
-            var sensors = new List<SensorMap>(kit.Sensors) { new SensorMap { TransportDeviceId = kit.Id, SensorId = fuel.Id, Number = 1 } };
+            var sensors = new List<SensorMap> { kit.Sensors[0], new SensorMap { TransportDeviceId = kit.Id, SensorId = fuel.Id, Number = 1 } };
             var list = new TransportDeviceSensorList();
             using (Form form = Host(list))
             using (var timer = new Timer { Interval = 100 })

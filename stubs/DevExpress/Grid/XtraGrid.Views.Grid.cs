@@ -405,7 +405,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool fit = true;
             foreach (GridColumn c in Columns)
             {
-                if (!c.FilterInfo.IsEmpty && !c.FilterInfo.FilterCriteria.Fit(f => GetListValue(listIndex, f))) { fit = false; break; }
+                // A column filtered by display text compares the text its cells show (e.g. "Тревога" of an enum value).
+                if (!c.FilterInfo.IsEmpty && !c.FilterInfo.FilterCriteria.Fit(f => f == c.FieldName && c.FilterMode == ColumnFilterMode.DisplayText
+                    ? GetDisplayText(listIndex, c, GetListValue(listIndex, c)) : GetListValue(listIndex, f))) { fit = false; break; }
                 string text;
                 if (autoFilter.TryGetValue(c, out text) && !string.IsNullOrEmpty(text))
                 {
@@ -1050,7 +1052,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             return string.Join("|", IsCheckBoxSelect, OptionsView.ShowColumnHeaders, OptionsView.ShowFooter, OptionsView.ShowAutoFilterRow, OptionsView.ColumnAutoWidth,
                 OptionsBehavior.Editable, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight, HasPreview,
-                OptionsView.ShowIndicator, OptionsView.ShowHorizontalLines, OptionsView.ShowGroupedColumns);
+                OptionsView.ShowIndicator, OptionsView.ShowHorizontalLines, OptionsView.ShowGroupedColumns,
+                // A shown column that changes its editor, field or binding (a view switched between editing and
+                // showing) gets the cell kind that now fits it.
+                string.Join(",", shownColumns.Select(c => c.ColumnEdit?.GetType().Name + c.FieldName + c.UnboundType)));
         }
 
         internal void SyncGrid()
@@ -1108,8 +1113,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void RebuildColumns()
         {
             columnsDirty = false;
-            optionsSignature = OptionsSignature();
             shownColumns = GetShownColumns();
+            optionsSignature = OptionsSignature();
             var grid = GridControl;
             host.Columns.Clear();
             host.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
