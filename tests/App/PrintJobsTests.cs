@@ -103,5 +103,46 @@ namespace Monitoring.Tests.App
                 Assert.Contains("Карта", text);
             }
         }
+
+        [Fact]
+        public void CardPreviewExportsThePrintedPagesToTheChosenFile()
+        {
+            var geoObject = cache.GetObjects().Single(o => o.Code == "Б-1");
+            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            bool exporting = false;
+            using (var form = new DialogForm(new PrintObjectControl(), geoObject))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                // As a user: Экспорт in the preview, the file named in the save dialog, then Закрыть.
+                timer.Tick += (s, e) =>
+                {
+                    var preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "ObjectPrint");
+                    var save = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Экспорт");
+                    var commands = preview?.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).ToList();
+                    if (save != null)
+                    {
+                        All(save).OfType<ComboBox>().First(c => c.Text == "ObjectPrint").Text = pdf;
+                        ((Button)save.AcceptButton).PerformClick();
+                    }
+                    else if (preview != null && !exporting)
+                    {
+                        exporting = true;
+                        var export = commands.FirstOrDefault(c => c.Text == "Экспорт");
+                        if (export == null) preview.Close(); else preview.BeginInvoke((Action)export.PerformClick);
+                    }
+                    else if (preview != null && System.IO.File.Exists(pdf))
+                        commands.Single(c => c.Text == "Закрыть").PerformClick();
+                };
+                form.Show();
+                Application.DoEvents();
+                timer.Start();
+                All(form).OfType<SimpleButton>().Single(b => b.Text == "Печать").PerformClick();
+            }
+
+            var bytes = System.IO.File.ReadAllBytes(pdf);
+            System.IO.File.Delete(pdf);
+            Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(bytes, 0, 4));
+            Assert.Contains("/Type /Page ", System.Text.Encoding.ASCII.GetString(bytes));
+        }
     }
 }
