@@ -204,11 +204,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.Scroll += (s, e) => RepositionBars();
             host.SizeChanged += (s, e) => RepositionBars();
             host.RowHeightInfoNeeded += Host_RowHeightInfoNeeded;
+            host.HandleCreated += Host_HandleCreated;
             grid.FooterPanel.Paint += Footer_Paint;
             grid.BandPanel.Paint += BandPanel_Paint;
             columnsDirty = true;
             OnDataSourceChanged();
         }
+
+        void Host_HandleCreated(object sender, EventArgs e) { SyncGrid(); }
 
         internal void Detach()
         {
@@ -232,6 +235,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.ColumnWidthChanged -= Host_ColumnWidthChanged;
             host.ColumnDisplayIndexChanged -= Host_ColumnDisplayIndexChanged;
             host.RowHeightInfoNeeded -= Host_RowHeightInfoNeeded;
+            host.HandleCreated -= Host_HandleCreated;
             (host.Parent as GridControl)?.FooterPanel.Paint -= Footer_Paint;
             (host.Parent as GridControl)?.BandPanel.Paint -= BandPanel_Paint;
             if (host.View == this) host.View = null;
@@ -401,7 +405,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool fit = true;
             foreach (GridColumn c in Columns)
             {
-                if (!c.FilterInfo.IsEmpty && !c.FilterInfo.FilterCriteria.Fit(f => GetListValue(listIndex, f))) { fit = false; break; }
+                // A column filtered by display text compares the text its cells show (e.g. "Тревога" of an enum value).
+                if (!c.FilterInfo.IsEmpty && !c.FilterInfo.FilterCriteria.Fit(f => f == c.FieldName && c.FilterMode == ColumnFilterMode.DisplayText
+                    ? GetDisplayText(listIndex, c, GetListValue(listIndex, c)) : GetListValue(listIndex, f))) { fit = false; break; }
                 string text;
                 if (autoFilter.TryGetValue(c, out text) && !string.IsNullOrEmpty(text))
                 {
@@ -658,7 +664,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             RebuildVisible();
         }
 
-        public override void RefreshData() { dirty = true; SyncGrid(); }
+        /// <summary>Re-reads the list (a plain list changed behind the grid: its currency manager first), then the rows.</summary>
+        public override void RefreshData()
+        {
+            syncingPosition = true;
+            try { currencyManager?.Refresh(); }
+            finally { syncingPosition = false; }
+            dirty = true;
+            SyncGrid();
+        }
         public override void LayoutChanged() { columnsDirty = true; SyncGrid(); }
         public void RefreshRow(int rowHandle) { int i = VisibleIndexOf(rowHandle); if (host != null && i >= 0 && i < host.RowCount) host.InvalidateRow(i); UpdateFooter(); }
         public void RefreshRowCell(int rowHandle, GridColumn column)
@@ -1038,7 +1052,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             return string.Join("|", IsCheckBoxSelect, OptionsView.ShowColumnHeaders, OptionsView.ShowFooter, OptionsView.ShowAutoFilterRow, OptionsView.ColumnAutoWidth,
                 OptionsBehavior.Editable, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight, HasPreview,
-                OptionsView.ShowIndicator, OptionsView.ShowHorizontalLines, OptionsView.ShowGroupedColumns);
+                OptionsView.ShowIndicator, OptionsView.ShowHorizontalLines, OptionsView.ShowGroupedColumns,
+                // A shown column that changes its editor, field or binding (a view switched between editing and
+                // showing) gets the cell kind that now fits it.
+                string.Join(",", shownColumns.Select(c => c.ColumnEdit?.GetType().Name + c.FieldName + c.UnboundType)));
         }
 
         internal void SyncGrid()
@@ -1076,7 +1093,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             finally { syncing = was; }
             SyncCurrentCell();
             UpdateFooter();
-            if (lastRowCount != visible.Count || dataReset)
+            // Raised once the grid is shown, so a handler its owner attaches after loading the rows runs too.
+            if (host.IsHandleCreated && (lastRowCount != visible.Count || dataReset))
             {
                 lastRowCount = visible.Count;
                 dataReset = false;
@@ -1095,8 +1113,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void RebuildColumns()
         {
             columnsDirty = false;
-            optionsSignature = OptionsSignature();
             shownColumns = GetShownColumns();
+            optionsSignature = OptionsSignature();
             var grid = GridControl;
             host.Columns.Clear();
             host.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
