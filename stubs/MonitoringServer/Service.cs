@@ -137,6 +137,11 @@ namespace MonitoringServer
                 if (e.AccountId == null && !(e is Account)) e.AccountId = Company?.Id;
                 if (before == null && e.Status == EntityStatus.NotSet) e.Status = e is User || e is Account ? EntityStatus.ENABLED : EntityStatus.Approved;
             }
+            if (item is RI_FileLog log && log.Date == default)
+            {
+                log.Date = DateTime.UtcNow;
+                log.CreatedUser = log.CreatedUser ?? UserName;
+            }
             if (item is User u)
             {
                 if (u.Password == null) u.Password = (old as User)?.Password;

@@ -191,7 +191,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.ImportRoute
 
         private void gridViewFileLog_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
-            if (e.HitInfo.HitTest == GridHitTest.Row)
+            if (e.HitInfo.InRow)
             {
                 // The built-in grid menu is suppressed and popupMenu1 is shown in its place.
                 e.Allow = false;
