@@ -127,6 +127,7 @@ namespace MonitoringServer
             }
             else if (id is int n && n == 0)
                 Store.Set(item, "Id", id = store.Of(item.GetType().Name).Select(x => (int)Store.Get(x, "Id")).DefaultIfEmpty().Max() + 1);
+            if (id is Guid holder) Nested(item, holder);
             if (item is BLEntity e)
             {
                 var before = old as BLEntity;
@@ -153,6 +154,20 @@ namespace MonitoringServer
             return id;
         }
 
+        /// <summary>The items inside a saved item (a category's events, a route's points…), at every depth, get an id when they
+        /// have none, as the item itself does, and their holder's id where they have an empty member for it (CategoryId, RouteId…).</summary>
+        static void Nested(object item, Guid id)
+        {
+            foreach (var inner in item.GetType().GetProperties().Where(p => p.PropertyType.IsArray && p.GetIndexParameters().Length == 0)
+                .SelectMany(p => (p.GetValue(item) as object[]) ?? new object[0]).Where(x => Store.Get(x, "Id") is Guid))
+            {
+                if ((Guid)Store.Get(inner, "Id") == Guid.Empty) Store.Set(inner, "Id", Guid.NewGuid());
+                var owner = Store.Prop(inner.GetType(), item.GetType().Name + "Id");
+                if (owner != null && (owner.GetValue(inner) ?? Guid.Empty).Equals(Guid.Empty)) owner.SetValue(inner, id);
+                Nested(inner, (Guid)Store.Get(inner, "Id"));
+            }
+        }
+
         /// <summary>A history entry of the item: for an edit, each changed plain member (text, number, date, flag, id)
         /// with its old and new value; the workstation the caller logged in from.</summary>
         void Remember(object item, Guid id, ActionType action, object old = null)
@@ -170,11 +185,13 @@ namespace MonitoringServer
             store.Of(nameof(History)).Add(history);
         }
 
-        /// <summary>The section of a stored item, by its class (the program leaves EntityType unset on the items it saves).</summary>
+        /// <summary>The section of a stored item, by its class, under the name the program gives the section (Utils.GetEntityTypeName;
+        /// the program leaves EntityType unset on the items it saves).</summary>
         static EntityType Kind(object item)
         {
-            string name = item is Category c ? (c.Type == CategoryType.Object ? "ObjectCategory" : "TransportCategory")
-                : item is Route r && r.Type == RouteType.Base ? "RouteBase" : item.GetType().Name;
+            string name = item is Category c ? (c.Type == CategoryType.Object ? "Geozone" : "TransportCategory")
+                : item is Route r && r.Type == RouteType.Base ? "RouteBase" : item is Client ? "RequestClient" : item is GpsLabel ? "DriverHistory"
+                : item is Direction ? "Branch" : item.GetType().Name;
             return Enum.IsDefined(typeof(EntityType), name) ? (EntityType)Enum.Parse(typeof(EntityType), name) : (item as BLEntity)?.EntityType ?? EntityType.None;
         }
 

@@ -152,6 +152,7 @@ namespace MonitoringServer
                 else p.SetValue(item, child.HasElements ? Read(child, p.PropertyType) : Parse(child.Value, p.PropertyType));
             }
             if (Prop(type, "Id")?.PropertyType == typeof(Guid) && (Guid)Get(item, "Id") == Guid.Empty) Set(item, "Id", Guid.NewGuid());
+            if (Get(item, "CreatedDate") is DateTime created && created == default) Set(item, "CreatedDate", DateTime.UtcNow);
             if (Prop(type, "LongId") != null) Set(item, "LongId", ++LastLogId);
             if (Get(item, "EntityType") is Enum kind && System.Convert.ToInt32(kind) == 0 && Enum.IsDefined(kind.GetType(), type.Name)) Set(item, "EntityType", type.Name);
             // Users and companies log in only ENABLED; other items are Approved, the "Активный" of the program's status lists.

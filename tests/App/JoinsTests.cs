@@ -117,7 +117,7 @@ namespace Monitoring.Tests.App
         }
 
         [Fact]
-        public void CategoryEventsSavedWithNoEmailReopenAsSaved()
+        public void CategoryEventsSavedWithNoEmailReopenAsSavedAndAChangedEventStaysOneOfItsType()
         {
             var category = cache.GetCategories().First();
             category.WorkstationId = cache.GetWorkstations().First().Id;
@@ -138,6 +138,25 @@ namespace Monitoring.Tests.App
             again.DataBind(cache.GetCategories().Single(c => c.Id == category.Id));
             Assert.Equal(110, Field<CategoryEventControl>(again, "ctrlSpeedControl").Value.CategoryEventParam);
             Assert.Equal(45, Field<CategoryEventControl>(again, "ctrlStopOverTime").Value.CategoryEventParam);
+
+            // Opened again after the refresh brings the server's copy: the speed changed to 120, the stop unticked.
+            cache.Start();
+            cache.Start();
+            Wait(() => cache.GetCategories().Single(c => c.Id == category.Id).Events.All(e => e.Id != Guid.Empty));
+            var change = new CategoryEdit();
+            forms.Add(new DialogForm(change, cache.GetCategories().Single(c => c.Id == category.Id), true));
+            forms.Last().Show();
+            Application.DoEvents();
+            Field<DevExpress.XtraEditors.SpinEdit>(Field<CategoryEventControl>(change, "ctrlSpeedControl"), "spinEditMin").Value = 120;
+            Field<DevExpress.XtraEditors.CheckEdit>(Field<CategoryEventControl>(change, "ctrlStopOverTime"), "chkOn").Checked = false;
+            change.SetCommand("Save");
+
+            var saved = new Api { Url = cache.Url, SecurityHeaderValue = new SecurityHeader { Login = "admin1", Password = "admin123" } }
+                .GetCategories().Single(c => c.Id == category.Id);
+            Assert.Equal(new[] { (LogType.SpeedExceed, 120) }, saved.Events.Select(e => (e.CategoryEventType, e.CategoryEventParam)));
+            again.DataBind(cache.GetCategories().Single(c => c.Id == category.Id));
+            Assert.Equal(120, Field<CategoryEventControl>(again, "ctrlSpeedControl").Value.CategoryEventParam);
+            Assert.Null(Field<CategoryEventControl>(again, "ctrlStopOverTime").Value);
         }
 
         [Fact]
