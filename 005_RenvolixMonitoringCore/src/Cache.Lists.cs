@@ -37,7 +37,12 @@ namespace Renvolix.Monitoring.Core
 
         public Guid SaveTransport(Transport item)
         {
-            return Saved("Transports", item, api.SaveTransport(item));
+            Guid id = api.SaveTransport(item);
+            // A new transport's kit list becomes the saved transport's: the kits its editor links after it stay in it.
+            if (item.Id == Guid.Empty)
+                foreach (FilterBindingList<TransportDevice> l in AliveViews().OfType<FilterBindingList<TransportDevice>>().Where(l => Guid.Empty.Equals(l.FilterParams.Params[1])))
+                    l.FilterParams = new FilterParams("transport", id);
+            return Saved("Transports", item, id);
         }
 
         public void DeleteTransport(Guid id)
@@ -570,7 +575,12 @@ namespace Renvolix.Monitoring.Core
 
         public Guid SaveRequest(Request item, string codePrefix)
         {
-            return Saved("Requests", item, api.SaveRequest(item, codePrefix));
+            Guid id = api.SaveRequest(item, codePrefix);
+            // The server numbers a new request: the lists get the request as the server saved it.
+            Request saved = api.GetTaxiRequests()?.FirstOrDefault(x => x.Id == id);
+            if (saved != null)
+                Copy(item, saved);
+            return Saved("Requests", item, id);
         }
 
         public void DeleteRequest(Guid id)

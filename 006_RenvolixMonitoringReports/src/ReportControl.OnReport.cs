@@ -270,7 +270,10 @@ namespace Renvolix.Monitoring.Reports
             { "EndFuel", "Топливо в конце, л" }, { "Value", "Значение" }, { "SummaryOut", "Израсходовано, л" }, { "SummaryOutin100", "Расход, л/100 км" },
             { "SummaryInFuel", "Заправлено, л" }, { "SummaryOutFuel", "Слито, л" }, { "FuelAvg", "Норма, л/100 км" }, { "FuelAmount", "Стоимость топлива" },
             { "AccelMax", "Ускорение, м/с²" }, { "RealStartDate", "Фактическое начало" }, { "RealFinishDate", "Фактическое окончание" },
-            { "PointAll", "Точек" }, { "PointComplited", "Обслужено" }, { "PointError", "Не обслужено" }
+            { "PointAll", "Точек" }, { "PointComplited", "Обслужено" }, { "PointError", "Не обслужено" },
+            { "Distance2", "Пробег 2, км" }, { "StartX", "Долгота начала" }, { "StartY", "Широта начала" }, { "EndX", "Долгота окончания" },
+            { "EndY", "Широта окончания" }, { "IsService", "Обслуживание" }, { "ScheduleDate", "По расписанию" },
+            { "ScheduleDateFrom", "Расписание с" }, { "ScheduleDateTo", "Расписание по" }
         };
 
         /// <summary>

@@ -276,6 +276,35 @@ namespace Monitoring.Tests.App
         }
 
         [Fact]
+        public void NewKitAddedOnANewTransportsKitTabIsSavedAsItsKit()
+        {
+            Guid kit = cache.SaveTransportDevice(new TransportDevice { Identity = "356938035640002", DeviceId = cache.GetDevices()[0].Id, Status = EntityStatus.ACTIVE });
+            // The program has started the cache by the time an editor opens.
+            cache.Start();
+            var edit = new Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportEdit();
+            using (new MainForm())
+            using (var form = new DialogForm(edit, Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportEdit.New(), true))
+            {
+                form.Show();
+                Application.DoEvents();
+                All(edit).OfType<BaseEdit>().Single(c => c.Name == "txtNumber").EditValue = "X999XX25";
+                var kits = Editors<Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportDeviceList>(edit).Single();
+                Answer(() => Click(kits, "Добавить"), dialog =>
+                {
+                    All(dialog).OfType<BaseEdit>().Single(c => c.Name == "gridLookUpEdit1").EditValue = kit;
+                    dialog.control.SetCommand("Save");
+                });
+                // The save links the kit to the transport it has just created, and the editor closes.
+                Answer(() => edit.SetCommand("Save"));
+                Assert.False(edit.EditMode);
+            }
+
+            Guid transport = Other().GetTransports(false).Single(t => t.Number == "X999XX25").Id;
+            Assert.Equal(transport, Other().GetTransportDevices().Single(d => d.Id == kit).TransportId);
+            Assert.Contains(cache.GetTransportDevices(transport), d => d.Id == kit);
+        }
+
+        [Fact]
         public void RoutePointAddedOnTheObjectIsListedWhenTheObjectIsOpenedAgain()
         {
             // A base route of its own, so the seeded route keeps its points for the other tests.
