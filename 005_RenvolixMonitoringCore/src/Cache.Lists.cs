@@ -311,7 +311,12 @@ namespace Renvolix.Monitoring.Core
 
         public Guid SaveCategory(Category item)
         {
-            return Saved(item.Type == CategoryType.Object ? "ObjectCategories" : "Categories", item, api.SaveCategory(item));
+            Guid id = api.SaveCategory(item);
+            // The server gives the category's new events their ids: the lists get the category as the server saved it.
+            Category saved = (item.Type == CategoryType.Object ? api.GetObjectCategories() : api.GetCategories())?.FirstOrDefault(x => x.Id == id);
+            if (saved != null)
+                Copy(item, saved);
+            return Saved(item.Type == CategoryType.Object ? "ObjectCategories" : "Categories", item, id);
         }
 
         public void DeleteCategory(Guid id)

@@ -139,10 +139,7 @@ namespace Monitoring.Tests.App
             Assert.Equal(110, Field<CategoryEventControl>(again, "ctrlSpeedControl").Value.CategoryEventParam);
             Assert.Equal(45, Field<CategoryEventControl>(again, "ctrlStopOverTime").Value.CategoryEventParam);
 
-            // Opened again after the refresh brings the server's copy: the speed changed to 120, the stop unticked.
-            cache.Start();
-            cache.Start();
-            Wait(() => cache.GetCategories().Single(c => c.Id == category.Id).Events.All(e => e.Id != Guid.Empty));
+            // Opened again at once (the save keeps the server's copy, its events' ids): the speed changed to 120, the stop unticked.
             var change = new CategoryEdit();
             forms.Add(new DialogForm(change, cache.GetCategories().Single(c => c.Id == category.Id), true));
             forms.Last().Show();
