@@ -359,7 +359,14 @@ namespace DevExpress.XtraBars
             return link;
         }
 
-        internal void OnClick(BarItemLink link) => ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+        internal void OnClick(BarItemLink link)
+        {
+            // A bar takes no focus: the focused editor's typed text is taken in first, as when the editor is left.
+            Control c = link?.StripItem?.GetCurrentParent()?.FindForm() ?? Form.ActiveForm;
+            while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl;
+            for (; c != null; c = c.Parent) if (c is BaseEdit edit) { edit.DoValidate(); break; }
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+        }
 
         internal Image CurrentImage => ImageOptions.Image ?? glyph ?? Manager?.ImageAt(ImageOptions.ImageIndex >= 0 ? ImageOptions.ImageIndex : imageIndex);
 
