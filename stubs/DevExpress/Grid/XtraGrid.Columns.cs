@@ -66,7 +66,11 @@ namespace DevExpress.XtraGrid.Columns
 
         public string Name { get; set; } = "";
         public string Caption { get; set; } = "";
-        public string FieldName { get; set; } = "";
+        // A column that changes its field, editor or binding is shown anew at once (a view switched between showing and editing).
+        string fieldName = "";
+        RepositoryItem columnEdit;
+        UnboundColumnType unboundType = UnboundColumnType.Bound;
+        public string FieldName { get { return fieldName; } set { if (fieldName == value) return; fieldName = value; view?.OnColumnsChanged(); } }
         public string ToolTip { get; set; }
 
         public bool Visible
@@ -104,8 +108,8 @@ namespace DevExpress.XtraGrid.Columns
         public int AbsoluteIndex { get { return view == null ? -1 : view.Columns.IndexOf(this); } }
 
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public RepositoryItem ColumnEdit { get; set; }
-        public UnboundColumnType UnboundType { get; set; } = UnboundColumnType.Bound;
+        public RepositoryItem ColumnEdit { get { return columnEdit; } set { if (columnEdit == value) return; columnEdit = value; view?.OnColumnsChanged(); } }
+        public UnboundColumnType UnboundType { get { return unboundType; } set { if (unboundType == value) return; unboundType = value; view?.OnColumnsChanged(); } }
         public ColumnSortMode SortMode { get; set; } = ColumnSortMode.Default;
         public ColumnFilterMode FilterMode { get; set; } = ColumnFilterMode.Value;
 
