@@ -305,6 +305,7 @@ namespace DevExpress.XtraGrid
         readonly DevExpress.XtraPrinting.PrintingSystemBase printingSystem;
         List<int> rows;
         List<DevExpress.XtraGrid.Columns.GridColumn> columns;
+        List<float> widths;
         int next;
         bool landscape;
         System.Drawing.Printing.Margins margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
@@ -330,6 +331,7 @@ namespace DevExpress.XtraGrid
             printingSystem.OnBeforeBuildPages();
             rows = view.PrintRows;
             columns = view.PrintColumns;
+            widths = null;
             next = 0;
             var size = landscape ? new Size(1169, 827) : new Size(827, 1169);
             var area = new Rectangle(margins.Left, margins.Top, size.Width - margins.Left - margins.Right, size.Height - margins.Top - margins.Bottom);
@@ -356,7 +358,7 @@ namespace DevExpress.XtraGrid
             var doc = new System.Drawing.Printing.PrintDocument { DocumentName = view.Name };
             doc.DefaultPageSettings.Landscape = landscape;
             doc.DefaultPageSettings.Margins = margins;
-            doc.BeginPrint += (s, e) => { rows = view.PrintRows; columns = view.PrintColumns; next = 0; };
+            doc.BeginPrint += (s, e) => { rows = view.PrintRows; columns = view.PrintColumns; widths = null; next = 0; };
             doc.PrintPage += (s, e) => e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds);
             return doc;
         }
@@ -388,11 +390,12 @@ namespace DevExpress.XtraGrid
             var font = view.AppearancePrint.Row.Options.UseFont && view.AppearancePrint.Row.Font != null ? view.AppearancePrint.Row.Font : view.GridControl?.Font ?? Control.DefaultFont;
             using (var bold = new Font(font, FontStyle.Bold))
             {
-                int total = Math.Max(1, columns.Sum(c => Math.Max(1, c.Width)));
-                var widths = columns.Select(c => (float)area.Width * Math.Max(1, c.Width) / total).ToList();
+                if (widths == null) widths = ColumnWidths(g, area.Width, font, bold);
                 var format = new StringFormat { Trimming = StringTrimming.EllipsisCharacter };
                 float y = area.Top, x = area.Left;
                 float headerHeight = bold.GetHeight(g) + 6;
+                for (int i = 0; i < columns.Count; i++) // a caption wider than its column (a page too narrow) wraps
+                    headerHeight = Math.Max(headerHeight, g.MeasureString(columns[i].Caption ?? "", bold, (int)Math.Max(1, widths[i] - 4)).Height + 6);
                 for (int i = 0; i < columns.Count; i++)
                 {
                     var r = new RectangleF(x, y, widths[i], headerHeight);
@@ -433,6 +436,37 @@ namespace DevExpress.XtraGrid
                 }
                 return false;
             }
+        }
+
+        /// <summary>Each column as wide as its caption and its widest cell, the room left shared by the columns' widths;
+        /// on a page too narrow for all, the narrower columns keep their width and the wider share the rest (their text wraps).</summary>
+        List<float> ColumnWidths(Graphics g, float width, Font font, Font bold)
+        {
+            var need = columns.Select(c => g.MeasureString(c.Caption ?? "", bold).Width + 6).ToList();
+            foreach (int handle in rows.Where(h => h >= 0))
+                for (int i = 0; i < columns.Count; i++)
+                {
+                    var image = GridEditors.ToImage(view.GetRowCellValue(handle, columns[i]));
+                    need[i] = Math.Max(need[i], (image != null ? image.Width : g.MeasureString(view.PrintText(handle, columns[i]), font).Width) + 6);
+                }
+            float total = need.Sum();
+            if (total <= width)
+            {
+                float weights = Math.Max(1, columns.Sum(c => Math.Max(1, c.Width)));
+                return need.Select((n, i) => n + (width - total) * Math.Max(1, columns[i].Width) / weights).ToList();
+            }
+            var result = need.ToList();
+            var wide = Enumerable.Range(0, need.Count).ToList();
+            float left = width;
+            for (bool kept = true; kept && wide.Count > 0; )
+            {
+                float share = left / wide.Count;
+                var narrow = wide.Where(i => need[i] <= share).ToList();
+                kept = narrow.Count > 0;
+                foreach (int i in narrow) { left -= need[i]; wide.Remove(i); }
+            }
+            foreach (int i in wide) result[i] = left / wide.Count;
+            return result;
         }
     }
 
