@@ -367,9 +367,9 @@ namespace Renvolix.TELRILIX.Monitoring
 
             brn_user_message.Caption = count == 0 ? "Сообщения" : String.Format("Сообщения ({0})", count);
 
-            // An important unread message opens a blocking dialog on every list change, unless the
-            // application is blocked.
-            if (Renvolix.Monitoring.Core.Singleton<Renvolix.Monitoring.Core.Cache>.Instance.GetUserMessages().Any(item => !item.IsRead && item.IsImportant)
+            // An important unread message to the current user opens a blocking dialog on every list
+            // change, unless the application is blocked.
+            if (Renvolix.Monitoring.Core.Singleton<Renvolix.Monitoring.Core.Cache>.Instance.GetUserMessages().Any(item => !item.IsRead && item.IsImportant && item.UserToId == Program.CurrentUser.Id)
                 && !Program.ApplicationBlocked)
             {
                 Controls.UserMessage.UserMessageImportantForm imporantForm = new Controls.UserMessage.UserMessageImportantForm();

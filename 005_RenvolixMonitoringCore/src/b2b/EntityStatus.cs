@@ -17,6 +17,12 @@ namespace Renvolix.Monitoring.Core.b2b {
         Draft,
         
         /// <remarks/>
+        Disabled=Draft,
+        
+        /// <remarks/>
+        Inactive=Draft,
+        
+        /// <remarks/>
         Active,
         
         /// <remarks/>
@@ -29,31 +35,25 @@ namespace Renvolix.Monitoring.Core.b2b {
         ACTIVE=Active,
         
         /// <remarks/>
-        Activity,
+        Activity=Active,
         
         /// <remarks/>
-        NeedApprove,
+        Ready=Active,
         
         /// <remarks/>
-        Ready,
+        Working=Active,
         
         /// <remarks/>
-        Working,
+        Works=Active,
         
         /// <remarks/>
-        Works,
-        
-        /// <remarks/>
-        Enabled,
+        Enabled=Active,
         
         /// <remarks/>
         ENABLED=Enabled,
         
         /// <remarks/>
-        Disabled,
-        
-        /// <remarks/>
-        Inactive,
+        NeedApprove,
         
         /// <remarks/>
         Blocked,

@@ -295,7 +295,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Map
                     foreach (string stringGuid in strings)
                     {
                         guid = Guid.Parse(stringGuid);
-                        if (listObjectTypes.FirstOrDefault(x => x.Id == guid) != null)
+                        if ((listObjectTypes.FirstOrDefault(x => x.Id == guid) != null) || guid == Guid.Empty)
                         {
                             Objects.SetType(guid, true);
                             Objects.Visible = true;

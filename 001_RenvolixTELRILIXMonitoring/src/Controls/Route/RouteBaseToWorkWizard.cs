@@ -165,9 +165,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
                 newRoute.WorkstationId = baseRoute.WorkstationId;
                 newRoute.GroupId = baseRoute.GroupId;
                 newRoute.CategoryId = baseRoute.CategoryId;
-                // The type is set to Base rather than to a working type, although ParentRouteId
-                // links the new route to its source.
-                newRoute.Type = Renvolix.Monitoring.Core.b2b.RouteType.Base;
+                newRoute.Type = Renvolix.Monitoring.Core.b2b.RouteType.Work;
 
                 // определение смещений по дате
                 int dayShift;
