@@ -145,11 +145,12 @@ namespace MonitoringServer
 
         public byte[] DownloadRI_FileContent(int fileId) => store.Files.TryGetValue(fileId, out byte[] content) ? content : null;
 
-        /// <summary>The bin of the current company: each item's section by its class, its name by the first naming member it has.</summary>
+        /// <summary>The bin of the current company: each item's section by its class, its name by the first naming member it has
+        /// (a direction's: its start and finish points, as the program's delete question names it).</summary>
         public Trash[] GetDeleted() => store.Bin.Where(b => Own(b.Item)).Select(b => new Trash
         {
             Id = (Guid)Store.Get(b.Item, "Id"),
-            Name = new[] { "Name", "Number", "Code", "Identity", "Login" }.Select(n => Store.Get(b.Item, n)?.ToString()).FirstOrDefault(n => !string.IsNullOrEmpty(n)),
+            Name = b.Item is Direction d ? $"{d.StartPoint} - {d.FinishPoint}" : new[] { "Name", "Number", "Code", "Identity", "Login" }.Select(n => Store.Get(b.Item, n)?.ToString()).FirstOrDefault(n => !string.IsNullOrEmpty(n)),
             EntityType = Kind(b.Item), ModifiedDate = b.Date, ModifiedUser = b.User,
             CreatedDate = (b.Item as BLEntity)?.CreatedDate ?? b.Date, CreatedUser = (b.Item as BLEntity)?.CreatedUser
         }).ToArray();
@@ -212,7 +213,9 @@ namespace MonitoringServer
 
         public Log[] GetLogsByLastId(long lastId) => Logs.Where(l => l.LongId > lastId).ToArray();
 
-        public Log[] GetEvents() => Logs.Where(l => l.Type != LogType.Location && l.Type != LogType.Log && l.State == null).ToArray();
+        /// <summary>The events to be resolved: the entries that are no position, message or call (a call stays in the journal).</summary>
+        public Log[] GetEvents() => Logs.Where(l => !new[] { LogType.Location, LogType.Log, LogType.InternalSpeechEstablish, LogType.ExternalSpeechEstablish }.Contains(l.Type)
+            && l.State == null).ToArray();
         public Log[] GetMonitorEventStates() => GetEvents();
 
         public void ResolveEventState(Guid id) { foreach (var l in Logs.Where(l => l.Id == id)) l.State = 1; }

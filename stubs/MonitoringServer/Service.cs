@@ -17,6 +17,9 @@ namespace MonitoringServer
         readonly Store store;
         /// <summary>The user whose credentials the current call carries (Soap.Serve runs one call at a time).</summary>
         User user;
+        /// <summary>The current call is made for every company (the Cache's all-accounts lists): it skips the company filter,
+        /// and with hideBlocked leaves out the companies blocked by now.</summary>
+        bool everyCompany, hideBlocked;
 
         public Service(Store store) { this.store = store; }
 
@@ -24,7 +27,8 @@ namespace MonitoringServer
         /// companies themselves, and items of no company, belong to every one; a log entry is its transport's, label's or route's.</summary>
         IEnumerable<T> All<T>() => store.Of(typeof(T).Name).Where(Own).Cast<T>();
         bool Own(object item) => item is Log l ? Own(store.Find(l.TransportId ?? l.ObjectId ?? l.RouteId ?? Guid.Empty))
-            : !(item is BLEntity e) || e is Account || e.AccountId == null || user?.AccountId == null || e.AccountId == user.AccountId;
+            : !(item is BLEntity e) || e is Account || e.AccountId == null || (everyCompany ? !hideBlocked || !(store.Find(e.AccountId.Value) is Account a && a.DateBlocked <= DateTime.UtcNow)
+                : user?.AccountId == null || e.AccountId == user.AccountId);
         Account Company => All<Account>().FirstOrDefault(a => a.Id == user?.AccountId) ?? All<Account>().FirstOrDefault();
         string UserName => user?.Login ?? "";
 
@@ -33,6 +37,9 @@ namespace MonitoringServer
         public object Handle(Call c)
         {
             user = Authenticate(c);
+            everyCompany = new[] { "GetAllTransports", "GetAllTransportDevices", "GetAllObjects", "GetAllGroups", "GetWorkstationsAllAccounts",
+                "GetCategoriesAllAccounts", "GetRoutesInMonitoringAllAccounts" }.Contains(c.Op.Name);
+            hideBlocked = c.Has("hideBlocked") && (bool)c["hideBlocked"];
             var own = GetType().GetMethod(c.Op.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             object result = own != null ? own.Invoke(this, Bind(own.GetParameters(), c))
                 : c.Op.Name.StartsWith("Get") ? Query(c)
