@@ -273,7 +273,14 @@ namespace Renvolix.Monitoring.Reports
             { "PointAll", "Точек" }, { "PointComplited", "Обслужено" }, { "PointError", "Не обслужено" },
             { "Distance2", "Пробег 2, км" }, { "StartX", "Долгота начала" }, { "StartY", "Широта начала" }, { "EndX", "Долгота окончания" },
             { "EndY", "Широта окончания" }, { "IsService", "Обслуживание" }, { "ScheduleDate", "По расписанию" },
-            { "ScheduleDateFrom", "Расписание с" }, { "ScheduleDateTo", "Расписание по" }
+            { "ScheduleDateFrom", "Расписание с" }, { "ScheduleDateTo", "Расписание по" }, { "TransportCode", "Позывной" },
+            { "Driver", "Водитель" }, { "Partner", "Партнер" }, { "Direction", "Направление" }, { "TransportType", "Тип ТС" },
+            { "ClientName", "Клиент" }, { "ClientPhone", "Телефон клиента" }, { "ClientInfo", "Номер рейса" }, { "ClientNumber", "Кол. человек" },
+            { "BabyChair", "Детские кресла" }, { "Comment", "Комментарий" }, { "PaymentType", "Вид оплаты" }, { "Amount", "Цена" },
+            { "FinishAddress", "Адрес назначения" }, { "FinishX", "Долгота назначения" }, { "FinishY", "Широта назначения" },
+            { "StartIcon", "Иконка подачи" }, { "FinishIcon", "Иконка назначения" }, { "EntityType", "Раздел" },
+            { "CreatedDate", "Создан" }, { "CreatedUser", "Создан пользователем" }, { "ModifiedDate", "Последнее изменение" },
+            { "ModifiedUser", "Изменен пользователем" }
         };
 
         /// <summary>
