@@ -1054,8 +1054,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 OptionsBehavior.Editable, OptionsSelection.ShowCheckBoxSelectorInColumnHeader, RowHeight, ColumnPanelRowHeight, HasPreview,
                 OptionsView.ShowIndicator, OptionsView.ShowHorizontalLines, OptionsView.ShowGroupedColumns,
                 // A shown column that changes its editor, field or binding (a view switched between editing and
-                // showing) gets the cell kind that now fits it.
-                string.Join(",", shownColumns.Select(c => c.ColumnEdit?.GetType().Name + c.FieldName + c.UnboundType)));
+                // showing), or whose member turns out a yes/no one (columns added before the rows), gets the cell
+                // kind that now fits it.
+                string.Join(",", shownColumns.Select(c => c.ColumnEdit?.GetType().Name + c.FieldName + c.UnboundType + GridEditors.IsCheck(c, Props))));
         }
 
         internal void SyncGrid()
