@@ -346,7 +346,9 @@ namespace DevExpress.Utils
             Caption = caption;
             Show();
             Refresh();
-            Application.DoEvents();
+            // Opened while a click is being handled (a field left for Далее), the pending release would be
+            // handled before the press and the click lost: then it is only painted.
+            if (Control.MouseButtons == MouseButtons.None) Application.DoEvents();
         }
 
         public string Caption
