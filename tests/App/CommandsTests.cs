@@ -241,18 +241,10 @@ namespace Monitoring.Tests.App
         [Fact]
         public void AllTransportsAndRoutesAreThoseOfEveryCompany()
         {
-            Guid company = Login().AccountId.Value, route = Guid.Empty;
-            cache.UserChangeAccount(cache.GetAccounts().Single(a => a.Name == "ООО «Вектор»").Id);
-            try
-            {
-                Guid transport = cache.GetTransports(true).Single(t => t.Number == "Е789КХ50").Id;
-                route = cache.SaveRoute(new Route { Code = "В-001", Type = RouteType.Work, State = RouteState.Executing, TransportId = transport });
-            }
-            finally { cache.UserChangeAccount(company); }
-
+            Login();
             Assert.Contains(cache.GetAllTransports().Select(t => t.Number), n => n == "Е789КХ50");
             Assert.Contains(cache.GetAllTransports().Select(t => t.Number), n => n == "А123ВС77");
-            Assert.Contains(cache.GetRoutesInMonitoringAllAccounts(false), r => r.Id == route);
+            Assert.Contains(cache.GetRoutesInMonitoringAllAccounts(false), r => r.Code == "В-001");
             Assert.Contains(cache.GetRoutesInMonitoringAllAccounts(false), r => r.Code == "М-002");
         }
     }
