@@ -344,11 +344,15 @@ namespace DevExpress.Utils
             Controls.Add(label);
             Text = title ?? "";
             Caption = caption;
+            // It takes no focus (the field being left keeps it, and Tab goes on): shown disabled, as a disabled
+            // window is given no focus, then enabled to be closed.
+            Enabled = false;
             Show();
             Refresh();
             // Opened while a click is being handled (a field left for Далее), the pending release would be
             // handled before the press and the click lost: then it is only painted.
             if (Control.MouseButtons == MouseButtons.None) Application.DoEvents();
+            Enabled = true;
         }
 
         public string Caption
