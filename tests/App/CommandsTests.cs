@@ -247,5 +247,44 @@ namespace Monitoring.Tests.App
             Assert.Contains(cache.GetRoutesInMonitoringAllAccounts(false), r => r.Code == "В-001");
             Assert.Contains(cache.GetRoutesInMonitoringAllAccounts(false), r => r.Code == "М-002");
         }
+
+        /// <summary>
+        /// Водители: Сидоров clicked, Партнеры, back to Водители: the list and the card still hold Сидоров, and a
+        /// comment saved from the card is his.
+        /// </summary>
+        [Fact]
+        public void SectionLeftAndComeBackToKeepsItsSelectedItemAsTheCardsRecord()
+        {
+            Login();
+            using (var main = new MainForm())
+            {
+                main.Show();
+                Pump();
+                var nav = Descendants(main).OfType<DevExpress.XtraNavBar.NavBarControl>().Single();
+                Func<string, DevExpress.XtraNavBar.NavBarGroup> section = caption => nav.Groups.Cast<DevExpress.XtraNavBar.NavBarGroup>().Single(g => g.Caption == caption);
+                Func<string, Ui.BaseControl> shown = name => (Ui.BaseControl)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                nav.ActiveGroup = section("Водители");
+                Pump();
+                GridView view = ViewOf(shown("list"));
+                int row = Enumerable.Range(0, view.RowCount).First(h => ((Driver)view.GetRow(h)).Name.StartsWith("Сидоров"));
+                var grid = Descendants(shown("list")).OfType<DataGridView>().First();
+                grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Pump();
+
+                nav.ActiveGroup = section("Партнеры");
+                Pump();
+                nav.ActiveGroup = section("Водители");
+                Pump();
+
+                Assert.StartsWith("Сидоров", ((Driver)shown("list").CurrentItem).Name);
+                Assert.Same(shown("list").CurrentItem, shown("edit").CurrentItem);
+                shown("edit").EditMode = true;     // the card's Редактировать
+                Descendants(shown("edit")).OfType<DevExpress.XtraEditors.MemoEdit>().First().EditValue = "после смены раздела";
+                shown("edit").SetCommand(new CommandEventArgs("Save"));
+            }
+            Driver[] drivers = Other().GetDrivers();
+            Assert.Equal("после смены раздела", drivers.Single(d => d.Name.StartsWith("Сидоров")).Comment);
+            Assert.Single(drivers, d => d.Name.StartsWith("Петров"));
+        }
     }
 }

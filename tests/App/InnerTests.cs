@@ -83,7 +83,8 @@ namespace Monitoring.Tests.App
         static void Answer(Action job, params Action<DialogForm>[] answers)
         {
             int next = 0;
-            var seen = new HashSet<Form>();
+            // A dialog open before the job (the editor being saved) is not one of its answers.
+            var seen = new HashSet<Form>(Application.OpenForms.OfType<DialogForm>());
             string failure = null;
             using (var timer = new Timer { Interval = 100 })
             {

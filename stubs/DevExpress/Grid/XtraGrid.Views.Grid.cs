@@ -547,6 +547,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 SyncPosition();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(oldFocused, focused));
+                // With rows selected by the focus, a focused row that has lost its selection to the new data is selected again.
+                if (IsRowSelectMulti && selected.Count == 0 && focusedRow != null)
+                {
+                    selected.Add(focusedRow);
+                    RaiseSelectionChanged(CollectionChangeAction.Refresh, Invalid);
+                }
             }
             if (groupingChanged && gc > 0)
             {
@@ -756,7 +762,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             finally { syncingPosition = false; }
         }
 
-        void SyncCurrentCell()
+        internal void SyncCurrentCell()
         {
             if (host == null || host.ColumnCount == 0) return;
             int i = visible.IndexOf(focused);
@@ -1567,7 +1573,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Host_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (syncing || host.CurrentCell == null) return;
+            if (syncing || host.Rebinding || host.CurrentCell == null) return;
             int handle = HandleAt(host.CurrentCell.RowIndex);
             if (handle == Invalid || handle == focused) return;
             if (BeforeLeaveRow != null && focused != Invalid)

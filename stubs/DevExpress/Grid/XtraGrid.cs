@@ -197,6 +197,17 @@ namespace DevExpress.XtraGrid
 
         internal bool VScrollVisible { get { return VerticalScrollBar.Visible; } }
 
+        /// <summary>True while the grid is rebound (taken off or put on a parent): the current cell it moves then is no focus move.</summary>
+        internal bool Rebinding;
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            Rebinding = true;
+            try { base.OnBindingContextChanged(e); }
+            finally { Rebinding = false; }
+            View?.SyncCurrentCell();
+        }
+
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (View != null && !IsCurrentCellInEditMode && (keyData & Keys.KeyCode) == Keys.Enter)
