@@ -206,7 +206,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Account
                 // Stored comments use bare "\n", which the memo editor does not show as line
                 // breaks. Save writes the editor text back as it stands, so it is stored with
                 // "\r\n".
-                txtComment.EditValue = entity.Comment != null ? entity.Comment.Replace("\n", "\r\n") : string.Empty;
+                txtComment.EditValue = entity.Comment != null ? entity.Comment.Replace("\r\n", "\n").Replace("\n", "\r\n") : string.Empty;
                 cmbStatus.EditValue = entity.Status;
 
                 if (entity.Settings != null)
