@@ -26,9 +26,16 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Account
             mapView1.MainMap.OnMapZoomChanged += new MapZoomChanged(MainMap_OnMapZoomChanged);
             // A longitude of exactly 0 counts as unset and keeps the map's own position.
             if (!(x == 0))
+            {
+                X = x;
+                Y = y;
                 mapView1.MainMap.CurrentPosition = new PointLatLng(y, x);
+            }
             if (zoom != 0)
+            {
+                Zoom = zoom;
                 mapView1.MainMap.Zoom = zoom;
+            }
 		}
 
         private void MainMap_OnMapZoomChanged()
