@@ -82,12 +82,14 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.AllTransportRoutes
         protected override void OnClosed(EventArgs e)
         {
             base.OnClosed(e);
-            // Pairs with StartToAllAccounts in the constructor; it runs on every close, including
-            // that of a rejected duplicate.
-            Singleton<Cache>.Instance.StopToAllAccounts();
-            // Only the owning instance clears the static reference, so closing a duplicate leaves
-            // the live form registered.
-            if (activeForm == this) activeForm = null;
+            // Pairs with StartToAllAccounts in the constructor; only the owning instance stops the
+            // cache and clears the static reference, so closing a duplicate leaves the live form
+            // registered.
+            if (activeForm == this)
+            {
+                Singleton<Cache>.Instance.StopToAllAccounts();
+                activeForm = null;
+            }
         }
 
         /// <summary>
@@ -138,10 +140,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.AllTransportRoutes
                 listControls.Add(typeof(T), ctrl);
                 ctrl.RestoreUserSettings();
             }
-            // The Command subscription is added on every call, and ChangeCategory adds one more
-            // after this returns. Each unsubscription there removes only one, so handlers can pile
-            // up across switches.
+            // Any earlier Command subscription is removed before adding, so the list keeps a
+            // single handler across switches.
             listControls[typeof(T)].IsActive = true;
+            listControls[typeof(T)].Command -= list_Command;
             listControls[typeof(T)].Command += list_Command;
             Console.WriteLine("GetListControl " + DateTime.Now.Subtract(time).ToString());
             return listControls[typeof(T)];
@@ -227,6 +229,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.AllTransportRoutes
                     list = GetListControl<RouteListAllAccouts>();
                     edit = activeRouteEdit;
                     list.Dock = edit.Dock = DockStyle.Fill;
+                    list.Command -= list_Command;
                     list.Command += list_Command;
                     splitContainerControl1.Panel1.Controls.Add(list);
                     splitContainerControl1.Panel2.Controls.Add(edit);
