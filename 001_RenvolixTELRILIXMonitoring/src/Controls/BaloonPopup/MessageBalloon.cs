@@ -252,7 +252,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 				linkKontrag.Location = GetContentBounds(rectangle);
 				linkKontrag.BorderStyle = System.Windows.Forms.BorderStyle.None;
 				linkKontrag.LinkClicked += new LinkLabelLinkClickedEventHandler(llRoute_LinkClicked);
-				this.Controls.Add(linkKontrag);
+				AddLink(linkKontrag, "linkRoute");
 			}
 
 			if (GeoObject != null && ObjectName != string.Empty)
@@ -269,7 +269,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 				linkTrack.Location = GetContentBounds(rectangle);
 				linkTrack.BorderStyle = System.Windows.Forms.BorderStyle.None;
 				linkTrack.LinkClicked += new LinkLabelLinkClickedEventHandler(llObject_LinkClicked);
-				this.Controls.Add(linkTrack);
+				AddLink(linkTrack, "linkObject");
 			}
 
 			if (RoutePoint != null)
@@ -303,7 +303,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 				linkTrack.Location = GetContentBounds(rectangle);
 				linkTrack.BorderStyle = System.Windows.Forms.BorderStyle.None;
 				linkTrack.LinkClicked += new LinkLabelLinkClickedEventHandler(llTrans_LinkClicked);
-				this.Controls.Add(linkTrack);
+				AddLink(linkTrack, "linkTransport");
 			}
 
 			if (LocationAddress != string.Empty)
@@ -346,7 +346,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 					linkObj.Location = new Point(rectangle.X + x_linkLabelCenterMap, rectangle.Y);
 					linkObj.BorderStyle = System.Windows.Forms.BorderStyle.None;
 					linkObj.LinkClicked += new LinkLabelLinkClickedEventHandler(llCenterObj_LinkClicked);
-					this.Controls.Add(linkObj);
+					AddLink(linkObj, "linkCenterObject");
 					lblGeoObjectShift = 50;
 				}
 
@@ -361,7 +361,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 					linkEvent.Location = new Point(rectangle.X + x_linkLabelCenterMap + lblGeoObjectShift, rectangle.Y);
 					linkEvent.BorderStyle = System.Windows.Forms.BorderStyle.None;
 					linkEvent.LinkClicked += new LinkLabelLinkClickedEventHandler(llCenterEvent_LinkClicked);
-					this.Controls.Add(linkEvent);
+					AddLink(linkEvent, "linkCenterEvent");
 					lblEventShift = 50;
 				}
 
@@ -374,7 +374,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 					linkTrack.Location = new Point(rectangle.X + x_linkLabelCenterMap + lblGeoObjectShift + lblEventShift, rectangle.Y);
 					linkTrack.BorderStyle = System.Windows.Forms.BorderStyle.None;
 					linkTrack.LinkClicked += new LinkLabelLinkClickedEventHandler(llCenterTrans_LinkClicked);
-					this.Controls.Add(linkTrack);
+					AddLink(linkTrack, "linkCenterTransport");
 				}
 			}
 		}
@@ -385,6 +385,20 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.BaloonPopup
 		private Point GetContentBounds(Rectangle bounds)
 		{
 			return new Point(bounds.X + x_linkLabel, bounds.Y);
+		}
+
+		private void AddLink(LinkLabel link, string name)
+		{
+			Control existing = this.Controls[name];
+			if (existing == null)
+			{
+				link.Name = name;
+				this.Controls.Add(link);
+				return;
+			}
+			existing.Text = link.Text;
+			existing.Location = link.Location;
+			link.Dispose();
 		}
 
 		public MessageBalloon()
