@@ -367,6 +367,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Driver.Schedule
                     {
                         IntervalView iv = (IntervalView)controls[i];
                         iv.SetInterval(weeks[i - 1] ? iterval : 0);
+                        iv.StartTime = iView.StartTime;
+                        iv.EndTime = iView.EndTime;
                     }
                 }
             }
