@@ -116,6 +116,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
                         Singleton<Cache>.Instance.UpdateLog(logId, lblPhone.Text + " (" + new System.DateTime(System.DateTime.Now.Subtract(TimeStart).Ticks).ToString("HH:mm:ss") + ")", DateTime.UtcNow);
                         logId = System.Guid.Empty;
                     }
+                    logId = System.Guid.Empty;
                     LineTimer.Enabled = false;
                     Text = "Линия свободна";
                     lblInfo.Text = "";
