@@ -139,10 +139,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
                 xmlDocument.LoadXml(xml);
                 if (xmlDocument.HasChildNodes)
                 {
-                    // Only the first child node of the document is read. If the record begins with
-                    // an XML declaration, that declaration is the first child, it has no element
-                    // children, and only the header line is produced.
-                    var rootNode = xmlDocument.ChildNodes[0];
+                    // Only the root element of the document is read. A leading XML declaration is
+                    // not an element, so it is passed over.
+                    var rootNode = xmlDocument.DocumentElement;
                     result.AppendFormat("Сенсоры {0}", Environment.NewLine);
                     //установленные сенсоры
                     foreach (XmlNode firstLevelNode in rootNode.ChildNodes)
@@ -581,10 +580,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
             else
             {
                 var dataVal = 0d;
-                // '.' is replaced by ',' and the text is then parsed with the current culture.
-                // Under a culture whose decimal separator is '.', a fractional value does not
-                // parse. When parsing fails, dataVal stays 0 and the method returns 0.
-                double.TryParse(data.Replace('.', ','), out dataVal);
+                // ',' is replaced by '.' and the text is then parsed with the invariant culture.
+                // When parsing fails, dataVal stays 0 and the method returns 0.
+                double.TryParse(data.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dataVal);
                 return (dataVal / divider);
             }
 
@@ -611,7 +609,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
                 var valStr = Encoding.ASCII.GetString(bytes, 1, 3);
 
                 var value = 0d;
-                if (double.TryParse(valStr.Replace('.', ','), out value))
+                if (double.TryParse(valStr.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value))
                 {
                     if (divider == 0)
                         return 0;
