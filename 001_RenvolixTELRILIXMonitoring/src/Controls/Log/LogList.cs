@@ -552,6 +552,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
 
         public override void SaveUserSettings()
         {
+            if (CurrentItem == null)
+                return;
             Setting setting = new Setting();
             // The key is the runtime control type plus the bound item's type. All items of one
             // kind share one layout, and RestoreUserSettings must build the identical key.
