@@ -33,6 +33,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
         }
 
         bool loadconfig = false;
+        bool restoringLayout = false;
 
         public override void DataBind(b2b.Entity item, bool update)
         {
@@ -158,15 +159,24 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
                 SW.Write(setting.Text);
                 SW.Flush();
                 MemoryStream.Position = 0;
-                gridViewLog.RestoreLayoutFromStream(MemoryStream);
-                // Column filters saved in the layout are dropped so that no rows are hidden.
-                gridViewLog.ClearColumnsFilter();
+                restoringLayout = true;
+                try
+                {
+                    gridViewLog.RestoreLayoutFromStream(MemoryStream);
+                    // Column filters saved in the layout are dropped so that no rows are hidden.
+                    gridViewLog.ClearColumnsFilter();
+                }
+                finally
+                {
+                    restoringLayout = false;
+                }
             }
 
         }
 
         private void gridViewLog_Layout(object sender, EventArgs e)
         {
+            if (CurrentItem == null || restoringLayout) return;
             SaveUserSettings();
         }
         #endregion
