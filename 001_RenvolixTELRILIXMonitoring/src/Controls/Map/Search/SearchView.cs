@@ -138,6 +138,12 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Map.Search
             {
                 string match = item.Value;
                 int startpos = item.Key;
+                if (startpos < lastitemendpos)
+                {
+                    if (startpos + match.Length <= lastitemendpos) continue;
+                    match = match.Substring(lastitemendpos - startpos);
+                    startpos = lastitemendpos;
+                }
                 // A gap between the previous run's end and this match is drawn in the regular font
                 // first. A match at index 0 has no text before it.
                 if (startpos != 0 && startpos != lastitemendpos)
@@ -148,7 +154,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Map.Search
                 }
                 e.Graphics.DrawString(match, boldFont, brush, lastmeasure, e.Bounds.Y);
                 lastmeasure += MeasureStringWidth(match, boldFont, e.Graphics);
-                // Overlapping matches at different indices are not merged; the next gap is
+                // An overlapping match is cut to the part after the previous run; the next gap is
                 // measured from this end.
                 lastitemendpos = startpos + match.Length;
             }
