@@ -14,8 +14,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Map
 
         Middle = 0x02,
 
-        Right = 0x03,
+        Right = 0x04,
 
-        All = 0x03,
+        All = 0x07,
     }
 }
