@@ -185,7 +185,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
                 txtContactCall.EditValue = currentItem.ContactCall;
                 // Line breaks are widened to "\r\n" so the memo editor shows them as separate
                 // lines.
-                txtComment.EditValue = currentItem.Comment != null ? currentItem.Comment.Replace("\n", "\r\n") : string.Empty;
+                txtComment.EditValue = currentItem.Comment != null ? currentItem.Comment.Replace("\r\n", "\n").Replace("\n", "\r\n") : string.Empty;
                 cmdEnumeration.EditValue = currentItem.EnumerationId;
                 if (permission.CanRead)
                 {
@@ -283,21 +283,24 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
             geoObject.Comment = txtComment.Text;
             geoObject.Status = (EntityStatus)cmbStatus.EditValue;
             geoObject.EnumerationId = (Guid?)cmdEnumeration.EditValue;
-            geoObject.Monitored = chkMonitored.Checked;
-            // An unmonitored object keeps no category, service category, vehicle or object number.
-            if (!chkMonitored.Checked)
+            if (permission.CanRead)
             {
-                geoObject.CategoryId = null;
-                geoObject.ServiceCategoryId = null;
-                geoObject.TransportId = null;
-                geoObject.ObjectNumber = "";
-            }
-            else
-            {
-                geoObject.CategoryId = (Guid?)cmbCategory.EditValue;
-                geoObject.ServiceCategoryId = (Guid?)cmbServiceCategory.EditValue;
-                geoObject.TransportId = (Guid?)cmbTransport.EditValue;
-                geoObject.ObjectNumber = txtObjectNumber.Text;
+                geoObject.Monitored = chkMonitored.Checked;
+                // An unmonitored object keeps no category, service category, vehicle or object number.
+                if (!chkMonitored.Checked)
+                {
+                    geoObject.CategoryId = null;
+                    geoObject.ServiceCategoryId = null;
+                    geoObject.TransportId = null;
+                    geoObject.ObjectNumber = "";
+                }
+                else
+                {
+                    geoObject.CategoryId = (Guid?)cmbCategory.EditValue;
+                    geoObject.ServiceCategoryId = (Guid?)cmbServiceCategory.EditValue;
+                    geoObject.TransportId = (Guid?)cmbTransport.EditValue;
+                    geoObject.ObjectNumber = txtObjectNumber.Text;
+                }
             }
             geoObject.ShowEventInWindow = chkShowEventInWindow.Checked;
             List<GeoZone> zone = new List<GeoZone>();
@@ -353,6 +356,11 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
                         if (item1.Id == point.Id)
                         {
                             points.Remove(item1);
+                            // Later points move down by one, as in the route editor: 0, 1, 2, 3
+                            // with 1 deleted become 0, 1, 2.
+                            foreach (RoutePoint p in points)
+                                if (p.Order > item1.Order)
+                                    p.Order--;
                             break;
                         }
                     route.Points = points.ToArray();
@@ -367,9 +375,12 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
                     Route route = GetRoute(routes, point.RouteId);
                     if (route != null)
                     {
-                        // A new point goes to the end: on a route holding 4 points it gets Order
-                        // 4.
+                        // A new point goes to the end: it gets an Order above every existing one,
+                        // so on a route holding orders 0 to 3 it gets Order 4.
                         point.Order = route.Points.Length;
+                        foreach (RoutePoint existing in route.Points)
+                            if (existing.Order >= point.Order)
+                                point.Order = existing.Order + 1;
                         List<RoutePoint> points = new List<RoutePoint>(route.Points);
                         points.Add(point);
                         route.Points = points.ToArray();
@@ -463,7 +474,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
                     ValidateError(txtPhoneMed, "Телефон Мед указан в неверном формате, допускаются только цифры, пробелы, символы '-' и '()'. (Примеры: 8 (905) 111 22 33; 7 903 111-2233)");
                     success = false;
                 }
-                else if (txtRadius.EditValue == null && txtRadius.Text.Trim() == string.Empty)
+                else if (txtRadius.EditValue == null || txtRadius.Text.Trim() == string.Empty)
                 {
                     ValidateError(txtRadius, "Радиус обязательное поле.");
                     success = false;
