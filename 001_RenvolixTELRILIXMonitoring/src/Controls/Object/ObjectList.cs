@@ -214,10 +214,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 					if (DeleteQuestion(Texts.DeleteQuestionObjects, string.Join(", ",
 						gridViewList.GetSelectedRows().Select(item => (gridViewList.GetRow(item) as GeoObject).Code))))
 					{
-						var selectedRows = gridViewList.GetSelectedRows();
+						var selectedRows = gridViewList.GetSelectedRows().Select(item => gridViewList.GetRow(item) as GeoObject).ToList();
 						foreach (var row in selectedRows)
 						{
-							var monitoringData = gridViewList.GetRow(row) as GeoObject;
+							var monitoringData = row;
 							if (monitoringData != null)
 							{
 								Singleton<Cache>.Instance.DeleteObject(monitoringData.Id);
