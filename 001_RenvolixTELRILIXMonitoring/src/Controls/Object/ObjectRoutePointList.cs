@@ -148,6 +148,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 			oldPoint.On = point.On;
 			oldPoint.Service = point.Service;
 			oldPoint.RouteId = point.RouteId;
+			oldPoint.ControlPoint = point.ControlPoint;
 			
 			oldPoint.Monday = point.Monday;
 			oldPoint.Tuesday = point.Tuesday;
@@ -169,6 +170,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
                                 || oldPoint.On != point.On
                                     || oldPoint.Service != point.Service
                                         || oldPoint.RouteId != point.RouteId
+                                        || oldPoint.ControlPoint != point.ControlPoint
                                             || oldPoint.Monday != point.Monday
                                                 || oldPoint.Tuesday != point.Tuesday
                                                     || oldPoint.Wednesday != point.Wednesday
@@ -191,6 +193,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 			int removedIndex = GetSelectedIndex();
 			
 			RoutePoint point = CurrentItem as RoutePoint;
+			if (point == null) return;
 			Route route = Singleton<Cache>.Instance.GetRoutesBase().GetByKey(point.RouteId);
 			string objectName = route == null ? string.Empty : "< " + route.Code + " >";
 			int pointOrder = point.Order;
@@ -339,6 +342,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 					{
 						route.EntryFrom = route.EntryFrom.AddHours(totalHours).AddMinutes(totalMinutes);
 						route.EntryTo = route.EntryTo.AddHours(totalHours).AddMinutes(totalMinutes);
+						if (route.Id != Guid.Empty && !changedPoints.Contains(route))
+							changedPoints.Add(route);
 					}
 				}
 				RefreshData();
