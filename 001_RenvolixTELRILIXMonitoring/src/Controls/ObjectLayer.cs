@@ -126,7 +126,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                     MapMarker m = this.GetById(item.Id);
                     if (m != null)
                         SetMarker(m, item);
-                    else if (item.X != 0.0 && item.Y != 0.0)
+                    else if (item.X != 0.0 && item.Y != 0.0 && Utils.GetUserObjectPermission(item.Id, Program.CurrentUser, true).CanEdit)
                     {
                         m = new MapMarker(item.Id, String.Empty, new PointLatLng(item.Y, item.X));
                         SetMarker(m, item);
