@@ -184,6 +184,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
             this.chHistoryEventsRow.Size = new System.Drawing.Size(511, 19);
             this.chHistoryEventsRow.StyleController = this.layoutControl1;
             this.chHistoryEventsRow.TabIndex = 15;
+            this.chHistoryEventsRow.CheckedChanged += new System.EventHandler(this.chCurrentJobChildren_CheckedChanged);
             // 
             // chHistoryEvents
             // 
@@ -194,6 +195,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
             this.chHistoryEvents.Size = new System.Drawing.Size(511, 19);
             this.chHistoryEvents.StyleController = this.layoutControl1;
             this.chHistoryEvents.TabIndex = 14;
+            this.chHistoryEvents.CheckedChanged += new System.EventHandler(this.chCurrentJobChildren_CheckedChanged);
             // 
             // chHistory
             // 
@@ -214,6 +216,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
             this.chCurrentJob.Size = new System.Drawing.Size(534, 19);
             this.chCurrentJob.StyleController = this.layoutControl1;
             this.chCurrentJob.TabIndex = 12;
+            this.chCurrentJob.CheckedChanged += new System.EventHandler(this.chCurrentJob_CheckedChanged);
             // 
             // chMain
             // 
@@ -244,6 +247,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
             this.chMap.Size = new System.Drawing.Size(511, 19);
             this.chMap.StyleController = this.layoutControl1;
             this.chMap.TabIndex = 9;
+            this.chMap.CheckedChanged += new System.EventHandler(this.chCurrentJobChildren_CheckedChanged);
             // 
             // layoutControlGroup1
             // 
@@ -427,15 +431,15 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
                 {
                     Renvolix.Telrilix.Print.Data.RoutePoint point = new Renvolix.Telrilix.Print.Data.RoutePoint();
                     Renvolix.Monitoring.Core.b2b.GeoObject obj = Cache.Instance.GetObjects().GetByKey(rp.ObjectId);
-                    point.ObjectName = obj.Name;
-                    point.ObjectCode = obj.Code;
+                    if (obj != null) point.ObjectName = obj.Name;
+                    if (obj != null) point.ObjectCode = obj.Code;
                     point.Order = rp.Order;
                     point.On = rp.On;
                     point.ControlPoint = rp.ControlPoint;
                     point.Service = rp.Service;
                     point.EntryFrom = rp.EntryFrom.ToLocalTime().ToString("dd.MM.yyyy HH:mm:ss");
                     point.EntryTo = rp.EntryTo.ToLocalTime().ToString("dd.MM.yyyy HH:mm:ss");
-                    point.State = Utils.GetStatus(obj.Status);
+                    if (obj != null) point.State = Utils.GetStatus(obj.Status);
                     listPoints.Add(point);
                 }
                 r.Points = listPoints;

@@ -338,9 +338,12 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                     {
                         MapMarker marker = new MapMarker(p.Id, string.Empty, PointLatLng.Empty);
                         GeoObject gp = Singleton<Cache>.Instance.GetObjects().GetByKey(p.ObjectId);
-                        mapView1.Objects.SetMarkerPoint(marker, gp);
-                        marker.UpdateLocalPosition(mapView1.MainMap);
-                        routeLayer.Markers.Add(marker);
+                        if (gp != null)
+                        {
+                            mapView1.Objects.SetMarkerPoint(marker, gp);
+                            marker.UpdateLocalPosition(mapView1.MainMap);
+                            routeLayer.Markers.Add(marker);
+                        }
                     }
                 }
                 routeLayer.Zone = Renvolix.TELRILIX.Monitoring.Controls.Utils.ConvertFromGeoZone(route.GeoZone);
