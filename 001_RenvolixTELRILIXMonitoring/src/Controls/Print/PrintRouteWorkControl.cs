@@ -196,15 +196,19 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
 					{
 						DataRoutePoint dItem = new DataRoutePoint();
 						GeoObject geoObject = Singleton<Cache>.Instance.GetObjects().GetByKey(item.ObjectId);
-						dItem.ObjectName = geoObject.Name;
-						dItem.ObjectCode = geoObject.Code;
+						if(geoObject != null)
+						{
+							dItem.ObjectName = geoObject.Name;
+							dItem.ObjectCode = geoObject.Code;
+						}
 						dItem.Order = item.Order;
 						dItem.On = item.On;
 						dItem.EntryFrom = item.EntryFrom.ToLocalTime().ToString("dd.MM.yyyy HH:mm:ss");
 						dItem.EntryTo = item.EntryTo.ToLocalTime().ToString("dd.MM.yyyy HH:mm:ss");
 						dItem.ControlPoint = item.ControlPoint;
 						dItem.Service = item.Service;
-						dItem.State = Utils.GetStatus(geoObject.Status);
+						if(geoObject != null)
+							dItem.State = Utils.GetStatus(geoObject.Status);
 						RoutePointList.Add(dItem);
 					}
 					Route.Points = RoutePointList;
