@@ -31,6 +31,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Request
         /// <summary>Объект типа Request</summary>
         private Request currentItem;            
         private DateTime startDate;
+        private IBindingList enumerations;
+        private IBindingList directions;
 
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
         private DevExpress.XtraTab.XtraTabPage tabMain;
@@ -139,13 +141,15 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Request
             cmbStatus.Properties.Items.AddRange(Utils.GetRequestStatus());
             cmbPaymentType.Properties.Items.AddRange(Utils.GetPaymentType());
             bsEnumeration.DataSource = Singleton<Cache>.Instance.GetEnumeration(EntityType.Transport);
-            Singleton<Cache>.Instance.GetEnumerations().ListChanged += EnumerationListChanged;
+            enumerations = Singleton<Cache>.Instance.GetEnumerations();
+            enumerations.ListChanged += EnumerationListChanged;
 
             partnerBindingSource.DataSource = Singleton<Cache>.Instance.GetPartners();
             driverBindingSource.DataSource = Singleton<Cache>.Instance.GetDrivers(); 
             bsTransport.DataSource = Singleton<Cache>.Instance.GetTransports(true);
             bsGeoObject.DataSource = Singleton<Cache>.Instance.GetObjects();
-            Singleton<Cache>.Instance.GetDirections().ListChanged += DirectionEdit_ListChanged;
+            directions = Singleton<Cache>.Instance.GetDirections();
+            directions.ListChanged += DirectionEdit_ListChanged;
             // Fills the direction list once at start, because ListChanged fires only on later
             // changes.
             DirectionEdit_ListChanged(null, null);
@@ -806,6 +810,11 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Request
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && enumerations != null)
+            {
+                enumerations.ListChanged -= EnumerationListChanged;
+                directions.ListChanged -= DirectionEdit_ListChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
