@@ -339,10 +339,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
                     foreach (Renvolix.Monitoring.Core.b2b.Route route in (List<Renvolix.Monitoring.Core.b2b.Route>)this.routeBindingSource.DataSource)
                     {
                         // Validation runs each time the completion page is shown. A route that
-                        // fails keeps the Error status even if a later pass would accept it,
-                        // because nothing sets it back to Ready.
-                        if (!this.ValidateRoute(route))
-                            route.Status = EntityStatus.Error;
+                        // fails gets the Error status, and one that passes is set back to Ready.
+                        route.Status = this.ValidateRoute(route) ? EntityStatus.Ready : EntityStatus.Error;
 
                         sb.AppendFormat(" - {0}", route.Code);
 
