@@ -430,8 +430,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
                     string s1 = TrimString(route.Code, e.Graphics, font, brush, e.Bounds);
                     string s2 = TrimString(state, e.Graphics, e.Appearance.Font, brush, e.Bounds);
 
-                    e.Graphics.DrawString(s1, font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, i));
-                    e.Graphics.DrawString(state, e.Appearance.Font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y + i, e.Bounds.Width, 2 * i));
+                    e.Graphics.DrawString(s1, font, brush, new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, i));
+                    e.Graphics.DrawString(state, e.Appearance.Font, brush, new Rectangle(e.Bounds.X, e.Bounds.Y + i, e.Bounds.Width, 2 * i));
+                    font.Dispose();
+                    brush.Dispose();
                     e.Handled = true;
                 }
 
@@ -461,9 +463,11 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
                     if (transport.CurrentLocation != null)
                         s3 = TrimString(string.Format("{0}км/ч, {1}", transport.CurrentLocation.Speed, transport.CurrentLocation.GpsDate.ToLocalTime().ToString("HH:mm:ss")), e.Graphics, e.Appearance.Font, brush, e.Bounds);
 
-                    e.Graphics.DrawString(s1, font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, i));
-                    e.Graphics.DrawString(s2, e.Appearance.Font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y + i, e.Bounds.Width, 2 * i));
-                    e.Graphics.DrawString(s3, e.Appearance.Font, new SolidBrush(Color.Black), new Rectangle(e.Bounds.X, e.Bounds.Y + 2 * i, e.Bounds.Width, 3 * i));
+                    e.Graphics.DrawString(s1, font, brush, new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, i));
+                    e.Graphics.DrawString(s2, e.Appearance.Font, brush, new Rectangle(e.Bounds.X, e.Bounds.Y + i, e.Bounds.Width, 2 * i));
+                    e.Graphics.DrawString(s3, e.Appearance.Font, brush, new Rectangle(e.Bounds.X, e.Bounds.Y + 2 * i, e.Bounds.Width, 3 * i));
+                    font.Dispose();
+                    brush.Dispose();
                     e.Handled = true;
                 }
             }
@@ -496,7 +500,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
                 if (e.HitInfo.Column == colRoute)
                 {                                        
                     // Finishing is offered only for transport routes that are executing.
-                    btnFinishRoute.Enabled = CurrentRoute.Type == RouteType.Transport && CurrentRoute.State == RouteState.Executing;
+                    btnFinishRoute.Enabled = CurrentRoute != null && CurrentRoute.Type == RouteType.Transport && CurrentRoute.State == RouteState.Executing;
                     popupMenuRoute.ShowPopup(gridView.GridControl.PointToScreen(e.Point));
                 }
                 else if (e.HitInfo.Column == colTransport)
