@@ -188,7 +188,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 						GeoObject obj = Singleton<Cache>.Instance.GetObjects().GetByKey(bp.ObjectId);
 						// Points whose object has Deleted status are skipped and collected for the
 						// notice, not copied.
-						if (obj.Status == b2b.EntityStatus.Deleted)
+						if (obj != null && obj.Status == b2b.EntityStatus.Deleted)
 						{
 							addPoint = false;
 							notActiveObjects.Add(obj);

@@ -245,9 +245,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
                         // Проверяем объект на статус удален, удаляем запись из  набора
                         GeoObject geo_object = Singleton<Cache>.Instance.GetObjects().GetByKey(basePoint.ObjectId);
                         // A stop whose object has the Delete status is skipped and recorded
-                        // instead of being copied. The lookup result is used without a null check,
-                        // so every ObjectId must be present in the object cache.
-                        if (geo_object.Status.Equals(EntityStatus.Delete))
+                        // instead of being copied. A stop whose object is gone is kept, and the
+                        // route's check marks it as an error.
+                        if (geo_object != null && geo_object.Status.Equals(EntityStatus.Delete))
                         {
                             del_point = false;
                             error_object.Add(geo_object);
@@ -474,7 +474,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 				// Checking stops ends at the first failure. Every object must be Ready, each
 				// window must not run backwards, and both ends must fall inside the route period,
 				// with the boundaries included.
-				if(currentGeoObject.Status != EntityStatus.Ready) {
+				if(currentGeoObject == null || currentGeoObject.Status != EntityStatus.Ready) {
 					result = false;
 					break;
 				}

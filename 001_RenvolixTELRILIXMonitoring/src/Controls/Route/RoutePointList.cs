@@ -527,8 +527,16 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 
 			for (int i = 0; i < Points.Count; ++i)
 			{
-				RoutePoint p = Points[i];
+				RoutePoint p = (RoutePoint)bandedGridViewList.GetRow(i);
 				GeoObject obj = Cache.Instance.GetObjects().GetByKey(p.ObjectId);
+
+				if (obj == null)
+				{
+					SelectRow(i);
+					ValidateError(null, "Сохранение невозможно. Объект маршрута не найден.");
+					valid = false;
+					break;
+				}
 
 				if (obj.Status != EntityStatus.Active)
 				{
