@@ -289,9 +289,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 			}
 			for (int i = 0; i < Points.Count; i++)
 			{
-				RoutePoint p = Points[i];
+				RoutePoint p = (RoutePoint)bandedGridViewList.GetRow(i);
 				GeoObject obj = Cache.Instance.GetObjects().GetByKey(p.ObjectId);
-				if (obj.Status != EntityStatus.Active) // объект не активен
+				if (obj != null && obj.Status != EntityStatus.Active) // объект не активен
 				{
 					SelectRow(i);
 					ValidateError(null, string.Format("Активный маршрут может содержать только АКТИВНЫЕ объекты. Объект {0} ({1}) имеет статус <{2}>", obj.Code, obj.Name, Utils.GetStatus(obj.Status)));
@@ -308,7 +308,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 				else if (!(p.EntryFrom >= timeStart && p.EntryFrom <= timeFinish && p.EntryTo >= timeStart && p.EntryTo <= timeFinish)) // время не в пределе старта и финиша маршрута
 				{
 					SelectRow(i);
-					ValidateError(null, string.Format("Время обслуживания объекта {0} ({1}) не попадает в интервал между временем Старта и Финиша маршрута", obj.Code, obj.Name));
+					ValidateError(null, string.Format("Время обслуживания объекта {0} ({1}) не попадает в интервал между временем Старта и Финиша маршрута", obj != null ? obj.Code : "", obj != null ? obj.Name : ""));
 					bValidated = false;
 					break;
 				}
