@@ -313,7 +313,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 				}
 				else
 				{
-					e.Result = ((string)e.Value1).CompareTo((string)e.Value2);
+					e.Result = string.Compare((string)e.Value1, (string)e.Value2);
 				}
 				e.Handled = true;
 			}
