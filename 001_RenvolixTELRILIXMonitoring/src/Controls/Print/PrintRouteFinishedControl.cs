@@ -427,7 +427,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
             {
                 List<Renvolix.Telrilix.Print.Data.RoutePoint> listPoints = new List<Renvolix.Telrilix.Print.Data.RoutePoint>();
                 // Route points come from the cache by route id, not from RoutePointList.
-                foreach (Renvolix.Monitoring.Core.b2b.RoutePoint rp in Cache.Instance.GetRoutePointsByRouteId(this.currentItem.Id))
+                foreach (Renvolix.Monitoring.Core.b2b.RoutePoint rp in Cache.Instance.GetRoutePointsByRouteId(this.currentItem.Id) ?? new Renvolix.Monitoring.Core.b2b.RoutePoint[0])
                 {
                     Renvolix.Telrilix.Print.Data.RoutePoint point = new Renvolix.Telrilix.Print.Data.RoutePoint();
                     Renvolix.Monitoring.Core.b2b.GeoObject obj = Cache.Instance.GetObjects().GetByKey(rp.ObjectId);

@@ -192,7 +192,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Print
 
 					List<DataRoutePoint> RoutePointList = new List<DataRoutePoint>();
 
-					foreach(RoutePoint item in Singleton<Cache>.Instance.GetRoutePointsByRouteId(currentItem.Id))
+					foreach(RoutePoint item in Singleton<Cache>.Instance.GetRoutePointsByRouteId(currentItem.Id) ?? new RoutePoint[0])
 					{
 						DataRoutePoint dItem = new DataRoutePoint();
 						GeoObject geoObject = Singleton<Cache>.Instance.GetObjects().GetByKey(item.ObjectId);

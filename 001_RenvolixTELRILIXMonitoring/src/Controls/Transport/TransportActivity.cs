@@ -330,7 +330,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                 if (route.Points == null)
                     route.Points = Singleton<Cache>.Instance.GetRoutePointsByRouteId(route.Id);
                 routeLayer.Markers.Clear();
-                List<RoutePoint> points = new List<RoutePoint>(route.Points);
+                List<RoutePoint> points = route.Points != null ? new List<RoutePoint>(route.Points) : new List<RoutePoint>();
                 points.Sort(new RoutePointComparer());
                 foreach (var p in points)
                 {
