@@ -245,6 +245,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                     ).ToArray()
                 );
             }
+            sensorMaps = sensorMaps_temp;
 
             sensors_button.Visible = sensors.Count != 0;            
         }
@@ -501,9 +502,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
             }
             else if (e.Column == colColor)
             {
-                Series series = log_chartControl.Series[ind];
+                Series series = log_chartControl.Series.Cast<Series>().FirstOrDefault(item => item.Tag == data);
                 data.Color = (Color)e.Value;
-                ((LineSeriesView)series.View).AxisY.Color = data.Color;
+                if (series != null)
+                    ((LineSeriesView)series.View).AxisY.Color = data.Color;
             }
         }
 
