@@ -244,6 +244,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
             gridViewList.OptionsView.ShowFilterPanelMode = ShowFilterPanelMode.Never;
             gridViewList.OptionsView.ShowGroupPanel = false;
             gridViewList.OptionsView.ShowIndicator = false;
+            gridViewList.CustomColumnDisplayText += new CustomColumnDisplayTextEventHandler(gridViewList_CustomColumnDisplayText);
             //
             // toolBar
             //
