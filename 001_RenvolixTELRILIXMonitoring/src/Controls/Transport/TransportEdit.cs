@@ -208,9 +208,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                 this.txtNumber.Text = this.currentItem.Number;
                 this.txtCode.Text = this.currentItem.Code;
                 this.txtModel.EditValue = this.currentItem.Mark;
-                // Stored line breaks are bare "\n". The memo needs "\r\n" to show them as separate
-                // lines.
-                this.txtComent.EditValue = this.currentItem.Comment != null ? this.currentItem.Comment.Replace("\n", "\r\n") : string.Empty;
+                // Stored line breaks may be bare "\n" or "\r\n". The memo needs "\r\n" to show them
+                // as separate lines.
+                this.txtComent.EditValue = this.currentItem.Comment != null ? this.currentItem.Comment.Replace("\r\n", "\n").Replace("\n", "\r\n") : string.Empty;
                 this.txtFuel.EditValue = this.currentItem.Fuel;
                 this.chkVideo.Checked = this.currentItem.CameraType != 0;
                 this.txtCameraIP.Text = this.currentItem.CameraIP;
