@@ -1415,6 +1415,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Map
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                TraceColorChanged -= MapView_TraceColorChanged;
             if (disposing && (components != null))
             {
                 components.Dispose();

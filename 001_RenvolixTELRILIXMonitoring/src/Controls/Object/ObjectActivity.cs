@@ -306,6 +306,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+				Map.MapView.TraceColorChanged -= MapView1_TraceColorChanged;
 			if (disposing && (components != null))
 			{
 				components.Dispose();

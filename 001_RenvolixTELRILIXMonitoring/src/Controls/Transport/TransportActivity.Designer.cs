@@ -6,6 +6,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                Map.MapView.TraceColorChanged -= MapView1_TraceColorChanged;
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -375,6 +375,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MapView.TraceColorChanged -= MapView1_TraceColorChanged;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
