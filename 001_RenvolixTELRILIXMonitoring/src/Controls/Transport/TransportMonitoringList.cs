@@ -26,6 +26,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
     {
         Renvolix.Monitoring.Core.CoreBindingList<BLEntity> list = new Renvolix.Monitoring.Core.CoreBindingList<BLEntity>();
         GridCheckMarks selection;
+        bool transportsActiveOnly = true;
 
         private DevExpress.XtraGrid.Columns.GridColumn colCode;
         private DevExpress.XtraGrid.Columns.GridColumn colNumber;
@@ -70,6 +71,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                 bool activeOnly = true;
                 if (Utils.GetUserPermission(Program.CurrentUser, EntityType.TransportMonitoring).CanRead)
                     activeOnly = false;
+                transportsActiveOnly = activeOnly;
 
                 foreach (Renvolix.Monitoring.Core.b2b.Transport transport in Singleton<Cache>.Instance.GetTransports(activeOnly))
                 {
@@ -101,7 +103,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                 gridViewList.ExpandAllGroups();
                 // Handlers are attached after the initial fill, so items already loaded are not
                 // added a second time.
-                Singleton<Cache>.Instance.GetTransports(true).ListChanged += new ListChangedEventHandler(TransportMonitoringList_ListChanged);
+                Singleton<Cache>.Instance.GetTransports(activeOnly).ListChanged += new ListChangedEventHandler(TransportMonitoringList_ListChanged);
             }
         }
 
@@ -120,7 +122,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                 // cache. At most one entry is removed per event.
                 for (int i = list.Count - 1; i >= 0; i--)
                 {
-                    if (list[i] is Renvolix.Monitoring.Core.b2b.Transport && Singleton<Cache>.Instance.GetTransports(true).GetByKey(list[i].Id) == null)
+                    if (list[i] is Renvolix.Monitoring.Core.b2b.Transport && Singleton<Cache>.Instance.GetTransports(transportsActiveOnly).GetByKey(list[i].Id) == null)
                     {
                         list.RemoveAt(i);
                         break;
