@@ -518,14 +518,17 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportPlayer
                         this.timer.Dispose();
                         this.timer = null;
                     }
-                    this.ClearChannels("Изображение отсутствует");
+                    MethodInvoker finish = () =>
+                    {
+                        this.ClearChannels("Изображение отсутствует");
+                        this.playerMenu1.DefaultImage();
+                        this.channelCombobox.Enabled = true;
+                        chkAutoUpdate.Checked = false;
+                    };
                     if (this.InvokeRequired)
-                        this.Invoke((MethodInvoker)(() =>
-                        {
-                            this.playerMenu1.DefaultImage();
-                            this.channelCombobox.Enabled = true;
-                        }));
-                    chkAutoUpdate.Checked = false;
+                        this.Invoke(finish);
+                    else
+                        finish();
                     return;
                 }
 
@@ -656,24 +659,24 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportPlayer
                 if (item != null)
                 {
                     try
-                    { using (var stream = new MemoryStream(Singleton<Cache>.Instance.GetImage(entity.CameraIP, item.FileName0))) currentImages[0] = Image.FromStream(stream); }
+                    { currentImages[0] = Image.FromStream(new MemoryStream(Singleton<Cache>.Instance.GetImage(entity.CameraIP, item.FileName0))); }
                     catch { currentImages[0] = null; }
                     try
                     {
-                        using (var stream = new MemoryStream(Singleton<Cache>.Instance.GetImage(entity.CameraIP, item.FileName1)))
-                            currentImages[1] = Image.FromStream(stream);
+                        var stream = new MemoryStream(Singleton<Cache>.Instance.GetImage(entity.CameraIP, item.FileName1));
+                        currentImages[1] = Image.FromStream(stream);
                     }
                     catch { currentImages[1] = null; }
                     try
                     {
-                        using (var stream = new MemoryStream(Singleton<Cache>.Instance.GetImage(entity.CameraIP, item.FileName2)))
-                            currentImages[2] = Image.FromStream(stream);
+                        var stream = new MemoryStream(Singleton<Cache>.Instance.GetImage(entity.CameraIP, item.FileName2));
+                        currentImages[2] = Image.FromStream(stream);
                     }
                     catch { currentImages[2] = null; }
                     try
                     {
-                        using (var stream = new MemoryStream(Singleton<Cache>.Instance.GetImage(entity.CameraIP, item.FileName3)))
-                            currentImages[3] = Image.FromStream(stream);
+                        var stream = new MemoryStream(Singleton<Cache>.Instance.GetImage(entity.CameraIP, item.FileName3));
+                        currentImages[3] = Image.FromStream(stream);
                     }
                     catch { currentImages[3] = null; }
                 }
@@ -843,7 +846,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportPlayer
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            if (entity != null)
+            if (entity != null && video != null)
             {
                 var _countrr = video.Where(x => x.ActionDate >= startDate.AddMinutes(-5) && x.ActionDate <= startDate.AddMinutes(5)).Select(x => x.ActionDate).ToList();
 
@@ -874,13 +877,13 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportPlayer
                     _countrr = new TimeInterval(startDate.AddHours(-6), startDate.AddHours(6)).CalculateRangeForTrackBar(1);
                     break;
                 case 2:
-                    _countrr = video.Where(x => x.ActionDate >= startDate.AddMinutes(-120) && x.ActionDate <= startDate.AddMinutes(120)).Select(x => x.ActionDate).ToList();
+                    _countrr = (video ?? Enumerable.Empty<Renvolix.Monitoring.Core.b2b.TransportVideo>()).Where(x => x.ActionDate >= startDate.AddMinutes(-120) && x.ActionDate <= startDate.AddMinutes(120)).Select(x => x.ActionDate).ToList();
                     break;
                 case 3:
-                    _countrr = video.Where(x => x.ActionDate >= startDate.AddMinutes(-60) && x.ActionDate <= startDate.AddMinutes(60)).Select(x => x.ActionDate).ToList();
+                    _countrr = (video ?? Enumerable.Empty<Renvolix.Monitoring.Core.b2b.TransportVideo>()).Where(x => x.ActionDate >= startDate.AddMinutes(-60) && x.ActionDate <= startDate.AddMinutes(60)).Select(x => x.ActionDate).ToList();
                     break;
                 case 4:
-                    _countrr = video.Where(x => x.ActionDate >= startDate.AddMinutes(-15) && x.ActionDate <= startDate.AddMinutes(15)).Select(x => x.ActionDate).ToList();
+                    _countrr = (video ?? Enumerable.Empty<Renvolix.Monitoring.Core.b2b.TransportVideo>()).Where(x => x.ActionDate >= startDate.AddMinutes(-15) && x.ActionDate <= startDate.AddMinutes(15)).Select(x => x.ActionDate).ToList();
                     break;
             }
             // The timeline's maximum always equals the number of dates given to it.
