@@ -60,7 +60,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.TransportDevice {
 			if(item == null)
 				return;
 
-			if(DeleteQuestion(Texts.DeleteQuestionTransportDeviceSensor, Cache.Instance.GetSensors().GetByKey(item.SensorId).Name)) {
+			var sensor = Cache.Instance.GetSensors().GetByKey(item.SensorId);
+			if(DeleteQuestion(Texts.DeleteQuestionTransportDeviceSensor, sensor != null ? sensor.Name : Convert.ToString(item.SensorId))) {
 				((List<SensorMap>)DataSource).Remove(item);
 				gridViewList.RefreshData();
 			}
