@@ -593,7 +593,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                     // keeps the remaining indices valid.
                     for (int i = Markers.Count - 1; i >= 0; i--)
                     {
-                        if (list.GetByKey(Markers[i].Id) == null)
+                        if (list.GetByKey(Markers[i].Id) == null && !IsDriverMarker(Markers[i]) && !IsGpsLabelMarker(Markers[i]))
                         {
                             Markers.RemoveAt(i);
                             MapView.Invalidate();
@@ -644,9 +644,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 {
                     for (int i = Markers.Count - 1; i >= 0; i--)
                     {
-                        // Only markers whose Tag equals the string "2" are candidates for removal.
-                        // Other markers stay even if their Id is gone from the driver list.
-                        if (object.Equals(Markers[i].Tag, "2") && (list.GetByKey(Markers[i].Id) == null))
+                        // Only markers that belong to no transport or GPS label are candidates
+                        // for removal.
+                        if (!IsTransportMarker(Markers[i]) && !IsGpsLabelMarker(Markers[i]) && (list.GetByKey(Markers[i].Id) == null))
                         {
                             Markers.RemoveAt(i);
                             MapView.Invalidate();
@@ -693,9 +693,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                 {
                     for (int i = Markers.Count - 1; i >= 0; i--)
                     {
-                        // As with drivers, only markers tagged "2" are removed, at most one per
-                        // event.
-                        if (object.Equals(Markers[i].Tag, "2") && (list.GetByKey(Markers[i].Id) == null))
+                        // As with drivers, only markers of no transport or driver are removed, at
+                        // most one per event.
+                        if (!IsTransportMarker(Markers[i]) && !IsDriverMarker(Markers[i]) && (list.GetByKey(Markers[i].Id) == null))
                         {
                             Markers.RemoveAt(i);
                             MapView.Invalidate();
@@ -752,6 +752,21 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
                    marker.OnRender(g, mapView, true, VisibleLabels);
                 }
             }
+        }
+
+        private bool IsTransportMarker(MapMarker marker)
+        {
+            return (MapView.LoadAllItems ? Cache.Instance.GetAllTransports() : Cache.Instance.GetTransports(true)).GetByKey(marker.Id) != null;
+        }
+
+        private bool IsDriverMarker(MapMarker marker)
+        {
+            return Cache.Instance.GetDrivers().GetByKey(marker.Id) != null;
+        }
+
+        private bool IsGpsLabelMarker(MapMarker marker)
+        {
+            return Cache.Instance.GetGpsLabels().GetByKey(marker.Id) != null;
         }
 
         private static bool TryDownloadImage(ref Bitmap image, string path)
