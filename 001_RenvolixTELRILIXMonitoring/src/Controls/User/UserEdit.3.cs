@@ -64,7 +64,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.User
             // the group name. If no cached group matches, the grid's default text stays.
             if (info.Column.Caption == "Группа")
             {
-                TransportWithUserPermission item = gridTCPermissionView.GetRow(e.RowHandle) as TransportWithUserPermission;
+                TransportWithUserPermission item = gridTCPermissionView.GetRow(gridTCPermissionView.GetChildRowHandle(e.RowHandle, 0)) as TransportWithUserPermission;
                 if (item.GroupId != null)
                 {
                     foreach (Group group in Singleton<Cache>.Instance.GetGroups())
@@ -111,7 +111,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.User
 
             if (info.Column.Caption == "Группа")
             {
-                ObjectWithUserPermission item = gridObjPermissionView.GetRow(e.RowHandle) as ObjectWithUserPermission;
+                ObjectWithUserPermission item = gridObjPermissionView.GetRow(gridObjPermissionView.GetChildRowHandle(e.RowHandle, 0)) as ObjectWithUserPermission;
                 if (item.GroupId != null)
                 {
                     foreach (Group group in Singleton<Cache>.Instance.GetGroups())
