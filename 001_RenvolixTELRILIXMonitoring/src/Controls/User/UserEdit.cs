@@ -332,7 +332,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.User
 			// same three forms back.
 			if (chkAuthByME.Checked) user.Password = "";
 			else if (chkAuthByDomain.Checked) user.Password = "domain";
-			else if (txtPassword.Text != string.Empty && txtPasswordReply.Text != string.Empty) user.Password = "!" + Crypt.HashString(txtLogin.Text.ToLower() + txtPassword.Text);
+			else if (txtPassword.Text != string.Empty && txtPasswordReply.Text != string.Empty) user.Password = "!" + Crypt.HashString(user.Login.ToLower() + txtPassword.Text);
             user.CanChangeCompany = checkBoxChangeCompany.Checked;
 
             // Permissions
