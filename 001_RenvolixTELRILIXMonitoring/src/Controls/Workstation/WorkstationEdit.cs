@@ -131,7 +131,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Workstation
                 txtCode.EditValue = currentItem.Identity;
                 // Bare "\n" line breaks are turned into "\r\n" so the memo editor shows them as
                 // separate lines.
-                txtComment.EditValue = currentItem.Comment != null ? currentItem.Comment.Replace("\n", "\r\n") : string.Empty;
+                txtComment.EditValue = currentItem.Comment != null ? currentItem.Comment.Replace("\r\n", "\n").Replace("\n", "\r\n") : string.Empty;
                 cmbStatus.EditValue = currentItem.Status;
                 // Any failure to decrypt or deserialize the key is swallowed here. Only the
                 // licence number is cleared, so the form still opens with a bad or empty key.
