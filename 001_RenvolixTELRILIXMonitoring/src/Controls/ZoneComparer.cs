@@ -28,9 +28,10 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
 
         public int Compare(Renvolix.Monitoring.Core.b2b.Log o1, Renvolix.Monitoring.Core.b2b.Log o2)
         {
-            // A log without a location compares equal to everything, so sorting logs with missing
-            // locations gives no consistent order.
-            if (o1.Location == null || o2.Location == null) return 0;
+            // A log without a location sorts before any log that has one, so sorting logs with
+            // missing locations gives a consistent order.
+            if (o1.Location == null) return o2.Location == null ? 0 : -1;
+            if (o2.Location == null) return 1;
             return o1.Location.ActionDate.CompareTo(o2.Location.ActionDate);
         }
 
