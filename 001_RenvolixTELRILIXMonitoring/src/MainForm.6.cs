@@ -117,10 +117,9 @@ namespace Renvolix.TELRILIX.Monitoring
                     countConnection = 0;
                 }
 
-                // The match requires the text to appear after the first character of the message,
-                // so a message that begins with it is not treated as an expired session. The Retry
+                // The match accepts the text anywhere in the message, including at its start. The Retry
                 // result then closes the form, and the caller can reopen the login.
-                if (ex != null && ex.Message.IndexOf("Application error: session expired") > 0)
+                if (ex != null && ex.Message.IndexOf("Application error: session expired") >= 0)
                 {
                     MessageBox.Show(this, "Соединение с сервером разорвано, пожалуйста, авторизуйтесь.", "Ошибка доступа");
                     DialogResult = System.Windows.Forms.DialogResult.Retry;
