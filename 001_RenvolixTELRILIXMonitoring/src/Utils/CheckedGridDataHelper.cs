@@ -228,10 +228,11 @@ namespace Renvolix.TELRILIX.Monitoring.Utils
                     // Enumerate rows and select all
                     for (int i = 0; i < GridView.RowCount; i++)
                     {
-                        if (GridView.IsGroupRow(i))
-                            SelectGroup(i, GridView, read, read ? viewChecked.Value : editChecked.Value);
+                        int handle = GridView.GetVisibleRowHandle(i);
+                        if (GridView.IsGroupRow(handle))
+                            SelectGroup(handle, GridView, read, read ? viewChecked.Value : editChecked.Value);
                         else
-                            SelectRow(i, GridView, read, read ? viewChecked.Value : editChecked.Value);
+                            SelectRow(handle, GridView, read, read ? viewChecked.Value : editChecked.Value);
                     }
                 }
                 else
@@ -248,21 +249,20 @@ namespace Renvolix.TELRILIX.Monitoring.Utils
                 {
                     bool r = false;
                     bool w = false;
-                    // The view and edit cells are found by adding up the visible column widths
-                    // from the left edge, in the order of the Columns collection. For example,
-                    // with widths 100 and 60 ahead of colView, a click at X 170 falls in colView
-                    // when it is at least 160 wide.
-                    int x = 0;
+                    // The view and edit cells are found from the on-screen bounds of the column
+                    // headers, as laid out by the view.
+                    var viewInfo = GridView.GetViewInfo();
                     foreach (GridColumn column in GridView.Columns)
                     {
                         if (!column.Visible) continue;
+                        var columnInfo = viewInfo.ColumnsInfo[column];
+                        if (columnInfo == null) continue;
                         if (column == colView)
-                            if (args.X >= x && args.X <= (x + column.VisibleWidth))
+                            if (args.X >= columnInfo.Bounds.Left && args.X <= columnInfo.Bounds.Right)
                                 r = true;
                         if (column == colEdit)
-                            if (args.X >= x && args.X <= (x + column.VisibleWidth))
+                            if (args.X >= columnInfo.Bounds.Left && args.X <= columnInfo.Bounds.Right)
                                 w = true;
-                        x += column.VisibleWidth;;
                     }
                     if ((r || w))
                     {
@@ -287,10 +287,10 @@ namespace Renvolix.TELRILIX.Monitoring.Utils
             int w = 0;
             // We need to recalculate header checkboxes state
             // Enumerate all rows of grid (from first to last row in the bounds)
-            for (int i = 0; i < GridView.RowCount; i++)
+            for (int i = 0; i < GridView.DataRowCount; i++)
             {
-                // Only visible row handles up to RowCount are read, so rows under collapsed groups
-                // are left out.
+                // Data row handles up to DataRowCount are read, so rows under collapsed groups
+                // are included.
                 dynamic o = GridView.GetRow(i);
                 if (o != null)
                 {

@@ -42,7 +42,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridColumnInfoArgs
     {
         internal GridColumn Column { get; set; }
-        internal Rectangle Bounds { get; set; }
+        public Rectangle Bounds { get; internal set; }
         internal string Caption { get; set; }
         public List<object> InnerElements { get; } = new List<object>();
     }
@@ -69,6 +69,16 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public AppearanceObject Row { get; } = new AppearanceObject();
     }
 
+    public class GridColumnsInfo
+    {
+        readonly GridView view;
+        internal GridColumnsInfo(GridView view) { this.view = view; }
+        public GridColumnInfoArgs this[GridColumn column]
+        {
+            get { var r = view.ColumnBounds(column); return r.Width > 0 ? new GridColumnInfoArgs { Column = column, Bounds = r } : null; }
+        }
+    }
+
     /// <summary>The on-screen layout of a grid view.</summary>
     public class GridViewInfo
     {
@@ -83,6 +93,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridViewAppearances PaintAppearance { get; } = new GridViewAppearances();
         /// <summary>The rows shown now, top to bottom.</summary>
         public List<GridRowInfo> RowsInfo { get; private set; }
+        /// <summary>The shown column headers, by column (null for one scrolled out).</summary>
+        public GridColumnsInfo ColumnsInfo { get { return new GridColumnsInfo(view); } }
         public ScrollBarPresence VScrollBarPresence { get { return view.IsVScrollVisible() ? ScrollBarPresence.Visible : ScrollBarPresence.Hidden; } }
 
         public GridCellInfo GetGridCellInfo(GridHitInfo hitInfo)

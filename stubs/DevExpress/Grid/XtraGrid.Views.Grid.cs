@@ -1182,6 +1182,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         int HandleAt(int rowIndex) { return rowIndex >= 0 && rowIndex < visible.Count ? visible[rowIndex] : Invalid; }
+        public int GetVisibleRowHandle(int rowVisibleIndex) { EnsureData(); return HandleAt(rowVisibleIndex); }
 
         void Host_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
