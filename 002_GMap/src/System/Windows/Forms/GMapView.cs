@@ -140,8 +140,8 @@ namespace System.Windows.Forms
             InitializeComponent();
             LocRM = new System.Resources.ResourceManager("GMap.NET.MapView.Texts", typeof(GMapView).Assembly);
             cmbMapType.MouseWheel += new MouseEventHandler(cmbMapType_MouseWheel);
+            toolTipText.AutomaticDelay = toolTipText.InitialDelay;
             toolTipText.AutoPopDelay = 300 * 1000;
-            toolTipText.AutomaticDelay = 300 * 1000;
             VisibleLabels = true;
             // Registers the control itself with an empty tooltip, the starting value that
             // OnMouseMove compares against.
@@ -1551,6 +1551,7 @@ namespace System.Windows.Forms
                     if (m.Type == value)
                         cmbMapType.SelectedItem = m;
                 }
+                cmbMapType.Tag = null;
             }
         }
 
