@@ -190,7 +190,7 @@ namespace Renvolix.Locator.TrackMan
 						interval = CreateNewTrack(locCurrent, 1);
 						track.Add(interval);
 					}
-					else if (interval != null)
+					else if (interval != null && interval.Locations.LastOrDefault() != locCurrent)
 					{
 						// A BreakEnd followed by a point within 30 minutes is treated as a
 						// possible start. The next step's distance is measured again from this
@@ -273,7 +273,6 @@ namespace Renvolix.Locator.TrackMan
 						interval = CreateNewTrack(locNext, interval.ID + 1);
 						interval.Broked = true;
 						track.Add(interval);
-						location++;
 						continue;
 					}
 					else if (divideDay && locNext != null &&
@@ -284,8 +283,8 @@ namespace Renvolix.Locator.TrackMan
 						// day and it starts the new trip. This changes the caller's point.
 						locCurrent.PositionDate = needLocalTime ?
 							locNext.PositionDate.Date :
-							DateTimeUTC.DateFromUtc(locNext.PositionDate, timeOffset).Date;
-						interval.EndDate = locNext.PositionDate.Date;
+							DateTimeUTC.DateToUtc(DateTimeUTC.DateFromUtc(locNext.PositionDate, timeOffset).Date, timeOffset);
+						interval.EndDate = locCurrent.PositionDate;
 						interval = CreateNewTrack(locCurrent, interval.ID + 1);
 						track.Add(interval);
 					}
