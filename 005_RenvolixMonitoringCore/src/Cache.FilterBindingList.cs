@@ -12,7 +12,7 @@ namespace Renvolix.Monitoring.Core
         public object[] Params { get; set; }
         public override bool Equals(object obj)
         {
-            object[] p1 = obj as object[];
+            object[] p1 = obj is FilterParams ? ((FilterParams)obj).Params : obj as object[];
             if (p1 == null || Params == null || p1.Length != Params.Length)
                 return false;
             for (int i = 0; i < p1.Length; i++)
