@@ -32,7 +32,16 @@ namespace Renvolix.Monitoring.Core
             {
                 try
                 {
-                    r = this.FirstOrDefault(x => x.Id == id);
+                    r = null;
+                    for (int i = 0; i < Count; i++)
+                    {
+                        T x = this[i];
+                        if (x != null && x.Id == id)
+                        {
+                            r = x;
+                            break;
+                        }
+                    }
                     break;
                 }
                 catch(Exception)
