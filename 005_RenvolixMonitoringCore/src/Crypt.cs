@@ -58,7 +58,9 @@ namespace Renvolix.Monitoring.Core
         public static byte[] Decrypt(byte[] data, string password)
         {
             BinaryReader r = new BinaryReader(InternalDecrypt(data, password));
-            return r.ReadBytes((int)r.BaseStream.Length);
+            MemoryStream ms = new MemoryStream();
+            r.BaseStream.CopyTo(ms);
+            return ms.ToArray();
         }
         public static string Decrypt(string data, string password)
         {
