@@ -571,6 +571,7 @@ namespace Renvolix.Monitoring.Reports.FuelConsumption
             this.checkEditHFFilter.Size = new System.Drawing.Size(234, 20);
             this.checkEditHFFilter.StyleController = this.layoutControl1;
             this.checkEditHFFilter.TabIndex = 2;
+            this.checkEditHFFilter.CheckedChanged += new System.EventHandler(this.checkEditHFFilter_CheckedChanged);
             // 
             // chkSpec
             // 
