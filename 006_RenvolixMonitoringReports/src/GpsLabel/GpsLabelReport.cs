@@ -36,6 +36,14 @@ namespace Renvolix.Monitoring.Reports.GpsLabel
         {
             // Runs once per tag row. The data source must be a List of report items; otherwise no
             // section is shown and the no-data notice stays.
+            subReport_Messages.Visible = false;
+            subReport_Alarms.Visible = false;
+            subReport_Voltage.Visible = false;
+            subReport_Temperature.Visible = false;
+            subReport_RSSI.Visible = false;
+            subReport_Battery.Visible = false;
+            subReport_Map.Visible = false;
+            lblNoData.Visible = true;
             XtraReportBase report = ((DetailBand)sender).Report;
             if (report is null) return;
             List<GpsLabelReportItem> gpsLabelReports = report.DataSource as List<GpsLabelReportItem>;
