@@ -27,9 +27,9 @@ namespace Renvolix.Monitoring.Reports.Logic {
                     astart = obj.Locations[0];
                     result.StartDate = obj.StartDate;
                 }
-                // An entry with no exit always wins here, and EndDate is set from that entry's
+                // The latest entry wins here, and EndDate is set from that entry's
                 // start, not its exit.
-                if (!obj.EndDate.HasValue || obj.EndDate.Value > result.EndDate) {
+                if (obj.StartDate > result.EndDate) {
                     afinish = obj.Locations[0];
                     result.EndDate = obj.StartDate;
                 }
