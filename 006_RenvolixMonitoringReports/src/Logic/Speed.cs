@@ -217,20 +217,31 @@ namespace Renvolix.Monitoring.Reports.Logic {
                         result.Add(speed);
                         start = i - 1;
                     }
-                    // AccelMax is always taken from AccelMaxPos, whatever the type.
-                    speed.AccelMax = Math.Max(speed.AccelMax, curr.AccelMaxPos.Value);
+                    // AccelMax is taken from AccelMaxPos for type 0 and from the size of AccelMaxNeg for type 1.
+                    speed.AccelMax = Math.Max(speed.AccelMax, type == 1 ? Math.Abs(curr.AccelMaxNeg.Value) : curr.AccelMaxPos.Value);
                 } else if (speed != null) {
                     speed.EndDate = prev.ActionDate.ToLocalTime();
                     speed.EndAddress = ReportControl.GetAddress(prev.Address, prev.X, prev.Y);
                     speed.EndSpeed = prev.Speed;
                     speed.Locations = new List<Location>();
                     // Locations are filled only when a run closes. A run that lasts to the end of
-                    // the list has no Locations or end fields.
+                    // the list is closed at the last point.
                     for (int j = start; j < i; j++) {
                         speed.Locations.Add(locs[j]);
                     }
                     speed = null;
                 }
+            }
+            if (speed != null) {
+                var last = locs[locs.Count - 1];
+                speed.EndDate = last.ActionDate.ToLocalTime();
+                speed.EndAddress = ReportControl.GetAddress(last.Address, last.X, last.Y);
+                speed.EndSpeed = last.Speed;
+                speed.Locations = new List<Location>();
+                for (int j = start; j < locs.Count; j++) {
+                    speed.Locations.Add(locs[j]);
+                }
+                speed = null;
             }
             return result;
         }
