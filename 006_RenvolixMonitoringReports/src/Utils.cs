@@ -157,7 +157,7 @@ namespace Renvolix.Monitoring.Reports
                         marker.UpdateLocalPosition(mainMap);
                     }
                 }
-                if (center && array.Length == 1)
+                if (center && array.Length == 1 && layer.Markers.Count == 1)
                 {
                     mainMap.CurrentPosition = layer.Markers[0].Position;
                     mainMap.GoToCurrentPosition();
@@ -209,7 +209,7 @@ namespace Renvolix.Monitoring.Reports
         {
             if (withUserPermiss && GetUserPermission(user, EntityType.Transport).CanEdit)
                 return new UserObject() { UserId = user.Id, ObjectId = ObjectGuid, CanRead = true, CanEdit = true };
-            if (user.TransportsPermissions != null)
+            if (user.ObjectsPermissions != null)
             {
                 foreach (var userObject in user.ObjectsPermissions)
                     if (userObject.ObjectId == ObjectGuid) return userObject;
