@@ -69,6 +69,25 @@ namespace Monitoring.Tests.GMap
                 Assert.True(pb[0] - pa[0] >= 600 || pa[1] - pb[1] >= 400);
             }
         }
+        [Fact]
+        public void PickingAnotherMapTypeInTheComboRaisesMapTypeChanged_AfterTheTypeWasSetInCode()
+        {
+            using (GMapView map = NewMap())
+            {
+                int changed = 0;
+                map.MapTypeChanged += (s, e) => changed++;
+                map.MapType = MapType.OpenStreetMap;
+                // Set again to the type the combo already shows.
+                map.MapType = MapType.OpenStreetMap;
+                Assert.Equal(0, changed);
+
+                map.cmbMapType.SelectedIndex = map.cmbMapType.FindStringExact("Yandex Map");
+
+                Assert.Equal(1, changed);
+                Assert.Equal(MapType.YandexMap, map.MapType);
+            }
+        }
+
         /// <summary>
         /// Feeds mouse input to the control as Windows Forms does.
         /// </summary>

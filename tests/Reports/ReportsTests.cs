@@ -84,6 +84,31 @@ namespace Monitoring.Tests.Reports
         }
 
         [Fact]
+        public void Accelerate_ARunToTheLastPointIsClosed_AndBrakingCountsOnlyHardBraking()
+        {
+            // 0 to 40 km/h in 10 s, the last step measured at 3 m/s².
+            var locs = Track((0, 0), (5, 20), (10, 40));
+            locs.ForEach(l => { l.AccelMaxPos = 1; l.AccelMaxNeg = 0.5; });
+            locs[2].AccelMaxPos = 3;
+
+            var run = Assert.Single(Renvolix.Monitoring.Reports.Logic.Speed.GetAccelerateReport(locs, 0, 2.2));
+            Assert.Equal(At(5), run.StartDate);
+            Assert.Equal(At(10), run.EndDate);
+            Assert.Equal(new[] { locs[1], locs[2] }, run.Locations);
+            Assert.Equal(40, run.EndSpeed);
+            Assert.Equal(3, run.AccelMax, 6);
+
+            // Braking from 40 to 0 km/h in 5 s, as the wizard passes it: -2.2 m/s². Only the 3.5 m/s² reading reaches it.
+            var stop = Track((0, 40), (5, 30), (10, 0), (15, 0));
+            stop.ForEach(l => { l.AccelMaxPos = 0; l.AccelMaxNeg = 0.5; });
+            Assert.Empty(Renvolix.Monitoring.Reports.Logic.Speed.GetAccelerateReport(stop, 1, -2.2));
+            stop[2].AccelMaxNeg = 3.5;
+            var braking = Assert.Single(Renvolix.Monitoring.Reports.Logic.Speed.GetAccelerateReport(stop, 1, -2.2));
+            Assert.Equal(new[] { stop[1], stop[2] }, braking.Locations);
+            Assert.Equal(3.5, braking.AccelMax, 6);
+        }
+
+        [Fact]
         public void ObjectEntrance_WithinAZoneAndEntryExitOverATrack()
         {
             var zone = new[] { new GeoZone { X = 37.0, Y = 55.0 }, new GeoZone { X = 38.0, Y = 55.0 }, new GeoZone { X = 38.0, Y = 56.0 }, new GeoZone { X = 37.0, Y = 56.0 } };

@@ -74,6 +74,23 @@ namespace Monitoring.Tests.TrackMan
         }
 
         [Fact]
+        public void GetTracks_APointAfterAGapIsCheckedForItsOwnGap_SoFarApartPointsAreNotMerged()
+        {
+            var points = new List<IGpsLocation>(Drive(0, 55.0));
+            // Two lone fixes ten minutes and about 110 km apart, each after a ten-minute gap; then the drive goes on.
+            var lone = new Point { PositionDate = Start.AddMinutes(19), Lat = 56.0, Lon = 37.6, Velocity = 33 };
+            var resumed = new Point { PositionDate = Start.AddMinutes(29), Lat = 57.0, Lon = 37.6, Velocity = 33 };
+            points.Add(lone);
+            points.Add(resumed);
+            points.AddRange(Drive(30, 57.0));
+
+            var tracks = new TrackAlgorithm().GetTracks(points, false, 0, false);
+
+            Assert.DoesNotContain(tracks, t => t.Locations.Contains(lone) && t.Locations.Contains(resumed));
+            Assert.Equal(Start.AddMinutes(29), tracks[tracks.Count - 1].StartDate);
+        }
+
+        [Fact]
         public void GetAngle_FindsTheAxisOfTheReactions_AndNeedsTwoReadings()
         {
             Assert.Equal(-1, CalibrateAngle.GetAngle(new List<ICalibrateAngle> { new Reading { Angle = 90, Count = 5 } }));
