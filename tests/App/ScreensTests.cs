@@ -15,6 +15,7 @@ using Renvolix.TELRILIX.Monitoring.Controls.Dictionary;
 using Renvolix.TELRILIX.Monitoring.Controls.Driver;
 using Renvolix.TELRILIX.Monitoring.Controls.Enumeration;
 using Renvolix.TELRILIX.Monitoring.Controls.GpsLabel;
+using Renvolix.TELRILIX.Monitoring.Controls.Map;
 using Renvolix.TELRILIX.Monitoring.Controls.Group;
 using Renvolix.TELRILIX.Monitoring.Controls.MonitoredObject;
 using Renvolix.TELRILIX.Monitoring.Controls.Request;
@@ -24,6 +25,7 @@ using Renvolix.TELRILIX.Monitoring.Controls.SensorTemplate;
 using Renvolix.TELRILIX.Monitoring.Controls.Trash;
 using Renvolix.TELRILIX.Monitoring.Controls.User;
 using Renvolix.TELRILIX.Monitoring.Controls.Workstation;
+using Renvolix.TELRILIX.Monitoring.Controls.Transport;
 using Monitoring.Tests.Server;
 using Xunit;
 using ListControl = Renvolix.TELRILIX.Monitoring.Controls.ListControl;
@@ -42,9 +44,11 @@ namespace Monitoring.Tests.App
     {
         readonly Renvolix.Monitoring.Core.Cache cache = Singleton<Renvolix.Monitoring.Core.Cache>.Instance;
         readonly List<Form> forms = new List<Form>();
+        readonly TestServer server;
 
         public ScreensTests(TestServer server)
         {
+            this.server = server;
             cache.Url = server.BaseUrl + "api.asmx";
             cache.SetCredentials("admin1", "admin123");
             Program.CurrentUser = cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "").Item1;
@@ -54,7 +58,11 @@ namespace Monitoring.Tests.App
         {
             forms.ForEach(f => f.Dispose());
             cache.Stop();
+            Renvolix.Monitoring.Core.Cache.AppInstance = null;
         }
+
+        /// <summary>Another client of the same server.</summary>
+        Api Other() => new Api { Url = server.BaseUrl + "api.asmx", SecurityHeaderValue = new SecurityHeader { Login = "admin1", Password = "admin123" } };
 
         static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
@@ -284,6 +292,79 @@ namespace Monitoring.Tests.App
 
             Assert.DoesNotContain(id, Rows(bin).Cast<Trash>().Select(t => t.Id));
             Assert.Contains("Временная", Rows(groups).Select(Name));
+        }
+
+        [Fact]
+        public void DeletedTransportLeavesTheMapWhileADriverStaysAndADeletedDriverLeavesItToo()
+        {
+            var at = new Location { X = 37.65, Y = 55.72, ActionDate = DateTime.UtcNow, GpsDate = DateTime.UtcNow, Valid = true };
+            Guid transport = cache.SaveTransport(new Transport { Number = "Н001НН77", CurrentLocation = at });
+            Guid driver = cache.SaveDriver(new Driver { Name = "Орлов Игорь", SubscriberId = 7, CurrentLocation = at });
+            Program.Account = cache.GetAccount(Program.CurrentUser.AccountId.Value);
+            Gis.Instance.Url = server.BaseUrl + "search.asmx";
+            forms.Add(new MainForm());
+            cache.Start();
+            var map = new MapView { Dock = DockStyle.Fill };
+            Show(map);
+            Assert.NotNull(map.Transports.GetById(transport));
+            Assert.NotNull(map.Transports.GetById(driver));
+
+            cache.DeleteTransport(transport);
+            Assert.Null(map.Transports.GetById(transport));
+            Assert.NotNull(map.Transports.GetById(driver));
+
+            cache.DeleteDriver(driver);
+            Assert.Null(map.Transports.GetById(driver));
+        }
+
+        [Fact]
+        public void DeletedTransportLeavesTheMonitoringListOfAllTransportsAndAnInactiveOneStays()
+        {
+            // The map's list of active transports is loaded first; an inactive one is added by another client.
+            cache.GetTransports(true);
+            Guid active = cache.SaveTransport(new Transport { Number = "Н002НН77", Status = EntityStatus.Active });
+            Other().SaveTransport(new Transport { Number = "Н003НН77", Status = EntityStatus.Inactive });
+            TransportMonitoringList list = Open<TransportMonitoringList>();
+            Assert.Contains("Н002НН77", Rows(list).OfType<Transport>().Select(t => t.Number));
+
+            cache.DeleteTransport(active);
+
+            var numbers = Rows(list).OfType<Transport>().Select(t => t.Number).ToList();
+            Assert.DoesNotContain("Н002НН77", numbers);
+            Assert.Contains("Н003НН77", numbers);
+        }
+
+        [Fact]
+        public void UserCardsReadHeaderClearsAndSetsEveryTransportInCollapsedGroupsAndShowsChecked()
+        {
+            Program.Account = cache.GetAccount(Program.CurrentUser.AccountId.Value);
+            cache.SaveTransport(new Transport { Number = "Н004НН77", GroupId = cache.GetGroups().Single(g => g.Name == "Северный участок").Id });
+            var edit = new UserEdit();
+            var dialog = new DialogForm(edit, cache.GetUsers().Single(u => u.Login == "demo01"), true) { Size = new System.Drawing.Size(1000, 800) };
+            forms.Add(dialog);
+            dialog.Show();
+            Application.DoEvents();
+            Func<string, object> field = name => typeof(UserEdit).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit);
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)field("gridTCPermissionView");
+            Func<IEnumerable<bool>> read = () => Enumerable.Range(0, view.DataRowCount).Select(i => ((TransportWithUserPermission)view.GetRow(i)).CanRead);
+            Assert.All(read(), Assert.True);
+            view.CollapseAllGroups();   // the grid's menu: Свернуть все
+            Assert.True(view.RowCount < view.DataRowCount);
+
+            // The read column's header double-clicked, the mouse on it.
+            var grid = All((Control)field("gridTCPermission")).OfType<DataGridView>().Single();
+            System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(grid.Columns["colTCRead"].Index, -1, false);
+            var at = new System.Drawing.Point(header.X + header.Width / 2, header.Y + header.Height / 2);
+            Action doubleClick = () =>
+            {
+                Cursor.Position = grid.PointToScreen(at);
+                typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 2, at.X, at.Y, 0) });
+            };
+            doubleClick();
+            Assert.All(read(), Assert.False);
+            doubleClick();
+            Assert.All(read(), Assert.True);
+            Assert.Equal(true, (bool?)field("viewTCChecked"));
         }
     }
 }
