@@ -450,5 +450,89 @@ namespace Monitoring.Tests.App
                 Assert.Equal(0, view.RowCount);
             }
         }
+
+        [Fact]
+        public void ObjectSavedByAUserWithoutMonitoringRightsStaysMonitoredInItsCategory()
+        {
+            // demo01 reads objects, but not their monitoring fields.
+            cache.SetCredentials("demo01", "demo01");
+            Program.CurrentUser = cache.UserLoginDomain("demo01", "demo01", Guid.Empty, "", "").Item1;
+            GeoObject before = Other().GetObjects().Single(o => o.Code == "Б-1");
+            Assert.True(before.Monitored);
+            Assert.NotNull(before.CategoryId);
+            cache.Start();
+            var edit = new ObjectEdit();
+            using (new MainForm())
+            using (var form = new DialogForm(edit, cache.GetObjects().First(o => o.Code == "Б-1"), true))
+            {
+                form.Show();
+                Application.DoEvents();
+                Answer(() => edit.SetCommand(new CommandEventArgs("Save")));
+                Assert.False(edit.EditMode);
+            }
+
+            GeoObject saved = Other().GetObjects().Single(o => o.Code == "Б-1");
+            Assert.True(saved.Monitored);
+            Assert.Equal(before.CategoryId, saved.CategoryId);
+        }
+
+        [Fact]
+        public void TransportsCommentKeepsItsTwoLinesWhenTheCardIsSavedAgain()
+        {
+            Transport transport = Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportEdit.New();
+            transport.Number = "К100КК77";
+            transport.Id = cache.SaveTransport(transport);
+            // An active transport is saved with its kit.
+            cache.SaveTransportDevice(new TransportDevice { Identity = "356938035640003", DeviceId = cache.GetDevices()[0].Id, Status = EntityStatus.ACTIVE, TransportId = transport.Id, Sensors = new SensorMap[0] });
+            cache.Start();
+            using (new MainForm())
+                foreach (string comment in new[] { "строка1\r\nстрока2", null })
+                {
+                    var edit = new Renvolix.TELRILIX.Monitoring.Controls.Transport.TransportEdit();
+                    using (var form = new DialogForm(edit, cache.GetTransports(true).GetByKey(transport.Id), true))
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        // Typed the first time; the second time the card is saved as it opens.
+                        if (comment != null)
+                            All(edit).OfType<MemoEdit>().Single(c => c.Name == "txtComent").EditValue = comment;
+                        Answer(() => edit.SetCommand(new CommandEventArgs("Save")));
+                    }
+                }
+
+            // The server keeps the two lines (its transport stores a line break as "\n").
+            Assert.Equal(new[] { "строка1", "строка2" }, Other().GetTransports(false).Single(t => t.Id == transport.Id).Comment.Split('\n'));
+        }
+
+        [Fact]
+        public void TwoObjectsSelectedApartInTheObjectsListAreTheOnesDeleted()
+        {
+            foreach (string code in new[] { "Ю-1", "Ю-2", "Ю-3", "Ю-4" })
+                cache.SaveObject(new GeoObject { Code = code, Name = "Объект " + code, Status = EntityStatus.Active, Radius = 100, X = 37.5, Y = 55.5 });
+            var list = new ObjectList();
+            list.SetCommand(CommandEventArgs.Activate);
+            using (Form form = Host(list))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                var view = list.GridView;
+                Func<string, int> row = code => Enumerable.Range(0, view.RowCount).Single(h => ((GeoObject)view.GetRow(h)).Code == code);
+                view.ClearSelection();
+                view.SelectRow(row("Ю-1"));
+                view.SelectRow(row("Ю-3"));
+                // The delete question is answered Yes.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToArray())
+                        box.DialogResult = DialogResult.Yes;
+                };
+                timer.Start();
+                // The Delete key pressed in the list.
+                var key = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                key.Invoke(All(list).OfType<DataGridView>().Single(), new object[] { new KeyEventArgs(Keys.Delete) });
+                Application.DoEvents();
+            }
+
+            Assert.Equal(new[] { "Ю-2", "Ю-4" }, Other().GetObjects().Select(o => o.Code).Where(c => c.StartsWith("Ю-")).OrderBy(c => c));
+        }
     }
 }
