@@ -205,10 +205,10 @@ namespace Renvolix.TELRILIX.Monitoring
 			btnGoImportRoute.Visibility = Renvolix.TELRILIX.Monitoring.Controls.Utils.GetUserPermission(Program.CurrentUser, EntityType.Monitoring_ImportRoute).CanRead ?
 				BarItemVisibility.Always : BarItemVisibility.Never;
 
-            var tmpUsrprms = Renvolix.TELRILIX.Monitoring.Controls.Utils.GetUserPermission(Program.CurrentUser, EntityType.Transport);
+            var transportPermission = Renvolix.TELRILIX.Monitoring.Controls.Utils.GetUserPermission(Program.CurrentUser, EntityType.Transport);
             // Creating transport by number needs both read and edit rights on Transport. A null
             // permission also hides the button.
-            btnCreateTransportByNumber.Visibility = (tmpUsrprms != null && tmpUsrprms.CanEdit && tmpUsrprms.CanRead) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            btnCreateTransportByNumber.Visibility = (transportPermission != null && transportPermission.CanEdit && transportPermission.CanRead) ? BarItemVisibility.Always : BarItemVisibility.Never;
 			
 			SetUserPermissionRead(navObject, btnCreateObject, btnGoObject, EntityType.Object);
 
