@@ -124,7 +124,7 @@ namespace Renvolix.Locator.TrackMan
 			locationList = locationList_;
 
 			Fuel result = null;
-			SkolzasheeSrednee kalmanFilterAverage = null;
+			SkolzasheeSrednee movingAverage = null;
 			KalmanFilterSimple1D kalman = null;
 
 			var Fuels = new List<KeyValue>();
@@ -184,19 +184,19 @@ namespace Renvolix.Locator.TrackMan
 								// The first accepted reading seeds both filters without smoothing.
 								// Later readings go through Kalman first, then the moving average.
 								// The same filter pair is shared across all sensor paths.
-								if (kalmanFilterAverage == null)
+								if (movingAverage == null)
 								{
-									kalmanFilterAverage = new SkolzasheeSrednee(CountAvgPoint);
+									movingAverage = new SkolzasheeSrednee(CountAvgPoint);
 									kalman = new KalmanFilterSimple1D(q, r, 1, 1);
-									kalmanFilterAverage.SetState(fuelLev);
+									movingAverage.SetState(fuelLev);
 									kalman.SetState(state: fuelLev, covariance: covarince);
 								}
 								else
 								{
 									kalman.Correct(fuelLev);
 									fuelLev = kalman.State;
-									kalmanFilterAverage.Correct(fuelLev);
-									fuelLev = kalmanFilterAverage.State;
+									movingAverage.Correct(fuelLev);
+									fuelLev = movingAverage.State;
 								}
 							}
 							KeyValue kv = new KeyValue()
@@ -254,19 +254,19 @@ namespace Renvolix.Locator.TrackMan
 
 				            if (CountAvgPoint > 0)
 				            {
-				                if (kalmanFilterAverage == null)
+				                if (movingAverage == null)
 				                {
-				                    kalmanFilterAverage = new SkolzasheeSrednee(CountAvgPoint);
+				                    movingAverage = new SkolzasheeSrednee(CountAvgPoint);
 				                    kalman = new KalmanFilterSimple1D(q, r, 1, 1);
-				                    kalmanFilterAverage.SetState(fuelLev);
+				                    movingAverage.SetState(fuelLev);
 				                    kalman.SetState(state: fuelLev, covariance: covarince);
 				                }
 				                else
 				                {
 				                    kalman.Correct(fuelLev);
 				                    fuelLev = kalman.State;
-				                    kalmanFilterAverage.Correct(fuelLev);
-				                    fuelLev = kalmanFilterAverage.State;
+				                    movingAverage.Correct(fuelLev);
+				                    fuelLev = movingAverage.State;
 				                }
 				            }
 				            KeyValue kv = new KeyValue()
@@ -331,11 +331,11 @@ namespace Renvolix.Locator.TrackMan
 
                             if (CountAvgPoint > 0)
                             {
-                                if (kalmanFilterAverage == null)
+                                if (movingAverage == null)
                                 {
-                                    kalmanFilterAverage = new SkolzasheeSrednee(CountAvgPoint);
+                                    movingAverage = new SkolzasheeSrednee(CountAvgPoint);
                                     kalman = new KalmanFilterSimple1D(q, r, 1, 1);
-                                    kalmanFilterAverage.SetState(fuel_1);
+                                    movingAverage.SetState(fuel_1);
                                     kalman.SetState(state: fuel_1, covariance: covarince);
                                 }
                                 else
@@ -344,8 +344,8 @@ namespace Renvolix.Locator.TrackMan
                                     // are smoothed together before being summed.
                                     kalman.Correct(fuel_1);
                                     fuel_1 = kalman.State;
-                                    kalmanFilterAverage.Correct(fuel_1);
-                                    fuel_1 = kalmanFilterAverage.State;
+                                    movingAverage.Correct(fuel_1);
+                                    fuel_1 = movingAverage.State;
                                 }
                             }
 
@@ -372,19 +372,19 @@ namespace Renvolix.Locator.TrackMan
 
                             if (CountAvgPoint > 0)
                             {
-                                if (kalmanFilterAverage == null)
+                                if (movingAverage == null)
                                 {
-                                    kalmanFilterAverage = new SkolzasheeSrednee(CountAvgPoint);
+                                    movingAverage = new SkolzasheeSrednee(CountAvgPoint);
                                     kalman = new KalmanFilterSimple1D(q, r, 1, 1);
-                                    kalmanFilterAverage.SetState(fuel_2);
+                                    movingAverage.SetState(fuel_2);
                                     kalman.SetState(state: fuel_2, covariance: covarince);
                                 }
                                 else
                                 {
                                     kalman.Correct(fuel_2);
                                     fuel_2 = kalman.State;
-                                    kalmanFilterAverage.Correct(fuel_2);
-                                    fuel_2 = kalmanFilterAverage.State;
+                                    movingAverage.Correct(fuel_2);
+                                    fuel_2 = movingAverage.State;
                                 }
                             }
 
