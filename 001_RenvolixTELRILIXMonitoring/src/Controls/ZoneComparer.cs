@@ -8,7 +8,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
     /// <summary>
     /// Orders report locations by ActionDate, earliest first.
     /// </summary>
-    public class LogComparer : IComparer<Renvolix.Monitoring.Reports.Data.Location>
+    public class LocationByDateComparer : IComparer<Renvolix.Monitoring.Reports.Data.Location>
     {
 
         #region IComparer<Location> Members
@@ -21,7 +21,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
         #endregion
 
     }
-    public class LocationComparer : IComparer<Renvolix.Monitoring.Core.b2b.Log>
+    public class LogByLocationDateComparer : IComparer<Renvolix.Monitoring.Core.b2b.Log>
     {
 
         #region IComparer<Log> Members

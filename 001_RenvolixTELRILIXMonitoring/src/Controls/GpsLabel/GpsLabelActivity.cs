@@ -248,7 +248,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.GpsLabel
 
                 // Points are sorted so that the first and last markers are the start and end of
                 // the trace.
-                logsResult.Sort(new LocationComparer());
+                logsResult.Sort(new LogByLocationDateComparer());
 
                 foreach (Log log in logsResult)
                 {

@@ -182,7 +182,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Object
 						(this.mapView1.btnVisbileTraceImage.Down || (!this.mapView1.btnVisbileTraceImage.Down && (log.Type == LogType.Location || (log.Type == LogType.LBS) && this.mapView1.btnShowLbsLocation.Down))))
 						logs.Add(log);
 				// Sorting fixes the order used by the track distance and by the A/B end markers.
-				logs.Sort(new LocationComparer());
+				logs.Sort(new LogByLocationDateComparer());
 
 				foreach (Renvolix.Monitoring.Core.b2b.Log log in logs)
 				{

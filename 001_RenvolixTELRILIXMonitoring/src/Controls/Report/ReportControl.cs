@@ -419,8 +419,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Report
                     Sensors = loc.Sensors
                 });
             }
-            // The result is sorted with LogComparer whatever order the cache returned.
-            list.Sort(new LogComparer());
+            // The result is sorted with LocationByDateComparer whatever order the cache returned.
+            list.Sort(new LocationByDateComparer());
             return list;
         }
 
@@ -487,7 +487,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Report
                 }
             }
 
-            list.Sort(new LogComparer());
+            list.Sort(new LocationByDateComparer());
             return list;
         }
 

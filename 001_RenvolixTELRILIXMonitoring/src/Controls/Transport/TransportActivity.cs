@@ -397,7 +397,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                             logs.Add(log);
 
                 }
-                logs.Sort(new LocationComparer());
+                logs.Sort(new LogByLocationDateComparer());
                 foreach (Log log in logs)
                 {
                     // Entries with longitude exactly 0 are skipped, which removes them from both
@@ -431,7 +431,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                     traceLayer.Markers.Add(marker);
                     marker.UpdateLocalPosition((GMapView)mapView1.MainMap);
                 }
-                // The first and last markers, in LocationComparer order, get the A and B images. A
+                // The first and last markers, in LogByLocationDateComparer order, get the A and B images. A
                 // single marker keeps its own image.
                 if (traceLayer.Markers.Count > 1)
                 {

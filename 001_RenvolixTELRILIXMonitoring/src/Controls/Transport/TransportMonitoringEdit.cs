@@ -260,9 +260,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
                         sortedList.Add(log);
                 }
 
-                // Points are sorted with LocationComparer so the route, the A mark on the first
+                // Points are sorted with LogByLocationDateComparer so the route, the A mark on the first
                 // marker and the B mark on the last follow that order.
-                sortedList.Sort(new LocationComparer());
+                sortedList.Sort(new LogByLocationDateComparer());
                 foreach (Log log in sortedList)
                 {
                     if (log.Location != null)
