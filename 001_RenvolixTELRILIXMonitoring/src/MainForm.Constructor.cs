@@ -305,161 +305,161 @@ namespace Renvolix.TELRILIX.Monitoring
                     {
                         // Each DPI case must assign the same set of items, or an item keeps the
                         // image from the designer or from a different scale.
-                        navTransportMonitoring.SmallImage = (Image)ImageAllDPI.monitoring_TS_120DPI;
-                        navTransport.SmallImage = (Image)ImageAllDPI.Board_SmallImage_120DPI;
-                        navGpsLabel.SmallImage = (Image)ImageAllDPI.GPS_120DPI;
-                        navReport.SmallImage = (Image)ImageAllDPI.Reports_120DPI;
-                        navRequest.SmallImage = (Image)ImageAllDPI.Requests_120DPI;
-                        navRequestFinished.SmallImage = (Image)ImageAllDPI.CompletedRequests_120DPI;
-                        navDirection.SmallImage = (Image)ImageAllDPI.Directions_120DPI;
-                        navPartner.SmallImage = (Image)ImageAllDPI.Partners_120DPI;
-                        navClient.SmallImage = (Image)ImageAllDPI.Clients_120DPI;
-                        navObject.SmallImage = (Image)ImageAllDPI.Object_SmallImage_120DPI;
-                        navMonitoredObject.SmallImage = (Image)ImageAllDPI.atm_120DPI;
-                        navGroup.SmallImage = (Image)ImageAllDPI.IconDivision_0_120DPI;
-                        navCategory.SmallImage = (Image)ImageAllDPI.Indication_SmallImage_120DPI;
-                        navObjectCategory.SmallImage = (Image)ImageAllDPI.Indication_SmallImage_120DPI;
-                        navRouteBase.SmallImage = (Image)ImageAllDPI.RouteBase_SmallImage_120DPI;
-                        navRouteNotStarted.SmallImage = (Image)ImageAllDPI.RouteWorkin_SmallImage_120DPI;
-                        navRouteInMonitoring.SmallImage = (Image)ImageAllDPI.RouteStarted_SmallImage_120DPI;
-                        navRouteFinished.SmallImage = (Image)ImageAllDPI.RouteEnded_SmallImage_120DPI;
-                        navDriver.SmallImage = (Image)ImageAllDPI.icon_drivers_120DPI;
-                        navUser.SmallImage = (Image)ImageAllDPI.Users_SmallImage_120DPI;
-                        navAccount.SmallImage = (Image)ImageAllDPI.icon_companies_120DPI;
-                        navWorkstation.SmallImage = (Image)ImageAllDPI.zoom_object_120DPI;
-                        navDevice.SmallImage = (Image)ImageAllDPI.Car_Connect_SmallImage_120DPI;
-                        navTransportDevice.SmallImage = (Image)ImageAllDPI.Sensors_SmallImage_120DPI;
-                        navSensor.SmallImage = (Image)ImageAllDPI.Profile_SmallImage_120DPI;
-                        navSensorTemplate.SmallImage = (Image)ImageAllDPI.Journal_SmallImage_120DPI;
-                        navEnumeration.SmallImage = (Image)ImageAllDPI.Manual_120DPI;
-                        navBin.SmallImage = (Image)ImageAllDPI.trashgreen_120DPI;
+                        navTransportMonitoring.SmallImage = ImageAllDPI.monitoring_TS_120DPI;
+                        navTransport.SmallImage = ImageAllDPI.Board_SmallImage_120DPI;
+                        navGpsLabel.SmallImage = ImageAllDPI.GPS_120DPI;
+                        navReport.SmallImage = ImageAllDPI.Reports_120DPI;
+                        navRequest.SmallImage = ImageAllDPI.Requests_120DPI;
+                        navRequestFinished.SmallImage = ImageAllDPI.CompletedRequests_120DPI;
+                        navDirection.SmallImage = ImageAllDPI.Directions_120DPI;
+                        navPartner.SmallImage = ImageAllDPI.Partners_120DPI;
+                        navClient.SmallImage = ImageAllDPI.Clients_120DPI;
+                        navObject.SmallImage = ImageAllDPI.Object_SmallImage_120DPI;
+                        navMonitoredObject.SmallImage = ImageAllDPI.atm_120DPI;
+                        navGroup.SmallImage = ImageAllDPI.IconDivision_0_120DPI;
+                        navCategory.SmallImage = ImageAllDPI.Indication_SmallImage_120DPI;
+                        navObjectCategory.SmallImage = ImageAllDPI.Indication_SmallImage_120DPI;
+                        navRouteBase.SmallImage = ImageAllDPI.RouteBase_SmallImage_120DPI;
+                        navRouteNotStarted.SmallImage = ImageAllDPI.RouteWorkin_SmallImage_120DPI;
+                        navRouteInMonitoring.SmallImage = ImageAllDPI.RouteStarted_SmallImage_120DPI;
+                        navRouteFinished.SmallImage = ImageAllDPI.RouteEnded_SmallImage_120DPI;
+                        navDriver.SmallImage = ImageAllDPI.icon_drivers_120DPI;
+                        navUser.SmallImage = ImageAllDPI.Users_SmallImage_120DPI;
+                        navAccount.SmallImage = ImageAllDPI.icon_companies_120DPI;
+                        navWorkstation.SmallImage = ImageAllDPI.zoom_object_120DPI;
+                        navDevice.SmallImage = ImageAllDPI.Car_Connect_SmallImage_120DPI;
+                        navTransportDevice.SmallImage = ImageAllDPI.Sensors_SmallImage_120DPI;
+                        navSensor.SmallImage = ImageAllDPI.Profile_SmallImage_120DPI;
+                        navSensorTemplate.SmallImage = ImageAllDPI.Journal_SmallImage_120DPI;
+                        navEnumeration.SmallImage = ImageAllDPI.Manual_120DPI;
+                        navBin.SmallImage = ImageAllDPI.trashgreen_120DPI;
 
-                        btnCreate.Glyph = (Image)ImageAllDPI.New_120DPI;
-                        btnPrintList.Glyph = (Image)ImageAllDPI.Print_120DPI;
-                        barButtonItem10.Glyph = (Image)ImageAllDPI.icon_companies_120DPI;
-                        btnShowAllRoute.Glyph = (Image)ImageAllDPI.all_route_120DPI;
-                        btnLogout.Glyph = (Image)ImageAllDPI.ImageDisconnect_120DPI;
-                        barBtnManual.Glyph = (Image)ImageAllDPI.Manual_120DPI;
-                        barBtnAbout.Glyph = (Image)ImageAllDPI.Help_120DPI;
-                        btnExit.Glyph = (Image)ImageAllDPI.icon_exit_120DPI;
+                        btnCreate.Glyph = ImageAllDPI.New_120DPI;
+                        btnPrintList.Glyph = ImageAllDPI.Print_120DPI;
+                        barButtonItem10.Glyph = ImageAllDPI.icon_companies_120DPI;
+                        btnShowAllRoute.Glyph = ImageAllDPI.all_route_120DPI;
+                        btnLogout.Glyph = ImageAllDPI.ImageDisconnect_120DPI;
+                        barBtnManual.Glyph = ImageAllDPI.Manual_120DPI;
+                        barBtnAbout.Glyph = ImageAllDPI.Help_120DPI;
+                        btnExit.Glyph = ImageAllDPI.icon_exit_120DPI;
 
                         // Buttons ending in 1 are second copies of the go buttons, shown in
                         // another menu. They get the same image as their counterparts.
-                        btnGoMonitoringTransport.Glyph = (Image)ImageAllDPI.monitoring_TS_120DPI;
-                        btnGoMonitoringTransport1.Glyph = (Image)ImageAllDPI.monitoring_TS_120DPI;
+                        btnGoMonitoringTransport.Glyph = ImageAllDPI.monitoring_TS_120DPI;
+                        btnGoMonitoringTransport1.Glyph = ImageAllDPI.monitoring_TS_120DPI;
                         
-                        btnGoTransport.Glyph = (Image)ImageAllDPI.Board_SmallImage_120DPI;
-                        btnGoTransport1.Glyph = (Image)ImageAllDPI.Board_SmallImage_120DPI;
+                        btnGoTransport.Glyph = ImageAllDPI.Board_SmallImage_120DPI;
+                        btnGoTransport1.Glyph = ImageAllDPI.Board_SmallImage_120DPI;
                         
-                        btnGoGpsLabel.Glyph = (Image)ImageAllDPI.GPS_120DPI;
-                        btnGoGpsLabel1.Glyph = (Image)ImageAllDPI.GPS_120DPI;
+                        btnGoGpsLabel.Glyph = ImageAllDPI.GPS_120DPI;
+                        btnGoGpsLabel1.Glyph = ImageAllDPI.GPS_120DPI;
                         
-                        btnGoReport.Glyph = (Image)ImageAllDPI.Reports_120DPI;
-                        btnGoReport1.Glyph = (Image)ImageAllDPI.Reports_120DPI;
+                        btnGoReport.Glyph = ImageAllDPI.Reports_120DPI;
+                        btnGoReport1.Glyph = ImageAllDPI.Reports_120DPI;
                         
-                        btnGoRequest.Glyph = (Image)ImageAllDPI.Requests_120DPI;
-                        btnGoRequest1.Glyph = (Image)ImageAllDPI.Requests_120DPI;
+                        btnGoRequest.Glyph = ImageAllDPI.Requests_120DPI;
+                        btnGoRequest1.Glyph = ImageAllDPI.Requests_120DPI;
                         
-                        btnGoRequestFinished.Glyph = (Image)ImageAllDPI.CompletedRequests_120DPI;
-                        btnGoRequestFinished1.Glyph = (Image)ImageAllDPI.CompletedRequests_120DPI;
+                        btnGoRequestFinished.Glyph = ImageAllDPI.CompletedRequests_120DPI;
+                        btnGoRequestFinished1.Glyph = ImageAllDPI.CompletedRequests_120DPI;
                         
-                        btnGoDirection.Glyph = (Image)ImageAllDPI.Directions_120DPI;
-                        btnGoDirection1.Glyph = (Image)ImageAllDPI.Directions_120DPI;
+                        btnGoDirection.Glyph = ImageAllDPI.Directions_120DPI;
+                        btnGoDirection1.Glyph = ImageAllDPI.Directions_120DPI;
                         
-                        btnGoPartner.Glyph = (Image)ImageAllDPI.Partners_120DPI;
-                        btnGoPartner1.Glyph = (Image)ImageAllDPI.Partners_120DPI;
+                        btnGoPartner.Glyph = ImageAllDPI.Partners_120DPI;
+                        btnGoPartner1.Glyph = ImageAllDPI.Partners_120DPI;
 
-                        btnGoClient.Glyph = (Image)ImageAllDPI.Clients_120DPI;
-                        btnGoClient1.Glyph = (Image)ImageAllDPI.Clients_120DPI;
+                        btnGoClient.Glyph = ImageAllDPI.Clients_120DPI;
+                        btnGoClient1.Glyph = ImageAllDPI.Clients_120DPI;
 
-                        btnGoObject.Glyph = (Image)ImageAllDPI.Object_SmallImage_120DPI;
-                        btnGoObject1.Glyph = (Image)ImageAllDPI.Object_SmallImage_120DPI;
+                        btnGoObject.Glyph = ImageAllDPI.Object_SmallImage_120DPI;
+                        btnGoObject1.Glyph = ImageAllDPI.Object_SmallImage_120DPI;
                         
-                        btnGoMonitoredObject.Glyph = (Image)ImageAllDPI.atm_120DPI;
-                        btnGoMonitoredObject1.Glyph = (Image)ImageAllDPI.atm_120DPI;
+                        btnGoMonitoredObject.Glyph = ImageAllDPI.atm_120DPI;
+                        btnGoMonitoredObject1.Glyph = ImageAllDPI.atm_120DPI;
 
-                        btnGoGroup.Glyph = (Image)ImageAllDPI.IconDivision_0_120DPI;
-                        btnGoGroup1.Glyph = (Image)ImageAllDPI.IconDivision_0_120DPI;
+                        btnGoGroup.Glyph = ImageAllDPI.IconDivision_0_120DPI;
+                        btnGoGroup1.Glyph = ImageAllDPI.IconDivision_0_120DPI;
                         
-                        btnGoCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_120DPI;
-                        btnGoCategory1.Glyph = (Image)ImageAllDPI.Indication_SmallImage_120DPI;
+                        btnGoCategory.Glyph = ImageAllDPI.Indication_SmallImage_120DPI;
+                        btnGoCategory1.Glyph = ImageAllDPI.Indication_SmallImage_120DPI;
                         
-                        btnGoObjectCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_120DPI;
-                        btnGoObjectCategory1.Glyph = (Image)ImageAllDPI.Indication_SmallImage_120DPI;
+                        btnGoObjectCategory.Glyph = ImageAllDPI.Indication_SmallImage_120DPI;
+                        btnGoObjectCategory1.Glyph = ImageAllDPI.Indication_SmallImage_120DPI;
                         
-                        btnGoRouteBase.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_120DPI;
-                        btnGoRouteBase1.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_120DPI;
+                        btnGoRouteBase.Glyph = ImageAllDPI.RouteBase_SmallImage_120DPI;
+                        btnGoRouteBase1.Glyph = ImageAllDPI.RouteBase_SmallImage_120DPI;
                         
-                        btnGoRouteWork.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_120DPI;
-                        btnGoRouteWork1.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_120DPI;
+                        btnGoRouteWork.Glyph = ImageAllDPI.RouteWorkin_SmallImage_120DPI;
+                        btnGoRouteWork1.Glyph = ImageAllDPI.RouteWorkin_SmallImage_120DPI;
                         
-                        btnGoRouteMonitoring.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_120DPI;
-                        btnGoRouteMonitoring1.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_120DPI;
+                        btnGoRouteMonitoring.Glyph = ImageAllDPI.RouteStarted_SmallImage_120DPI;
+                        btnGoRouteMonitoring1.Glyph = ImageAllDPI.RouteStarted_SmallImage_120DPI;
                         
-                        btnGoRouteFinished.Glyph = (Image)ImageAllDPI.RouteEnded_SmallImage_120DPI;
-                        btnGoRouteFinished1.Glyph = (Image)ImageAllDPI.RouteEnded_SmallImage_120DPI;
+                        btnGoRouteFinished.Glyph = ImageAllDPI.RouteEnded_SmallImage_120DPI;
+                        btnGoRouteFinished1.Glyph = ImageAllDPI.RouteEnded_SmallImage_120DPI;
 
-                        btnGoDriver.Glyph = (Image)ImageAllDPI.icon_drivers_120DPI;
-                        btnGoDriver1.Glyph = (Image)ImageAllDPI.icon_drivers_120DPI;
+                        btnGoDriver.Glyph = ImageAllDPI.icon_drivers_120DPI;
+                        btnGoDriver1.Glyph = ImageAllDPI.icon_drivers_120DPI;
                         
-                        btnGoUser.Glyph = (Image)ImageAllDPI.Users_SmallImage_120DPI;
-                        btnGoUser1.Glyph = (Image)ImageAllDPI.Users_SmallImage_120DPI;
+                        btnGoUser.Glyph = ImageAllDPI.Users_SmallImage_120DPI;
+                        btnGoUser1.Glyph = ImageAllDPI.Users_SmallImage_120DPI;
                         
-                        btnGoAccount.Glyph = (Image)ImageAllDPI.icon_companies_120DPI;
-                        btnGoAccount1.Glyph = (Image)ImageAllDPI.icon_companies_120DPI;
+                        btnGoAccount.Glyph = ImageAllDPI.icon_companies_120DPI;
+                        btnGoAccount1.Glyph = ImageAllDPI.icon_companies_120DPI;
                         
-                        btnGoWorkstation.Glyph = (Image)ImageAllDPI.zoom_object_120DPI;
-                        btnGoWorkstation1.Glyph = (Image)ImageAllDPI.zoom_object_120DPI;
+                        btnGoWorkstation.Glyph = ImageAllDPI.zoom_object_120DPI;
+                        btnGoWorkstation1.Glyph = ImageAllDPI.zoom_object_120DPI;
                         
-                        btnGoDevice.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_120DPI;
-                        btnGoDevice1.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_120DPI;
+                        btnGoDevice.Glyph = ImageAllDPI.Car_Connect_SmallImage_120DPI;
+                        btnGoDevice1.Glyph = ImageAllDPI.Car_Connect_SmallImage_120DPI;
                         
-                        btnGoTransportDevice.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_120DPI;
-                        btnGoTransportDevice1.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_120DPI;
+                        btnGoTransportDevice.Glyph = ImageAllDPI.Sensors_SmallImage_120DPI;
+                        btnGoTransportDevice1.Glyph = ImageAllDPI.Sensors_SmallImage_120DPI;
                         
-                        btnGoSensor.Glyph = (Image)ImageAllDPI.Profile_SmallImage_120DPI;
-                        btnGoSensor1.Glyph = (Image)ImageAllDPI.Profile_SmallImage_120DPI;
+                        btnGoSensor.Glyph = ImageAllDPI.Profile_SmallImage_120DPI;
+                        btnGoSensor1.Glyph = ImageAllDPI.Profile_SmallImage_120DPI;
                         
-                        btnGoSensorTemplate.Glyph = (Image)ImageAllDPI.Journal_SmallImage_120DPI;
-                        btnGoSensorTemplate1.Glyph = (Image)ImageAllDPI.Journal_SmallImage_120DPI;
+                        btnGoSensorTemplate.Glyph = ImageAllDPI.Journal_SmallImage_120DPI;
+                        btnGoSensorTemplate1.Glyph = ImageAllDPI.Journal_SmallImage_120DPI;
                         
-                        btnGoEnumeration.Glyph = (Image)ImageAllDPI.Manual_120DPI;
-                        btnGoEnumeration1.Glyph = (Image)ImageAllDPI.Manual_120DPI;
+                        btnGoEnumeration.Glyph = ImageAllDPI.Manual_120DPI;
+                        btnGoEnumeration1.Glyph = ImageAllDPI.Manual_120DPI;
                         
-                        btnGoTrash.Glyph = (Image)ImageAllDPI.trashgreen_120DPI;
-                        btnGoTrash1.Glyph = (Image)ImageAllDPI.trashgreen_120DPI;
+                        btnGoTrash.Glyph = ImageAllDPI.trashgreen_120DPI;
+                        btnGoTrash1.Glyph = ImageAllDPI.trashgreen_120DPI;
                         
-                        barBtnAllTransports.Glyph = (Image)ImageAllDPI.ts_all_120DPI;
-                        barBtnMonitorActive.Glyph = (Image)ImageAllDPI.monitor_120DPI;
-                        barBtnLog.Glyph = (Image)ImageAllDPI.EventLog_120DPI;
-                        barBtnImportRout.Glyph = (Image)ImageAllDPI.routeImport_120DPI;
-                        btnCreateBaseRoute.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_120DPI;
-                        btnCreateWorkRoute.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_120DPI;
-                        btnBaseToWorkRoute.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_120DPI;
-                        btnWizardCreateRoute.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_120DPI;
-                        btnImportRoute.Glyph = (Image)ImageAllDPI.routeImport_120DPI;
+                        barBtnAllTransports.Glyph = ImageAllDPI.ts_all_120DPI;
+                        barBtnMonitorActive.Glyph = ImageAllDPI.monitor_120DPI;
+                        barBtnLog.Glyph = ImageAllDPI.EventLog_120DPI;
+                        barBtnImportRout.Glyph = ImageAllDPI.routeImport_120DPI;
+                        btnCreateBaseRoute.Glyph = ImageAllDPI.RouteBase_SmallImage_120DPI;
+                        btnCreateWorkRoute.Glyph = ImageAllDPI.RouteWorkin_SmallImage_120DPI;
+                        btnBaseToWorkRoute.Glyph = ImageAllDPI.RouteWorkin_SmallImage_120DPI;
+                        btnWizardCreateRoute.Glyph = ImageAllDPI.RouteStarted_SmallImage_120DPI;
+                        btnImportRoute.Glyph = ImageAllDPI.routeImport_120DPI;
 
-                        btnCreateRequest.Glyph = (Image)ImageAllDPI.Requests_120DPI;
-                        btnCreateDirection.Glyph = (Image)ImageAllDPI.Directions_120DPI;
-                        btnCreatePartner.Glyph = (Image)ImageAllDPI.Partners_120DPI;
-                        btnCreateGroup.Glyph = (Image)ImageAllDPI.IconDivision_0_120DPI;
-                        btnCreateMonitoredObject.Glyph = (Image)ImageAllDPI.atm_120DPI;
+                        btnCreateRequest.Glyph = ImageAllDPI.Requests_120DPI;
+                        btnCreateDirection.Glyph = ImageAllDPI.Directions_120DPI;
+                        btnCreatePartner.Glyph = ImageAllDPI.Partners_120DPI;
+                        btnCreateGroup.Glyph = ImageAllDPI.IconDivision_0_120DPI;
+                        btnCreateMonitoredObject.Glyph = ImageAllDPI.atm_120DPI;
 
-                        btnCreateTransport.Glyph = (Image)ImageAllDPI.Board_SmallImage_120DPI;
-                        btnCreateTransportByNumber.Glyph = (Image)ImageAllDPI.Board_SmallImage_120DPI;
+                        btnCreateTransport.Glyph = ImageAllDPI.Board_SmallImage_120DPI;
+                        btnCreateTransportByNumber.Glyph = ImageAllDPI.Board_SmallImage_120DPI;
 
-                        btnCreateGpsLabel.Glyph = (Image)ImageAllDPI.GPS_120DPI;
-                        btnCreateDriver.Glyph = (Image)ImageAllDPI.icon_drivers_120DPI;
-                        btnCreateCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_120DPI;
-                        btnCreateObjectCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_120DPI;
-                        btnCreateAccount.Glyph = (Image)ImageAllDPI.icon_companies_120DPI;
-                        btnCreateUser.Glyph = (Image)ImageAllDPI.Users_SmallImage_120DPI;
-                        btnCreateDevice.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_120DPI;
-                        btnCreateWorkstation.Glyph = (Image)ImageAllDPI.zoom_object_120DPI;
-                        btnCreateSensor.Glyph = (Image)ImageAllDPI.Profile_SmallImage_120DPI;
-                        btnCreateSensorTemplate.Glyph = (Image)ImageAllDPI.Journal_SmallImage_120DPI;
-                        btnCreateTransportDevice.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_120DPI;
-                        btnCreateObjectsFromFile.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_120DPI;
+                        btnCreateGpsLabel.Glyph = ImageAllDPI.GPS_120DPI;
+                        btnCreateDriver.Glyph = ImageAllDPI.icon_drivers_120DPI;
+                        btnCreateCategory.Glyph = ImageAllDPI.Indication_SmallImage_120DPI;
+                        btnCreateObjectCategory.Glyph = ImageAllDPI.Indication_SmallImage_120DPI;
+                        btnCreateAccount.Glyph = ImageAllDPI.icon_companies_120DPI;
+                        btnCreateUser.Glyph = ImageAllDPI.Users_SmallImage_120DPI;
+                        btnCreateDevice.Glyph = ImageAllDPI.Car_Connect_SmallImage_120DPI;
+                        btnCreateWorkstation.Glyph = ImageAllDPI.zoom_object_120DPI;
+                        btnCreateSensor.Glyph = ImageAllDPI.Profile_SmallImage_120DPI;
+                        btnCreateSensorTemplate.Glyph = ImageAllDPI.Journal_SmallImage_120DPI;
+                        btnCreateTransportDevice.Glyph = ImageAllDPI.Sensors_SmallImage_120DPI;
+                        btnCreateObjectsFromFile.Glyph = ImageAllDPI.RouteWorkin_SmallImage_120DPI;
 
                     }
                     break;
@@ -467,159 +467,159 @@ namespace Renvolix.TELRILIX.Monitoring
                     {
                         // This is the same assignment set as at 120 DPI, using the 144 DPI
                         // resources. No fonts are changed at this scale, so designer fonts remain.
-                        navTransportMonitoring.SmallImage = (Image)ImageAllDPI.monitoring_TS_144DPI;
-                        navTransport.SmallImage = (Image)ImageAllDPI.Board_SmallImage_144DPI;
-                        navGpsLabel.SmallImage = (Image)ImageAllDPI.GPS_144DPI;
-                        navReport.SmallImage = (Image)ImageAllDPI.Reports_144DPI;
-                        navRequest.SmallImage = (Image)ImageAllDPI.Requests_144DPI;
-                        navRequestFinished.SmallImage = (Image)ImageAllDPI.CompletedRequests_144DPI;
-                        navDirection.SmallImage = (Image)ImageAllDPI.Directions_144DPI;
-                        navPartner.SmallImage = (Image)ImageAllDPI.Partners_144DPI;
-                        navClient.SmallImage = (Image)ImageAllDPI.Clients_144DPI;
-                        navObject.SmallImage = (Image)ImageAllDPI.Object_SmallImage_144DPI;
-                        navMonitoredObject.SmallImage = (Image)ImageAllDPI.atm_144DPI;
-                        navGroup.SmallImage = (Image)ImageAllDPI.IconDivision_0_144DPI;
-                        navCategory.SmallImage = (Image)ImageAllDPI.Indication_SmallImage_144DPI;
-                        navObjectCategory.SmallImage = (Image)ImageAllDPI.Indication_SmallImage_144DPI;
-                        navRouteBase.SmallImage = (Image)ImageAllDPI.RouteBase_SmallImage_144DPI;
-                        navRouteNotStarted.SmallImage = (Image)ImageAllDPI.RouteWorkin_SmallImage_144DPI;
-                        navRouteInMonitoring.SmallImage = (Image)ImageAllDPI.RouteStarted_SmallImage_144DPI;
-                        navRouteFinished.SmallImage = (Image)ImageAllDPI.RouteEnded_SmallImage_144DPI;
-                        navDriver.SmallImage = (Image)ImageAllDPI.icon_drivers_144DPI;
-                        navUser.SmallImage = (Image)ImageAllDPI.Users_SmallImage_144DPI;
-                        navAccount.SmallImage = (Image)ImageAllDPI.icon_companies_144DPI;
-                        navWorkstation.SmallImage = (Image)ImageAllDPI.zoom_object_144DPI;
-                        navDevice.SmallImage = (Image)ImageAllDPI.Car_Connect_SmallImage_144DPI;
-                        navTransportDevice.SmallImage = (Image)ImageAllDPI.Sensors_SmallImage_144DPI;
-                        navSensor.SmallImage = (Image)ImageAllDPI.Profile_SmallImage_144DPI;
-                        navSensorTemplate.SmallImage = (Image)ImageAllDPI.Journal_SmallImage_144DPI;
-                        navEnumeration.SmallImage = (Image)ImageAllDPI.Manual_144DPI;
-                        navBin.SmallImage = (Image)ImageAllDPI.trashgreen_144DPI;
+                        navTransportMonitoring.SmallImage = ImageAllDPI.monitoring_TS_144DPI;
+                        navTransport.SmallImage = ImageAllDPI.Board_SmallImage_144DPI;
+                        navGpsLabel.SmallImage = ImageAllDPI.GPS_144DPI;
+                        navReport.SmallImage = ImageAllDPI.Reports_144DPI;
+                        navRequest.SmallImage = ImageAllDPI.Requests_144DPI;
+                        navRequestFinished.SmallImage = ImageAllDPI.CompletedRequests_144DPI;
+                        navDirection.SmallImage = ImageAllDPI.Directions_144DPI;
+                        navPartner.SmallImage = ImageAllDPI.Partners_144DPI;
+                        navClient.SmallImage = ImageAllDPI.Clients_144DPI;
+                        navObject.SmallImage = ImageAllDPI.Object_SmallImage_144DPI;
+                        navMonitoredObject.SmallImage = ImageAllDPI.atm_144DPI;
+                        navGroup.SmallImage = ImageAllDPI.IconDivision_0_144DPI;
+                        navCategory.SmallImage = ImageAllDPI.Indication_SmallImage_144DPI;
+                        navObjectCategory.SmallImage = ImageAllDPI.Indication_SmallImage_144DPI;
+                        navRouteBase.SmallImage = ImageAllDPI.RouteBase_SmallImage_144DPI;
+                        navRouteNotStarted.SmallImage = ImageAllDPI.RouteWorkin_SmallImage_144DPI;
+                        navRouteInMonitoring.SmallImage = ImageAllDPI.RouteStarted_SmallImage_144DPI;
+                        navRouteFinished.SmallImage = ImageAllDPI.RouteEnded_SmallImage_144DPI;
+                        navDriver.SmallImage = ImageAllDPI.icon_drivers_144DPI;
+                        navUser.SmallImage = ImageAllDPI.Users_SmallImage_144DPI;
+                        navAccount.SmallImage = ImageAllDPI.icon_companies_144DPI;
+                        navWorkstation.SmallImage = ImageAllDPI.zoom_object_144DPI;
+                        navDevice.SmallImage = ImageAllDPI.Car_Connect_SmallImage_144DPI;
+                        navTransportDevice.SmallImage = ImageAllDPI.Sensors_SmallImage_144DPI;
+                        navSensor.SmallImage = ImageAllDPI.Profile_SmallImage_144DPI;
+                        navSensorTemplate.SmallImage = ImageAllDPI.Journal_SmallImage_144DPI;
+                        navEnumeration.SmallImage = ImageAllDPI.Manual_144DPI;
+                        navBin.SmallImage = ImageAllDPI.trashgreen_144DPI;
 
-                        btnCreate.Glyph = (Image)ImageAllDPI.New_144DPI;
-                        btnPrintList.Glyph = (Image)ImageAllDPI.Print_144DPI;
-                        barButtonItem10.Glyph = (Image)ImageAllDPI.icon_companies_144DPI;
-                        btnShowAllRoute.Glyph = (Image)ImageAllDPI.all_route_144DPI;
-                        btnLogout.Glyph = (Image)ImageAllDPI.ImageDisconnect_144DPI;
-                        barBtnManual.Glyph = (Image)ImageAllDPI.Manual_144DPI;
-                        barBtnAbout.Glyph = (Image)ImageAllDPI.Help_144DPI;
-                        btnExit.Glyph = (Image)ImageAllDPI.icon_exit_144DPI;
+                        btnCreate.Glyph = ImageAllDPI.New_144DPI;
+                        btnPrintList.Glyph = ImageAllDPI.Print_144DPI;
+                        barButtonItem10.Glyph = ImageAllDPI.icon_companies_144DPI;
+                        btnShowAllRoute.Glyph = ImageAllDPI.all_route_144DPI;
+                        btnLogout.Glyph = ImageAllDPI.ImageDisconnect_144DPI;
+                        barBtnManual.Glyph = ImageAllDPI.Manual_144DPI;
+                        barBtnAbout.Glyph = ImageAllDPI.Help_144DPI;
+                        btnExit.Glyph = ImageAllDPI.icon_exit_144DPI;
 
-                        btnGoMonitoringTransport.Glyph = (Image)ImageAllDPI.monitoring_TS_144DPI;
-                        btnGoMonitoringTransport1.Glyph = (Image)ImageAllDPI.monitoring_TS_144DPI;
+                        btnGoMonitoringTransport.Glyph = ImageAllDPI.monitoring_TS_144DPI;
+                        btnGoMonitoringTransport1.Glyph = ImageAllDPI.monitoring_TS_144DPI;
 
-                        btnGoTransport.Glyph = (Image)ImageAllDPI.Board_SmallImage_144DPI;
-                        btnGoTransport1.Glyph = (Image)ImageAllDPI.Board_SmallImage_144DPI;
+                        btnGoTransport.Glyph = ImageAllDPI.Board_SmallImage_144DPI;
+                        btnGoTransport1.Glyph = ImageAllDPI.Board_SmallImage_144DPI;
 
-                        btnGoGpsLabel.Glyph = (Image)ImageAllDPI.GPS_144DPI;
-                        btnGoGpsLabel1.Glyph = (Image)ImageAllDPI.GPS_144DPI;
+                        btnGoGpsLabel.Glyph = ImageAllDPI.GPS_144DPI;
+                        btnGoGpsLabel1.Glyph = ImageAllDPI.GPS_144DPI;
 
-                        btnGoReport.Glyph = (Image)ImageAllDPI.Reports_144DPI;
-                        btnGoReport1.Glyph = (Image)ImageAllDPI.Reports_144DPI;
+                        btnGoReport.Glyph = ImageAllDPI.Reports_144DPI;
+                        btnGoReport1.Glyph = ImageAllDPI.Reports_144DPI;
 
-                        btnGoRequest.Glyph = (Image)ImageAllDPI.Requests_144DPI;
-                        btnGoRequest1.Glyph = (Image)ImageAllDPI.Requests_144DPI;
+                        btnGoRequest.Glyph = ImageAllDPI.Requests_144DPI;
+                        btnGoRequest1.Glyph = ImageAllDPI.Requests_144DPI;
 
-                        btnGoRequestFinished.Glyph = (Image)ImageAllDPI.CompletedRequests_144DPI;
-                        btnGoRequestFinished1.Glyph = (Image)ImageAllDPI.CompletedRequests_144DPI;
+                        btnGoRequestFinished.Glyph = ImageAllDPI.CompletedRequests_144DPI;
+                        btnGoRequestFinished1.Glyph = ImageAllDPI.CompletedRequests_144DPI;
 
-                        btnGoDirection.Glyph = (Image)ImageAllDPI.Directions_144DPI;
-                        btnGoDirection1.Glyph = (Image)ImageAllDPI.Directions_144DPI;
+                        btnGoDirection.Glyph = ImageAllDPI.Directions_144DPI;
+                        btnGoDirection1.Glyph = ImageAllDPI.Directions_144DPI;
 
-                        btnGoPartner.Glyph = (Image)ImageAllDPI.Partners_144DPI;
-                        btnGoPartner1.Glyph = (Image)ImageAllDPI.Partners_144DPI;
+                        btnGoPartner.Glyph = ImageAllDPI.Partners_144DPI;
+                        btnGoPartner1.Glyph = ImageAllDPI.Partners_144DPI;
 
-                        btnGoClient.Glyph = (Image)ImageAllDPI.Clients_144DPI;
-                        btnGoClient1.Glyph = (Image)ImageAllDPI.Clients_144DPI;
+                        btnGoClient.Glyph = ImageAllDPI.Clients_144DPI;
+                        btnGoClient1.Glyph = ImageAllDPI.Clients_144DPI;
 
-                        btnGoObject.Glyph = (Image)ImageAllDPI.Object_SmallImage_144DPI;
-                        btnGoObject1.Glyph = (Image)ImageAllDPI.Object_SmallImage_144DPI;
+                        btnGoObject.Glyph = ImageAllDPI.Object_SmallImage_144DPI;
+                        btnGoObject1.Glyph = ImageAllDPI.Object_SmallImage_144DPI;
 
-                        btnGoMonitoredObject.Glyph = (Image)ImageAllDPI.atm_144DPI;
-                        btnGoMonitoredObject1.Glyph = (Image)ImageAllDPI.atm_144DPI;
+                        btnGoMonitoredObject.Glyph = ImageAllDPI.atm_144DPI;
+                        btnGoMonitoredObject1.Glyph = ImageAllDPI.atm_144DPI;
 
-                        btnGoGroup.Glyph = (Image)ImageAllDPI.IconDivision_0_144DPI;
-                        btnGoGroup1.Glyph = (Image)ImageAllDPI.IconDivision_0_144DPI;
+                        btnGoGroup.Glyph = ImageAllDPI.IconDivision_0_144DPI;
+                        btnGoGroup1.Glyph = ImageAllDPI.IconDivision_0_144DPI;
 
-                        btnGoCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_144DPI;
-                        btnGoCategory1.Glyph = (Image)ImageAllDPI.Indication_SmallImage_144DPI;
+                        btnGoCategory.Glyph = ImageAllDPI.Indication_SmallImage_144DPI;
+                        btnGoCategory1.Glyph = ImageAllDPI.Indication_SmallImage_144DPI;
 
-                        btnGoObjectCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_144DPI;
-                        btnGoObjectCategory1.Glyph = (Image)ImageAllDPI.Indication_SmallImage_144DPI;
+                        btnGoObjectCategory.Glyph = ImageAllDPI.Indication_SmallImage_144DPI;
+                        btnGoObjectCategory1.Glyph = ImageAllDPI.Indication_SmallImage_144DPI;
 
-                        btnGoRouteBase.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_144DPI;
-                        btnGoRouteBase1.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_144DPI;
+                        btnGoRouteBase.Glyph = ImageAllDPI.RouteBase_SmallImage_144DPI;
+                        btnGoRouteBase1.Glyph = ImageAllDPI.RouteBase_SmallImage_144DPI;
 
-                        btnGoRouteWork.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_144DPI;
-                        btnGoRouteWork1.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_144DPI;
+                        btnGoRouteWork.Glyph = ImageAllDPI.RouteWorkin_SmallImage_144DPI;
+                        btnGoRouteWork1.Glyph = ImageAllDPI.RouteWorkin_SmallImage_144DPI;
 
-                        btnGoRouteMonitoring.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_144DPI;
-                        btnGoRouteMonitoring1.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_144DPI;
+                        btnGoRouteMonitoring.Glyph = ImageAllDPI.RouteStarted_SmallImage_144DPI;
+                        btnGoRouteMonitoring1.Glyph = ImageAllDPI.RouteStarted_SmallImage_144DPI;
 
-                        btnGoRouteFinished.Glyph = (Image)ImageAllDPI.RouteEnded_SmallImage_144DPI;
-                        btnGoRouteFinished1.Glyph = (Image)ImageAllDPI.RouteEnded_SmallImage_144DPI;
+                        btnGoRouteFinished.Glyph = ImageAllDPI.RouteEnded_SmallImage_144DPI;
+                        btnGoRouteFinished1.Glyph = ImageAllDPI.RouteEnded_SmallImage_144DPI;
 
-                        btnGoDriver.Glyph = (Image)ImageAllDPI.icon_drivers_144DPI;
-                        btnGoDriver1.Glyph = (Image)ImageAllDPI.icon_drivers_144DPI;
+                        btnGoDriver.Glyph = ImageAllDPI.icon_drivers_144DPI;
+                        btnGoDriver1.Glyph = ImageAllDPI.icon_drivers_144DPI;
 
-                        btnGoUser.Glyph = (Image)ImageAllDPI.Users_SmallImage_144DPI;
-                        btnGoUser1.Glyph = (Image)ImageAllDPI.Users_SmallImage_144DPI;
+                        btnGoUser.Glyph = ImageAllDPI.Users_SmallImage_144DPI;
+                        btnGoUser1.Glyph = ImageAllDPI.Users_SmallImage_144DPI;
 
-                        btnGoAccount.Glyph = (Image)ImageAllDPI.icon_companies_144DPI;
-                        btnGoAccount1.Glyph = (Image)ImageAllDPI.icon_companies_144DPI;
+                        btnGoAccount.Glyph = ImageAllDPI.icon_companies_144DPI;
+                        btnGoAccount1.Glyph = ImageAllDPI.icon_companies_144DPI;
 
-                        btnGoWorkstation.Glyph = (Image)ImageAllDPI.zoom_object_144DPI;
-                        btnGoWorkstation1.Glyph = (Image)ImageAllDPI.zoom_object_144DPI;
+                        btnGoWorkstation.Glyph = ImageAllDPI.zoom_object_144DPI;
+                        btnGoWorkstation1.Glyph = ImageAllDPI.zoom_object_144DPI;
 
-                        btnGoDevice.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_144DPI;
-                        btnGoDevice1.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_144DPI;
+                        btnGoDevice.Glyph = ImageAllDPI.Car_Connect_SmallImage_144DPI;
+                        btnGoDevice1.Glyph = ImageAllDPI.Car_Connect_SmallImage_144DPI;
 
-                        btnGoTransportDevice.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_144DPI;
-                        btnGoTransportDevice1.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_144DPI;
+                        btnGoTransportDevice.Glyph = ImageAllDPI.Sensors_SmallImage_144DPI;
+                        btnGoTransportDevice1.Glyph = ImageAllDPI.Sensors_SmallImage_144DPI;
 
-                        btnGoSensor.Glyph = (Image)ImageAllDPI.Profile_SmallImage_144DPI;
-                        btnGoSensor1.Glyph = (Image)ImageAllDPI.Profile_SmallImage_144DPI;
+                        btnGoSensor.Glyph = ImageAllDPI.Profile_SmallImage_144DPI;
+                        btnGoSensor1.Glyph = ImageAllDPI.Profile_SmallImage_144DPI;
 
-                        btnGoSensorTemplate.Glyph = (Image)ImageAllDPI.Journal_SmallImage_144DPI;
-                        btnGoSensorTemplate1.Glyph = (Image)ImageAllDPI.Journal_SmallImage_144DPI;
+                        btnGoSensorTemplate.Glyph = ImageAllDPI.Journal_SmallImage_144DPI;
+                        btnGoSensorTemplate1.Glyph = ImageAllDPI.Journal_SmallImage_144DPI;
 
-                        btnGoEnumeration.Glyph = (Image)ImageAllDPI.Manual_144DPI;
-                        btnGoEnumeration1.Glyph = (Image)ImageAllDPI.Manual_144DPI;
+                        btnGoEnumeration.Glyph = ImageAllDPI.Manual_144DPI;
+                        btnGoEnumeration1.Glyph = ImageAllDPI.Manual_144DPI;
 
-                        btnGoTrash.Glyph = (Image)ImageAllDPI.trashgreen_144DPI;
-                        btnGoTrash1.Glyph = (Image)ImageAllDPI.trashgreen_144DPI;
+                        btnGoTrash.Glyph = ImageAllDPI.trashgreen_144DPI;
+                        btnGoTrash1.Glyph = ImageAllDPI.trashgreen_144DPI;
 
-                        barBtnAllTransports.Glyph = (Image)ImageAllDPI.ts_all_144DPI;
-                        barBtnMonitorActive.Glyph = (Image)ImageAllDPI.monitor_144DPI;
-                        barBtnLog.Glyph = (Image)ImageAllDPI.EventLog_144DPI;
-                        barBtnImportRout.Glyph = (Image)ImageAllDPI.routeImport_144DPI;
-                        btnCreateBaseRoute.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_144DPI;
-                        btnCreateWorkRoute.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_144DPI;
-                        btnBaseToWorkRoute.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_144DPI;
-                        btnWizardCreateRoute.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_144DPI;
-                        btnImportRoute.Glyph = (Image)ImageAllDPI.routeImport_144DPI;
+                        barBtnAllTransports.Glyph = ImageAllDPI.ts_all_144DPI;
+                        barBtnMonitorActive.Glyph = ImageAllDPI.monitor_144DPI;
+                        barBtnLog.Glyph = ImageAllDPI.EventLog_144DPI;
+                        barBtnImportRout.Glyph = ImageAllDPI.routeImport_144DPI;
+                        btnCreateBaseRoute.Glyph = ImageAllDPI.RouteBase_SmallImage_144DPI;
+                        btnCreateWorkRoute.Glyph = ImageAllDPI.RouteWorkin_SmallImage_144DPI;
+                        btnBaseToWorkRoute.Glyph = ImageAllDPI.RouteWorkin_SmallImage_144DPI;
+                        btnWizardCreateRoute.Glyph = ImageAllDPI.RouteStarted_SmallImage_144DPI;
+                        btnImportRoute.Glyph = ImageAllDPI.routeImport_144DPI;
 
-                        btnCreateRequest.Glyph = (Image)ImageAllDPI.Requests_144DPI;
-                        btnCreateDirection.Glyph = (Image)ImageAllDPI.Directions_144DPI;
-                        btnCreatePartner.Glyph = (Image)ImageAllDPI.Partners_144DPI;
-                        btnCreateGroup.Glyph = (Image)ImageAllDPI.IconDivision_0_144DPI;
-                        btnCreateMonitoredObject.Glyph = (Image)ImageAllDPI.atm_144DPI;
+                        btnCreateRequest.Glyph = ImageAllDPI.Requests_144DPI;
+                        btnCreateDirection.Glyph = ImageAllDPI.Directions_144DPI;
+                        btnCreatePartner.Glyph = ImageAllDPI.Partners_144DPI;
+                        btnCreateGroup.Glyph = ImageAllDPI.IconDivision_0_144DPI;
+                        btnCreateMonitoredObject.Glyph = ImageAllDPI.atm_144DPI;
 
-                        btnCreateTransport.Glyph = (Image)ImageAllDPI.Board_SmallImage_144DPI;
-                        btnCreateTransportByNumber.Glyph = (Image)ImageAllDPI.Board_SmallImage_144DPI;
+                        btnCreateTransport.Glyph = ImageAllDPI.Board_SmallImage_144DPI;
+                        btnCreateTransportByNumber.Glyph = ImageAllDPI.Board_SmallImage_144DPI;
 
-                        btnCreateGpsLabel.Glyph = (Image)ImageAllDPI.GPS_144DPI;
-                        btnCreateDriver.Glyph = (Image)ImageAllDPI.icon_drivers_144DPI;
-                        btnCreateCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_144DPI;
-                        btnCreateObjectCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_144DPI;
-                        btnCreateAccount.Glyph = (Image)ImageAllDPI.icon_companies_144DPI;
-                        btnCreateUser.Glyph = (Image)ImageAllDPI.Users_SmallImage_144DPI;
-                        btnCreateDevice.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_144DPI;
-                        btnCreateWorkstation.Glyph = (Image)ImageAllDPI.zoom_object_144DPI;
-                        btnCreateSensor.Glyph = (Image)ImageAllDPI.Profile_SmallImage_144DPI;
-                        btnCreateSensorTemplate.Glyph = (Image)ImageAllDPI.Journal_SmallImage_144DPI;
-                        btnCreateTransportDevice.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_144DPI;
-                        btnCreateObjectsFromFile.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_144DPI;
+                        btnCreateGpsLabel.Glyph = ImageAllDPI.GPS_144DPI;
+                        btnCreateDriver.Glyph = ImageAllDPI.icon_drivers_144DPI;
+                        btnCreateCategory.Glyph = ImageAllDPI.Indication_SmallImage_144DPI;
+                        btnCreateObjectCategory.Glyph = ImageAllDPI.Indication_SmallImage_144DPI;
+                        btnCreateAccount.Glyph = ImageAllDPI.icon_companies_144DPI;
+                        btnCreateUser.Glyph = ImageAllDPI.Users_SmallImage_144DPI;
+                        btnCreateDevice.Glyph = ImageAllDPI.Car_Connect_SmallImage_144DPI;
+                        btnCreateWorkstation.Glyph = ImageAllDPI.zoom_object_144DPI;
+                        btnCreateSensor.Glyph = ImageAllDPI.Profile_SmallImage_144DPI;
+                        btnCreateSensorTemplate.Glyph = ImageAllDPI.Journal_SmallImage_144DPI;
+                        btnCreateTransportDevice.Glyph = ImageAllDPI.Sensors_SmallImage_144DPI;
+                        btnCreateObjectsFromFile.Glyph = ImageAllDPI.RouteWorkin_SmallImage_144DPI;
 
                     }
                     break;
@@ -627,34 +627,34 @@ namespace Renvolix.TELRILIX.Monitoring
                     {
                         // The 192 DPI case is the only one that also enlarges the nav group fonts.
                         // At smaller scales the group fonts stay as designed.
-                        navTransportMonitoring.SmallImage = (Image)ImageAllDPI.monitoring_TS_192DPI;
-                        navTransport.SmallImage = (Image)ImageAllDPI.Board_SmallImage_192DPI;
-                        navGpsLabel.SmallImage = (Image)ImageAllDPI.GPS_192DPI;
-                        navReport.SmallImage = (Image)ImageAllDPI.Reports_192DPI;
-                        navRequest.SmallImage = (Image)ImageAllDPI.Requests_192DPI;
-                        navRequestFinished.SmallImage = (Image)ImageAllDPI.CompletedRequests_192DPI;
-                        navDirection.SmallImage = (Image)ImageAllDPI.Directions_192DPI;
-                        navPartner.SmallImage = (Image)ImageAllDPI.Partners_192DPI;
-                        navClient.SmallImage = (Image)ImageAllDPI.Clients_192DPI;
-                        navObject.SmallImage = (Image)ImageAllDPI.Object_SmallImage_192DPI;
-                        navMonitoredObject.SmallImage = (Image)ImageAllDPI.atm_192DPI;
-                        navGroup.SmallImage = (Image)ImageAllDPI.IconDivision_0_192DPI;
-                        navCategory.SmallImage = (Image)ImageAllDPI.Indication_SmallImage_192DPI;
-                        navObjectCategory.SmallImage = (Image)ImageAllDPI.Indication_SmallImage_192DPI;
-                        navRouteBase.SmallImage = (Image)ImageAllDPI.RouteBase_SmallImage_192DPI;
-                        navRouteNotStarted.SmallImage = (Image)ImageAllDPI.RouteWorkin_SmallImage_192DPI;
-                        navRouteInMonitoring.SmallImage = (Image)ImageAllDPI.RouteStarted_SmallImage_192DPI;
-                        navRouteFinished.SmallImage = (Image)ImageAllDPI.RouteEnded_SmallImage_192DPI;
-                        navDriver.SmallImage = (Image)ImageAllDPI.icon_drivers_192DPI;
-                        navUser.SmallImage = (Image)ImageAllDPI.Users_SmallImage_192DPI;
-                        navAccount.SmallImage = (Image)ImageAllDPI.icon_companies_192DPI;
-                        navWorkstation.SmallImage = (Image)ImageAllDPI.zoom_object_192DPI;
-                        navDevice.SmallImage = (Image)ImageAllDPI.Car_Connect_SmallImage_192DPI;
-                        navTransportDevice.SmallImage = (Image)ImageAllDPI.Sensors_SmallImage_192DPI;
-                        navSensor.SmallImage = (Image)ImageAllDPI.Profile_SmallImage_192DPI;
-                        navSensorTemplate.SmallImage = (Image)ImageAllDPI.Journal_SmallImage_192DPI;
-                        navEnumeration.SmallImage = (Image)ImageAllDPI.Manual_192DPI;
-                        navBin.SmallImage = (Image)ImageAllDPI.trashgreen_192DPI;
+                        navTransportMonitoring.SmallImage = ImageAllDPI.monitoring_TS_192DPI;
+                        navTransport.SmallImage = ImageAllDPI.Board_SmallImage_192DPI;
+                        navGpsLabel.SmallImage = ImageAllDPI.GPS_192DPI;
+                        navReport.SmallImage = ImageAllDPI.Reports_192DPI;
+                        navRequest.SmallImage = ImageAllDPI.Requests_192DPI;
+                        navRequestFinished.SmallImage = ImageAllDPI.CompletedRequests_192DPI;
+                        navDirection.SmallImage = ImageAllDPI.Directions_192DPI;
+                        navPartner.SmallImage = ImageAllDPI.Partners_192DPI;
+                        navClient.SmallImage = ImageAllDPI.Clients_192DPI;
+                        navObject.SmallImage = ImageAllDPI.Object_SmallImage_192DPI;
+                        navMonitoredObject.SmallImage = ImageAllDPI.atm_192DPI;
+                        navGroup.SmallImage = ImageAllDPI.IconDivision_0_192DPI;
+                        navCategory.SmallImage = ImageAllDPI.Indication_SmallImage_192DPI;
+                        navObjectCategory.SmallImage = ImageAllDPI.Indication_SmallImage_192DPI;
+                        navRouteBase.SmallImage = ImageAllDPI.RouteBase_SmallImage_192DPI;
+                        navRouteNotStarted.SmallImage = ImageAllDPI.RouteWorkin_SmallImage_192DPI;
+                        navRouteInMonitoring.SmallImage = ImageAllDPI.RouteStarted_SmallImage_192DPI;
+                        navRouteFinished.SmallImage = ImageAllDPI.RouteEnded_SmallImage_192DPI;
+                        navDriver.SmallImage = ImageAllDPI.icon_drivers_192DPI;
+                        navUser.SmallImage = ImageAllDPI.Users_SmallImage_192DPI;
+                        navAccount.SmallImage = ImageAllDPI.icon_companies_192DPI;
+                        navWorkstation.SmallImage = ImageAllDPI.zoom_object_192DPI;
+                        navDevice.SmallImage = ImageAllDPI.Car_Connect_SmallImage_192DPI;
+                        navTransportDevice.SmallImage = ImageAllDPI.Sensors_SmallImage_192DPI;
+                        navSensor.SmallImage = ImageAllDPI.Profile_SmallImage_192DPI;
+                        navSensorTemplate.SmallImage = ImageAllDPI.Journal_SmallImage_192DPI;
+                        navEnumeration.SmallImage = ImageAllDPI.Manual_192DPI;
+                        navBin.SmallImage = ImageAllDPI.trashgreen_192DPI;
 
                         // At 192 DPI, 12 pt Tahoma gives 32 px of text height, since 12 × 192 / 72
                         // = 32. That size matches the doubled icons.
@@ -688,14 +688,14 @@ namespace Renvolix.TELRILIX.Monitoring
                         navBin.Appearance.Font = new Font("Tahoma", 12F);
 
 
-                        btnCreate.Glyph = (Image)ImageAllDPI.New_192DPI;
-                        btnPrintList.Glyph = (Image)ImageAllDPI.Print_192DPI;
-                        barButtonItem10.Glyph = (Image)ImageAllDPI.icon_companies_192DPI;
-                        btnShowAllRoute.Glyph = (Image)ImageAllDPI.all_route_192DPI;
-                        btnLogout.Glyph = (Image)ImageAllDPI.ImageDisconnect_192DPI;
-                        barBtnManual.Glyph = (Image)ImageAllDPI.Manual_192DPI;
-                        barBtnAbout.Glyph = (Image)ImageAllDPI.Help_192DPI;
-                        btnExit.Glyph = (Image)ImageAllDPI.icon_exit_192DPI;
+                        btnCreate.Glyph = ImageAllDPI.New_192DPI;
+                        btnPrintList.Glyph = ImageAllDPI.Print_192DPI;
+                        barButtonItem10.Glyph = ImageAllDPI.icon_companies_192DPI;
+                        btnShowAllRoute.Glyph = ImageAllDPI.all_route_192DPI;
+                        btnLogout.Glyph = ImageAllDPI.ImageDisconnect_192DPI;
+                        barBtnManual.Glyph = ImageAllDPI.Manual_192DPI;
+                        barBtnAbout.Glyph = ImageAllDPI.Help_192DPI;
+                        btnExit.Glyph = ImageAllDPI.icon_exit_192DPI;
 
                         // The top bar buttons and submenus get 12 pt here and 8 pt in default, so
                         // switching the setting resizes them both ways.
@@ -716,121 +716,121 @@ namespace Renvolix.TELRILIX.Monitoring
                         brn_user_message.ItemAppearance.SetFont(new Font("Tahoma", 12F));
                         btnFeedback.ItemAppearance.SetFont(new Font("Tahoma", 12F));
 
-                        btnGoMonitoringTransport.Glyph = (Image)ImageAllDPI.monitoring_TS_192DPI;
-                        btnGoMonitoringTransport1.Glyph = (Image)ImageAllDPI.monitoring_TS_192DPI;
+                        btnGoMonitoringTransport.Glyph = ImageAllDPI.monitoring_TS_192DPI;
+                        btnGoMonitoringTransport1.Glyph = ImageAllDPI.monitoring_TS_192DPI;
 
-                        btnGoTransport.Glyph = (Image)ImageAllDPI.Board_SmallImage_192DPI;
-                        btnGoTransport1.Glyph = (Image)ImageAllDPI.Board_SmallImage_192DPI;
+                        btnGoTransport.Glyph = ImageAllDPI.Board_SmallImage_192DPI;
+                        btnGoTransport1.Glyph = ImageAllDPI.Board_SmallImage_192DPI;
 
-                        btnGoGpsLabel.Glyph = (Image)ImageAllDPI.GPS_192DPI;
-                        btnGoGpsLabel1.Glyph = (Image)ImageAllDPI.GPS_192DPI;
+                        btnGoGpsLabel.Glyph = ImageAllDPI.GPS_192DPI;
+                        btnGoGpsLabel1.Glyph = ImageAllDPI.GPS_192DPI;
 
-                        btnGoReport.Glyph = (Image)ImageAllDPI.Reports_192DPI;
-                        btnGoReport1.Glyph = (Image)ImageAllDPI.Reports_192DPI;
+                        btnGoReport.Glyph = ImageAllDPI.Reports_192DPI;
+                        btnGoReport1.Glyph = ImageAllDPI.Reports_192DPI;
 
-                        btnGoRequest.Glyph = (Image)ImageAllDPI.Requests_192DPI;
-                        btnGoRequest1.Glyph = (Image)ImageAllDPI.Requests_192DPI;
+                        btnGoRequest.Glyph = ImageAllDPI.Requests_192DPI;
+                        btnGoRequest1.Glyph = ImageAllDPI.Requests_192DPI;
 
-                        btnGoRequestFinished.Glyph = (Image)ImageAllDPI.CompletedRequests_192DPI;
-                        btnGoRequestFinished1.Glyph = (Image)ImageAllDPI.CompletedRequests_192DPI;
+                        btnGoRequestFinished.Glyph = ImageAllDPI.CompletedRequests_192DPI;
+                        btnGoRequestFinished1.Glyph = ImageAllDPI.CompletedRequests_192DPI;
 
-                        btnGoDirection.Glyph = (Image)ImageAllDPI.Directions_192DPI;
-                        btnGoDirection1.Glyph = (Image)ImageAllDPI.Directions_192DPI;
+                        btnGoDirection.Glyph = ImageAllDPI.Directions_192DPI;
+                        btnGoDirection1.Glyph = ImageAllDPI.Directions_192DPI;
 
-                        btnGoPartner.Glyph = (Image)ImageAllDPI.Partners_192DPI;
-                        btnGoPartner1.Glyph = (Image)ImageAllDPI.Partners_192DPI;
+                        btnGoPartner.Glyph = ImageAllDPI.Partners_192DPI;
+                        btnGoPartner1.Glyph = ImageAllDPI.Partners_192DPI;
 
-                        btnGoClient.Glyph = (Image)ImageAllDPI.Clients_192DPI;
-                        btnGoClient1.Glyph = (Image)ImageAllDPI.Clients_192DPI;
+                        btnGoClient.Glyph = ImageAllDPI.Clients_192DPI;
+                        btnGoClient1.Glyph = ImageAllDPI.Clients_192DPI;
 
-                        btnGoObject.Glyph = (Image)ImageAllDPI.Object_SmallImage_192DPI;
-                        btnGoObject1.Glyph = (Image)ImageAllDPI.Object_SmallImage_192DPI;
+                        btnGoObject.Glyph = ImageAllDPI.Object_SmallImage_192DPI;
+                        btnGoObject1.Glyph = ImageAllDPI.Object_SmallImage_192DPI;
 
-                        btnGoMonitoredObject.Glyph = (Image)ImageAllDPI.atm_192DPI;
-                        btnGoMonitoredObject1.Glyph = (Image)ImageAllDPI.atm_192DPI;
+                        btnGoMonitoredObject.Glyph = ImageAllDPI.atm_192DPI;
+                        btnGoMonitoredObject1.Glyph = ImageAllDPI.atm_192DPI;
 
-                        btnGoGroup.Glyph = (Image)ImageAllDPI.IconDivision_0_192DPI;
-                        btnGoGroup1.Glyph = (Image)ImageAllDPI.IconDivision_0_192DPI;
+                        btnGoGroup.Glyph = ImageAllDPI.IconDivision_0_192DPI;
+                        btnGoGroup1.Glyph = ImageAllDPI.IconDivision_0_192DPI;
 
-                        btnGoCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_192DPI;
-                        btnGoCategory1.Glyph = (Image)ImageAllDPI.Indication_SmallImage_192DPI;
+                        btnGoCategory.Glyph = ImageAllDPI.Indication_SmallImage_192DPI;
+                        btnGoCategory1.Glyph = ImageAllDPI.Indication_SmallImage_192DPI;
 
-                        btnGoObjectCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_192DPI;
-                        btnGoObjectCategory1.Glyph = (Image)ImageAllDPI.Indication_SmallImage_192DPI;
+                        btnGoObjectCategory.Glyph = ImageAllDPI.Indication_SmallImage_192DPI;
+                        btnGoObjectCategory1.Glyph = ImageAllDPI.Indication_SmallImage_192DPI;
 
-                        btnGoRouteBase.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_192DPI;
-                        btnGoRouteBase1.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_192DPI;
+                        btnGoRouteBase.Glyph = ImageAllDPI.RouteBase_SmallImage_192DPI;
+                        btnGoRouteBase1.Glyph = ImageAllDPI.RouteBase_SmallImage_192DPI;
 
-                        btnGoRouteWork.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_192DPI;
-                        btnGoRouteWork1.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_192DPI;
+                        btnGoRouteWork.Glyph = ImageAllDPI.RouteWorkin_SmallImage_192DPI;
+                        btnGoRouteWork1.Glyph = ImageAllDPI.RouteWorkin_SmallImage_192DPI;
 
-                        btnGoRouteMonitoring.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_192DPI;
-                        btnGoRouteMonitoring1.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_192DPI;
+                        btnGoRouteMonitoring.Glyph = ImageAllDPI.RouteStarted_SmallImage_192DPI;
+                        btnGoRouteMonitoring1.Glyph = ImageAllDPI.RouteStarted_SmallImage_192DPI;
 
-                        btnGoRouteFinished.Glyph = (Image)ImageAllDPI.RouteEnded_SmallImage_192DPI;
-                        btnGoRouteFinished1.Glyph = (Image)ImageAllDPI.RouteEnded_SmallImage_192DPI;
+                        btnGoRouteFinished.Glyph = ImageAllDPI.RouteEnded_SmallImage_192DPI;
+                        btnGoRouteFinished1.Glyph = ImageAllDPI.RouteEnded_SmallImage_192DPI;
 
-                        btnGoDriver.Glyph = (Image)ImageAllDPI.icon_drivers_192DPI;
-                        btnGoDriver1.Glyph = (Image)ImageAllDPI.icon_drivers_192DPI;
+                        btnGoDriver.Glyph = ImageAllDPI.icon_drivers_192DPI;
+                        btnGoDriver1.Glyph = ImageAllDPI.icon_drivers_192DPI;
 
-                        btnGoUser.Glyph = (Image)ImageAllDPI.Users_SmallImage_192DPI;
-                        btnGoUser1.Glyph = (Image)ImageAllDPI.Users_SmallImage_192DPI;
+                        btnGoUser.Glyph = ImageAllDPI.Users_SmallImage_192DPI;
+                        btnGoUser1.Glyph = ImageAllDPI.Users_SmallImage_192DPI;
 
-                        btnGoAccount.Glyph = (Image)ImageAllDPI.icon_companies_192DPI;
-                        btnGoAccount1.Glyph = (Image)ImageAllDPI.icon_companies_192DPI;
+                        btnGoAccount.Glyph = ImageAllDPI.icon_companies_192DPI;
+                        btnGoAccount1.Glyph = ImageAllDPI.icon_companies_192DPI;
 
-                        btnGoWorkstation.Glyph = (Image)ImageAllDPI.zoom_object_192DPI;
-                        btnGoWorkstation1.Glyph = (Image)ImageAllDPI.zoom_object_192DPI;
+                        btnGoWorkstation.Glyph = ImageAllDPI.zoom_object_192DPI;
+                        btnGoWorkstation1.Glyph = ImageAllDPI.zoom_object_192DPI;
 
-                        btnGoDevice.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_192DPI;
-                        btnGoDevice1.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_192DPI;
+                        btnGoDevice.Glyph = ImageAllDPI.Car_Connect_SmallImage_192DPI;
+                        btnGoDevice1.Glyph = ImageAllDPI.Car_Connect_SmallImage_192DPI;
 
-                        btnGoTransportDevice.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_192DPI;
-                        btnGoTransportDevice1.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_192DPI;
+                        btnGoTransportDevice.Glyph = ImageAllDPI.Sensors_SmallImage_192DPI;
+                        btnGoTransportDevice1.Glyph = ImageAllDPI.Sensors_SmallImage_192DPI;
 
-                        btnGoSensor.Glyph = (Image)ImageAllDPI.Profile_SmallImage_192DPI;
-                        btnGoSensor1.Glyph = (Image)ImageAllDPI.Profile_SmallImage_192DPI;
+                        btnGoSensor.Glyph = ImageAllDPI.Profile_SmallImage_192DPI;
+                        btnGoSensor1.Glyph = ImageAllDPI.Profile_SmallImage_192DPI;
 
-                        btnGoSensorTemplate.Glyph = (Image)ImageAllDPI.Journal_SmallImage_192DPI;
-                        btnGoSensorTemplate1.Glyph = (Image)ImageAllDPI.Journal_SmallImage_192DPI;
+                        btnGoSensorTemplate.Glyph = ImageAllDPI.Journal_SmallImage_192DPI;
+                        btnGoSensorTemplate1.Glyph = ImageAllDPI.Journal_SmallImage_192DPI;
 
-                        btnGoEnumeration.Glyph = (Image)ImageAllDPI.Manual_192DPI;
-                        btnGoEnumeration1.Glyph = (Image)ImageAllDPI.Manual_192DPI;
+                        btnGoEnumeration.Glyph = ImageAllDPI.Manual_192DPI;
+                        btnGoEnumeration1.Glyph = ImageAllDPI.Manual_192DPI;
 
-                        btnGoTrash.Glyph = (Image)ImageAllDPI.trashgreen_192DPI;
-                        btnGoTrash1.Glyph = (Image)ImageAllDPI.trashgreen_192DPI;
+                        btnGoTrash.Glyph = ImageAllDPI.trashgreen_192DPI;
+                        btnGoTrash1.Glyph = ImageAllDPI.trashgreen_192DPI;
 
-                        barBtnAllTransports.Glyph = (Image)ImageAllDPI.ts_all_192DPI;
-                        barBtnMonitorActive.Glyph = (Image)ImageAllDPI.monitor_192DPI;
-                        barBtnLog.Glyph = (Image)ImageAllDPI.EventLog_192DPI;
-                        barBtnImportRout.Glyph = (Image)ImageAllDPI.routeImport_192DPI;
-                        btnCreateBaseRoute.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage_192DPI;
-                        btnCreateWorkRoute.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_192DPI;
-                        btnBaseToWorkRoute.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_192DPI;
-                        btnWizardCreateRoute.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage_192DPI;
-                        btnImportRoute.Glyph = (Image)ImageAllDPI.routeImport_192DPI;
+                        barBtnAllTransports.Glyph = ImageAllDPI.ts_all_192DPI;
+                        barBtnMonitorActive.Glyph = ImageAllDPI.monitor_192DPI;
+                        barBtnLog.Glyph = ImageAllDPI.EventLog_192DPI;
+                        barBtnImportRout.Glyph = ImageAllDPI.routeImport_192DPI;
+                        btnCreateBaseRoute.Glyph = ImageAllDPI.RouteBase_SmallImage_192DPI;
+                        btnCreateWorkRoute.Glyph = ImageAllDPI.RouteWorkin_SmallImage_192DPI;
+                        btnBaseToWorkRoute.Glyph = ImageAllDPI.RouteWorkin_SmallImage_192DPI;
+                        btnWizardCreateRoute.Glyph = ImageAllDPI.RouteStarted_SmallImage_192DPI;
+                        btnImportRoute.Glyph = ImageAllDPI.routeImport_192DPI;
 
-                        btnCreateRequest.Glyph = (Image)ImageAllDPI.Requests_192DPI;
-                        btnCreateDirection.Glyph = (Image)ImageAllDPI.Directions_192DPI;
-                        btnCreatePartner.Glyph = (Image)ImageAllDPI.Partners_192DPI;
-                        btnCreateGroup.Glyph = (Image)ImageAllDPI.IconDivision_0_192DPI;
-                        btnCreateMonitoredObject.Glyph = (Image)ImageAllDPI.atm_192DPI;
+                        btnCreateRequest.Glyph = ImageAllDPI.Requests_192DPI;
+                        btnCreateDirection.Glyph = ImageAllDPI.Directions_192DPI;
+                        btnCreatePartner.Glyph = ImageAllDPI.Partners_192DPI;
+                        btnCreateGroup.Glyph = ImageAllDPI.IconDivision_0_192DPI;
+                        btnCreateMonitoredObject.Glyph = ImageAllDPI.atm_192DPI;
 
-                        btnCreateTransport.Glyph = (Image)ImageAllDPI.Board_SmallImage_192DPI;
-                        btnCreateTransportByNumber.Glyph = (Image)ImageAllDPI.Board_SmallImage_192DPI;
+                        btnCreateTransport.Glyph = ImageAllDPI.Board_SmallImage_192DPI;
+                        btnCreateTransportByNumber.Glyph = ImageAllDPI.Board_SmallImage_192DPI;
 
-                        btnCreateGpsLabel.Glyph = (Image)ImageAllDPI.GPS_192DPI;
-                        btnCreateDriver.Glyph = (Image)ImageAllDPI.icon_drivers_192DPI;
-                        btnCreateCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_192DPI;
-                        btnCreateObjectCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage_192DPI;
-                        btnCreateAccount.Glyph = (Image)ImageAllDPI.icon_companies_192DPI;
-                        btnCreateUser.Glyph = (Image)ImageAllDPI.Users_SmallImage_192DPI;
-                        btnCreateDevice.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage_192DPI;
-                        btnCreateWorkstation.Glyph = (Image)ImageAllDPI.zoom_object_192DPI;
-                        btnCreateSensor.Glyph = (Image)ImageAllDPI.Profile_SmallImage_192DPI;
-                        btnCreateSensorTemplate.Glyph = (Image)ImageAllDPI.Journal_SmallImage_192DPI;
-                        btnCreateTransportDevice.Glyph = (Image)ImageAllDPI.Sensors_SmallImage_192DPI;
-                        btnCreateObjectsFromFile.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage_192DPI;
+                        btnCreateGpsLabel.Glyph = ImageAllDPI.GPS_192DPI;
+                        btnCreateDriver.Glyph = ImageAllDPI.icon_drivers_192DPI;
+                        btnCreateCategory.Glyph = ImageAllDPI.Indication_SmallImage_192DPI;
+                        btnCreateObjectCategory.Glyph = ImageAllDPI.Indication_SmallImage_192DPI;
+                        btnCreateAccount.Glyph = ImageAllDPI.icon_companies_192DPI;
+                        btnCreateUser.Glyph = ImageAllDPI.Users_SmallImage_192DPI;
+                        btnCreateDevice.Glyph = ImageAllDPI.Car_Connect_SmallImage_192DPI;
+                        btnCreateWorkstation.Glyph = ImageAllDPI.zoom_object_192DPI;
+                        btnCreateSensor.Glyph = ImageAllDPI.Profile_SmallImage_192DPI;
+                        btnCreateSensorTemplate.Glyph = ImageAllDPI.Journal_SmallImage_192DPI;
+                        btnCreateTransportDevice.Glyph = ImageAllDPI.Sensors_SmallImage_192DPI;
+                        btnCreateObjectsFromFile.Glyph = ImageAllDPI.RouteWorkin_SmallImage_192DPI;
 
                         // The clock label is set bold at 12 pt here and at 8 pt in default. At 120
                         // and 144 DPI it keeps its designer font.
@@ -841,43 +841,43 @@ namespace Renvolix.TELRILIX.Monitoring
                     {
                         // The default branch uses the resources without a DPI suffix, which are
                         // the 96 DPI images.
-                        navTransportMonitoring.SmallImage = (Image)ImageAllDPI.monitoring_TS;
-                        navTransport.SmallImage = (Image)ImageAllDPI.Board_SmallImage;
-                        navGpsLabel.SmallImage = (Image)ImageAllDPI.GPS;
-                        navReport.SmallImage = (Image)ImageAllDPI.Reports;
-                        navRequest.SmallImage = (Image)ImageAllDPI.Requests;
-                        navRequestFinished.SmallImage = (Image)ImageAllDPI.CompletedRequests;
-                        navDirection.SmallImage = (Image)ImageAllDPI.Directions;
-                        navPartner.SmallImage = (Image)ImageAllDPI.Partners;
-                        navClient.SmallImage = (Image)ImageAllDPI.Clients;
-                        navObject.SmallImage = (Image)ImageAllDPI.Object_SmallImage;
-                        navMonitoredObject.SmallImage = (Image)ImageAllDPI.atm;
-                        navGroup.SmallImage = (Image)ImageAllDPI.IconDivision_0;
-                        navCategory.SmallImage = (Image)ImageAllDPI.Indication_SmallImage;
-                        navObjectCategory.SmallImage = (Image)ImageAllDPI.Indication_SmallImage;
-                        navRouteBase.SmallImage = (Image)ImageAllDPI.RouteBase_SmallImage;
-                        navRouteNotStarted.SmallImage = (Image)ImageAllDPI.RouteWorkin_SmallImage;
-                        navRouteInMonitoring.SmallImage = (Image)ImageAllDPI.RouteStarted_SmallImage;
-                        navRouteFinished.SmallImage = (Image)ImageAllDPI.RouteEnded_SmallImage;
-                        navDriver.SmallImage = (Image)ImageAllDPI.icon_drivers;
-                        navUser.SmallImage = (Image)ImageAllDPI.Users_SmallImage;
-                        navAccount.SmallImage = (Image)ImageAllDPI.icon_companies;
-                        navWorkstation.SmallImage = (Image)ImageAllDPI.zoom_object;
-                        navDevice.SmallImage = (Image)ImageAllDPI.Car_Connect_SmallImage;
-                        navTransportDevice.SmallImage = (Image)ImageAllDPI.Sensors_SmallImage;
-                        navSensor.SmallImage = (Image)ImageAllDPI.Profile_SmallImage;
-                        navSensorTemplate.SmallImage = (Image)ImageAllDPI.Journal_SmallImage;
-                        navEnumeration.SmallImage = (Image)ImageAllDPI.Manual;
-                        navBin.SmallImage = (Image)ImageAllDPI.trashgreen;
+                        navTransportMonitoring.SmallImage = ImageAllDPI.monitoring_TS;
+                        navTransport.SmallImage = ImageAllDPI.Board_SmallImage;
+                        navGpsLabel.SmallImage = ImageAllDPI.GPS;
+                        navReport.SmallImage = ImageAllDPI.Reports;
+                        navRequest.SmallImage = ImageAllDPI.Requests;
+                        navRequestFinished.SmallImage = ImageAllDPI.CompletedRequests;
+                        navDirection.SmallImage = ImageAllDPI.Directions;
+                        navPartner.SmallImage = ImageAllDPI.Partners;
+                        navClient.SmallImage = ImageAllDPI.Clients;
+                        navObject.SmallImage = ImageAllDPI.Object_SmallImage;
+                        navMonitoredObject.SmallImage = ImageAllDPI.atm;
+                        navGroup.SmallImage = ImageAllDPI.IconDivision_0;
+                        navCategory.SmallImage = ImageAllDPI.Indication_SmallImage;
+                        navObjectCategory.SmallImage = ImageAllDPI.Indication_SmallImage;
+                        navRouteBase.SmallImage = ImageAllDPI.RouteBase_SmallImage;
+                        navRouteNotStarted.SmallImage = ImageAllDPI.RouteWorkin_SmallImage;
+                        navRouteInMonitoring.SmallImage = ImageAllDPI.RouteStarted_SmallImage;
+                        navRouteFinished.SmallImage = ImageAllDPI.RouteEnded_SmallImage;
+                        navDriver.SmallImage = ImageAllDPI.icon_drivers;
+                        navUser.SmallImage = ImageAllDPI.Users_SmallImage;
+                        navAccount.SmallImage = ImageAllDPI.icon_companies;
+                        navWorkstation.SmallImage = ImageAllDPI.zoom_object;
+                        navDevice.SmallImage = ImageAllDPI.Car_Connect_SmallImage;
+                        navTransportDevice.SmallImage = ImageAllDPI.Sensors_SmallImage;
+                        navSensor.SmallImage = ImageAllDPI.Profile_SmallImage;
+                        navSensorTemplate.SmallImage = ImageAllDPI.Journal_SmallImage;
+                        navEnumeration.SmallImage = ImageAllDPI.Manual;
+                        navBin.SmallImage = ImageAllDPI.trashgreen;
 
-                        btnCreate.Glyph = (Image)ImageAllDPI.New;
-                        btnPrintList.Glyph = (Image)ImageAllDPI.Print;
-                        barButtonItem10.Glyph = (Image)ImageAllDPI.icon_companies;
-                        btnShowAllRoute.Glyph = (Image)ImageAllDPI.all_route;
-                        btnLogout.Glyph = (Image)ImageAllDPI.ImageDisconnect;
-                        barBtnManual.Glyph = (Image)ImageAllDPI.Manual;
-                        barBtnAbout.Glyph = (Image)ImageAllDPI.Help;
-                        btnExit.Glyph = (Image)ImageAllDPI.icon_exit;
+                        btnCreate.Glyph = ImageAllDPI.New;
+                        btnPrintList.Glyph = ImageAllDPI.Print;
+                        barButtonItem10.Glyph = ImageAllDPI.icon_companies;
+                        btnShowAllRoute.Glyph = ImageAllDPI.all_route;
+                        btnLogout.Glyph = ImageAllDPI.ImageDisconnect;
+                        barBtnManual.Glyph = ImageAllDPI.Manual;
+                        barBtnAbout.Glyph = ImageAllDPI.Help;
+                        btnExit.Glyph = ImageAllDPI.icon_exit;
 
                         // The 8 pt font restores the base size, matching the 12 pt set for the
                         // same items at 192 DPI.
@@ -896,120 +896,120 @@ namespace Renvolix.TELRILIX.Monitoring
                         brn_user_message.ItemAppearance.SetFont(new Font("Tahoma", 8F));
                         btnFeedback.ItemAppearance.SetFont(new Font("Tahoma", 8F));
 
-                        btnGoMonitoringTransport.Glyph = (Image)ImageAllDPI.monitoring_TS;
-                        btnGoMonitoringTransport1.Glyph = (Image)ImageAllDPI.monitoring_TS;
+                        btnGoMonitoringTransport.Glyph = ImageAllDPI.monitoring_TS;
+                        btnGoMonitoringTransport1.Glyph = ImageAllDPI.monitoring_TS;
 
-                        btnGoTransport.Glyph = (Image)ImageAllDPI.Board_SmallImage;
-                        btnGoTransport1.Glyph = (Image)ImageAllDPI.Board_SmallImage;
+                        btnGoTransport.Glyph = ImageAllDPI.Board_SmallImage;
+                        btnGoTransport1.Glyph = ImageAllDPI.Board_SmallImage;
 
-                        btnGoGpsLabel.Glyph = (Image)ImageAllDPI.GPS;
+                        btnGoGpsLabel.Glyph = ImageAllDPI.GPS;
 
-                        btnGoReport.Glyph = (Image)ImageAllDPI.Reports;
-                        btnGoReport1.Glyph = (Image)ImageAllDPI.Reports;
+                        btnGoReport.Glyph = ImageAllDPI.Reports;
+                        btnGoReport1.Glyph = ImageAllDPI.Reports;
 
-                        btnGoRequest.Glyph = (Image)ImageAllDPI.Requests;
-                        btnGoRequest1.Glyph = (Image)ImageAllDPI.Requests;
+                        btnGoRequest.Glyph = ImageAllDPI.Requests;
+                        btnGoRequest1.Glyph = ImageAllDPI.Requests;
 
-                        btnGoRequestFinished.Glyph = (Image)ImageAllDPI.CompletedRequests;
-                        btnGoRequestFinished1.Glyph = (Image)ImageAllDPI.CompletedRequests;
+                        btnGoRequestFinished.Glyph = ImageAllDPI.CompletedRequests;
+                        btnGoRequestFinished1.Glyph = ImageAllDPI.CompletedRequests;
 
-                        btnGoDirection.Glyph = (Image)ImageAllDPI.Directions;
-                        btnGoDirection1.Glyph = (Image)ImageAllDPI.Directions;
+                        btnGoDirection.Glyph = ImageAllDPI.Directions;
+                        btnGoDirection1.Glyph = ImageAllDPI.Directions;
 
-                        btnGoPartner.Glyph = (Image)ImageAllDPI.Partners;
-                        btnGoPartner1.Glyph = (Image)ImageAllDPI.Partners;
+                        btnGoPartner.Glyph = ImageAllDPI.Partners;
+                        btnGoPartner1.Glyph = ImageAllDPI.Partners;
 
-                        btnGoClient.Glyph = (Image)ImageAllDPI.Clients;
-                        btnGoClient1.Glyph = (Image)ImageAllDPI.Clients;
+                        btnGoClient.Glyph = ImageAllDPI.Clients;
+                        btnGoClient1.Glyph = ImageAllDPI.Clients;
 
-                        btnGoObject.Glyph = (Image)ImageAllDPI.Object_SmallImage;
-                        btnGoObject1.Glyph = (Image)ImageAllDPI.Object_SmallImage;
+                        btnGoObject.Glyph = ImageAllDPI.Object_SmallImage;
+                        btnGoObject1.Glyph = ImageAllDPI.Object_SmallImage;
 
-                        btnGoMonitoredObject.Glyph = (Image)ImageAllDPI.atm;
-                        btnGoMonitoredObject1.Glyph = (Image)ImageAllDPI.atm;
+                        btnGoMonitoredObject.Glyph = ImageAllDPI.atm;
+                        btnGoMonitoredObject1.Glyph = ImageAllDPI.atm;
 
-                        btnGoGroup.Glyph = (Image)ImageAllDPI.IconDivision_0;
-                        btnGoGroup1.Glyph = (Image)ImageAllDPI.IconDivision_0;
+                        btnGoGroup.Glyph = ImageAllDPI.IconDivision_0;
+                        btnGoGroup1.Glyph = ImageAllDPI.IconDivision_0;
 
-                        btnGoCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage;
-                        btnGoCategory1.Glyph = (Image)ImageAllDPI.Indication_SmallImage;
+                        btnGoCategory.Glyph = ImageAllDPI.Indication_SmallImage;
+                        btnGoCategory1.Glyph = ImageAllDPI.Indication_SmallImage;
 
-                        btnGoObjectCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage;
-                        btnGoObjectCategory1.Glyph = (Image)ImageAllDPI.Indication_SmallImage;
+                        btnGoObjectCategory.Glyph = ImageAllDPI.Indication_SmallImage;
+                        btnGoObjectCategory1.Glyph = ImageAllDPI.Indication_SmallImage;
 
-                        btnGoRouteBase.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage;
-                        btnGoRouteBase1.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage;
+                        btnGoRouteBase.Glyph = ImageAllDPI.RouteBase_SmallImage;
+                        btnGoRouteBase1.Glyph = ImageAllDPI.RouteBase_SmallImage;
 
-                        btnGoRouteWork.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage;
-                        btnGoRouteWork1.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage;
+                        btnGoRouteWork.Glyph = ImageAllDPI.RouteWorkin_SmallImage;
+                        btnGoRouteWork1.Glyph = ImageAllDPI.RouteWorkin_SmallImage;
 
-                        btnGoRouteMonitoring.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage;
-                        btnGoRouteMonitoring1.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage;
+                        btnGoRouteMonitoring.Glyph = ImageAllDPI.RouteStarted_SmallImage;
+                        btnGoRouteMonitoring1.Glyph = ImageAllDPI.RouteStarted_SmallImage;
 
-                        btnGoRouteFinished.Glyph = (Image)ImageAllDPI.RouteEnded_SmallImage;
-                        btnGoRouteFinished1.Glyph = (Image)ImageAllDPI.RouteEnded_SmallImage;
+                        btnGoRouteFinished.Glyph = ImageAllDPI.RouteEnded_SmallImage;
+                        btnGoRouteFinished1.Glyph = ImageAllDPI.RouteEnded_SmallImage;
 
-                        btnGoDriver.Glyph = (Image)ImageAllDPI.icon_drivers;
-                        btnGoDriver1.Glyph = (Image)ImageAllDPI.icon_drivers;
+                        btnGoDriver.Glyph = ImageAllDPI.icon_drivers;
+                        btnGoDriver1.Glyph = ImageAllDPI.icon_drivers;
 
-                        btnGoUser.Glyph = (Image)ImageAllDPI.Users_SmallImage;
-                        btnGoUser1.Glyph = (Image)ImageAllDPI.Users_SmallImage;
+                        btnGoUser.Glyph = ImageAllDPI.Users_SmallImage;
+                        btnGoUser1.Glyph = ImageAllDPI.Users_SmallImage;
 
-                        btnGoAccount.Glyph = (Image)ImageAllDPI.icon_companies;
-                        btnGoAccount1.Glyph = (Image)ImageAllDPI.icon_companies;
+                        btnGoAccount.Glyph = ImageAllDPI.icon_companies;
+                        btnGoAccount1.Glyph = ImageAllDPI.icon_companies;
 
-                        btnGoWorkstation.Glyph = (Image)ImageAllDPI.zoom_object;
-                        btnGoWorkstation1.Glyph = (Image)ImageAllDPI.zoom_object;
+                        btnGoWorkstation.Glyph = ImageAllDPI.zoom_object;
+                        btnGoWorkstation1.Glyph = ImageAllDPI.zoom_object;
 
-                        btnGoDevice.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage;
-                        btnGoDevice1.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage;
+                        btnGoDevice.Glyph = ImageAllDPI.Car_Connect_SmallImage;
+                        btnGoDevice1.Glyph = ImageAllDPI.Car_Connect_SmallImage;
 
-                        btnGoTransportDevice.Glyph = (Image)ImageAllDPI.Sensors_SmallImage;
-                        btnGoTransportDevice1.Glyph = (Image)ImageAllDPI.Sensors_SmallImage;
+                        btnGoTransportDevice.Glyph = ImageAllDPI.Sensors_SmallImage;
+                        btnGoTransportDevice1.Glyph = ImageAllDPI.Sensors_SmallImage;
 
-                        btnGoSensor.Glyph = (Image)ImageAllDPI.Profile_SmallImage;
-                        btnGoSensor1.Glyph = (Image)ImageAllDPI.Profile_SmallImage;
+                        btnGoSensor.Glyph = ImageAllDPI.Profile_SmallImage;
+                        btnGoSensor1.Glyph = ImageAllDPI.Profile_SmallImage;
 
-                        btnGoSensorTemplate.Glyph = (Image)ImageAllDPI.Journal_SmallImage;
-                        btnGoSensorTemplate1.Glyph = (Image)ImageAllDPI.Journal_SmallImage;
+                        btnGoSensorTemplate.Glyph = ImageAllDPI.Journal_SmallImage;
+                        btnGoSensorTemplate1.Glyph = ImageAllDPI.Journal_SmallImage;
 
-                        btnGoEnumeration.Glyph = (Image)ImageAllDPI.Manual;
-                        btnGoEnumeration1.Glyph = (Image)ImageAllDPI.Manual;
+                        btnGoEnumeration.Glyph = ImageAllDPI.Manual;
+                        btnGoEnumeration1.Glyph = ImageAllDPI.Manual;
 
-                        btnGoTrash.Glyph = (Image)ImageAllDPI.trashgreen;
-                        btnGoTrash1.Glyph = (Image)ImageAllDPI.trashgreen;
+                        btnGoTrash.Glyph = ImageAllDPI.trashgreen;
+                        btnGoTrash1.Glyph = ImageAllDPI.trashgreen;
 
-                        barBtnAllTransports.Glyph = (Image)ImageAllDPI.ts_all;
-                        barBtnMonitorActive.Glyph = (Image)ImageAllDPI.monitor;
-                        barBtnLog.Glyph = (Image)ImageAllDPI.EventLog;
-                        barBtnImportRout.Glyph = (Image)ImageAllDPI.routeImport;
-                        btnCreateBaseRoute.Glyph = (Image)ImageAllDPI.RouteBase_SmallImage;
-                        btnCreateWorkRoute.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage;
-                        btnBaseToWorkRoute.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage;
-                        btnWizardCreateRoute.Glyph = (Image)ImageAllDPI.RouteStarted_SmallImage;
-                        btnImportRoute.Glyph = (Image)ImageAllDPI.routeImport;
+                        barBtnAllTransports.Glyph = ImageAllDPI.ts_all;
+                        barBtnMonitorActive.Glyph = ImageAllDPI.monitor;
+                        barBtnLog.Glyph = ImageAllDPI.EventLog;
+                        barBtnImportRout.Glyph = ImageAllDPI.routeImport;
+                        btnCreateBaseRoute.Glyph = ImageAllDPI.RouteBase_SmallImage;
+                        btnCreateWorkRoute.Glyph = ImageAllDPI.RouteWorkin_SmallImage;
+                        btnBaseToWorkRoute.Glyph = ImageAllDPI.RouteWorkin_SmallImage;
+                        btnWizardCreateRoute.Glyph = ImageAllDPI.RouteStarted_SmallImage;
+                        btnImportRoute.Glyph = ImageAllDPI.routeImport;
 
-                        btnCreateRequest.Glyph = (Image)ImageAllDPI.Requests;
-                        btnCreateDirection.Glyph = (Image)ImageAllDPI.Directions;
-                        btnCreatePartner.Glyph = (Image)ImageAllDPI.Partners;
-                        btnCreateGroup.Glyph = (Image)ImageAllDPI.IconDivision_0;
-                        btnCreateMonitoredObject.Glyph = (Image)ImageAllDPI.atm;
+                        btnCreateRequest.Glyph = ImageAllDPI.Requests;
+                        btnCreateDirection.Glyph = ImageAllDPI.Directions;
+                        btnCreatePartner.Glyph = ImageAllDPI.Partners;
+                        btnCreateGroup.Glyph = ImageAllDPI.IconDivision_0;
+                        btnCreateMonitoredObject.Glyph = ImageAllDPI.atm;
 
-                        btnCreateTransport.Glyph = (Image)ImageAllDPI.Board_SmallImage;
-                        btnCreateTransportByNumber.Glyph = (Image)ImageAllDPI.Board_SmallImage;
+                        btnCreateTransport.Glyph = ImageAllDPI.Board_SmallImage;
+                        btnCreateTransportByNumber.Glyph = ImageAllDPI.Board_SmallImage;
 
-                        btnCreateGpsLabel.Glyph = (Image)ImageAllDPI.GPS;
-                        btnCreateDriver.Glyph = (Image)ImageAllDPI.icon_drivers;
-                        btnCreateCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage;
-                        btnCreateObjectCategory.Glyph = (Image)ImageAllDPI.Indication_SmallImage;
-                        btnCreateAccount.Glyph = (Image)ImageAllDPI.icon_companies;
-                        btnCreateUser.Glyph = (Image)ImageAllDPI.Users_SmallImage;
-                        btnCreateDevice.Glyph = (Image)ImageAllDPI.Car_Connect_SmallImage;
-                        btnCreateWorkstation.Glyph = (Image)ImageAllDPI.zoom_object;
-                        btnCreateSensor.Glyph = (Image)ImageAllDPI.Profile_SmallImage;
-                        btnCreateSensorTemplate.Glyph = (Image)ImageAllDPI.Journal_SmallImage;
-                        btnCreateTransportDevice.Glyph = (Image)ImageAllDPI.Sensors_SmallImage;
-                        btnCreateObjectsFromFile.Glyph = (Image)ImageAllDPI.RouteWorkin_SmallImage;
+                        btnCreateGpsLabel.Glyph = ImageAllDPI.GPS;
+                        btnCreateDriver.Glyph = ImageAllDPI.icon_drivers;
+                        btnCreateCategory.Glyph = ImageAllDPI.Indication_SmallImage;
+                        btnCreateObjectCategory.Glyph = ImageAllDPI.Indication_SmallImage;
+                        btnCreateAccount.Glyph = ImageAllDPI.icon_companies;
+                        btnCreateUser.Glyph = ImageAllDPI.Users_SmallImage;
+                        btnCreateDevice.Glyph = ImageAllDPI.Car_Connect_SmallImage;
+                        btnCreateWorkstation.Glyph = ImageAllDPI.zoom_object;
+                        btnCreateSensor.Glyph = ImageAllDPI.Profile_SmallImage;
+                        btnCreateSensorTemplate.Glyph = ImageAllDPI.Journal_SmallImage;
+                        btnCreateTransportDevice.Glyph = ImageAllDPI.Sensors_SmallImage;
+                        btnCreateObjectsFromFile.Glyph = ImageAllDPI.RouteWorkin_SmallImage;
 
                         lblTime.ItemAppearance.SetFont(new Font("Tahoma", 8F, FontStyle.Bold));
                     }
