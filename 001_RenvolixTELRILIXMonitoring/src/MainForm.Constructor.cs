@@ -67,7 +67,7 @@ namespace Renvolix.TELRILIX.Monitoring
 		/// The field starts at 96 DPI, the 100 % scale, until the constructor replaces it with the
 		/// monitor's DPI.
 		/// </summary>
-		public int DpiForm = 96;
+		public int DpiForm = WinDefaultDPI;
 
 		UserMessageForm usermessage_form = null;
 		

@@ -122,7 +122,7 @@ namespace Renvolix.TELRILIX.Monitoring
             var dpiX = g.DpiX;
             var dpiY = g.DpiY;
             // The scale is relative to 96 DPI, the 100% baseline. For example, 144 DPI gives 1.5.
-            var dpiScale = Math.Max(dpiX, dpiY) / 96;
+            var dpiScale = Math.Max(dpiX, dpiY) / WinDefaultDPI;
 
             g.Dispose();
             return dpiScale;
