@@ -395,7 +395,7 @@ namespace Renvolix.Locator.TrackMan
                         // unparsable contributes 0, and a total of 0 or less is not recorded.
                         double fuelLev = fuelLevel1 + fuelLevel2;
 
-                        if (fuelLev > (double)0)
+                        if (fuelLev > 0)
                         {
                             KeyValue kv = new KeyValue()
                             {

@@ -472,7 +472,7 @@ namespace Renvolix.Locator.TrackMan
 							- ((LowUpSpeedWeight * (interval.LowUpSpeedDistance) / LowUpSpeedSpecAmount * 100000) / interval.Distance)
 							- ((MidUpSpeedWeight * (interval.MediumUpSpeedDistance) / MidUpSpeedSpecAmount * 100000) / interval.Distance)
 							- ((HighUpSpeedWeight * (interval.HighUpSpeedDistance) / HighUpSpeedSpecAmount * 100000) / interval.Distance));
-						interval.Score = Math.Max(interval.Score, (float)1);
+						interval.Score = Math.Max(interval.Score, 1f);
 					}
 
 					// Valid share is taken over the raw input, counting invalid points within the

@@ -66,7 +66,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls
 			get { return listBindingSource.DataSource; }
 			set
 			{
-				listBindingSource.DataSource = (object)value;
+				listBindingSource.DataSource = value;
 				RefreshData();
 			}
 		}

@@ -697,7 +697,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Log
             // being built for printing.
             if (!printing)
             {
-                e.RowHeight = (int)(24);
+                e.RowHeight = 24;
                 return;
             }
             GridView view = sender as GridView;
