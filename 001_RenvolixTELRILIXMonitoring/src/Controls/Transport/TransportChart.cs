@@ -492,7 +492,6 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Transport
         
         private void gridView1_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            int ind = gridView1.GetDataSourceRowIndex(e.RowHandle);
             ChartData data = gridView1.GetRow(e.RowHandle) as ChartData;
             if (e.Column == colVisible)
             {
