@@ -114,7 +114,6 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.General
                         // gives "00:01:35". The number is read from lblPhone before the label is
                         // cleared below.
                         Singleton<Cache>.Instance.UpdateLog(logId, lblPhone.Text + " (" + new System.DateTime(System.DateTime.Now.Subtract(TimeStart).Ticks).ToString("HH:mm:ss") + ")", DateTime.UtcNow);
-                        logId = System.Guid.Empty;
                     }
                     logId = System.Guid.Empty;
                     LineTimer.Enabled = false;
