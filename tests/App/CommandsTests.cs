@@ -17,7 +17,7 @@ using Ui = Renvolix.TELRILIX.Monitoring.Controls;
 namespace Monitoring.Tests.App
 {
     /// <summary>
-    /// The main window's commands and the jobs of issue 17, through the program's own forms against the server
+    /// The main window's commands and their jobs, through the program's own forms against the server
     /// stand-in (Cache is a singleton: collection "Cache").
     /// </summary>
     [Collection("Cache")]

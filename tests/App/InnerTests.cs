@@ -19,7 +19,7 @@ using Xunit;
 namespace Monitoring.Tests.App
 {
     /// <summary>
-    /// The lists and dialogs inside the editors (issue 16), driven as a user drives them: the list's
+    /// The lists and dialogs inside the editors, driven as a user drives them: the list's
     /// toolbar button is clicked, the dialog that opens is filled and saved, and the host saves
     /// through Cache to the server stand-in.
     /// </summary>

@@ -19,7 +19,7 @@ namespace Monitoring.Tests.App
     using Cache = Renvolix.Monitoring.Core.Cache;
 
     /// <summary>
-    /// Values the first commit writes under one name and reads under another (issue 24): each job
+    /// Values the code writes under one name and reads under another: each job
     /// run through the control that reads the value, against the server stand-in.
     /// </summary>
     [Collection("Cache")]

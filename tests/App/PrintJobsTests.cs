@@ -18,7 +18,7 @@ namespace Monitoring.Tests.App
     using Cache = Renvolix.Monitoring.Core.Cache;
 
     /// <summary>
-    /// Print jobs started from the program (issue 11): the print panel in its window as the editor
+    /// Print jobs started from the program: the print panel in its window as the editor
     /// opens it, filled from the cache against the server stand-in, its Печать button, and the
     /// preview that opens.
     /// </summary>

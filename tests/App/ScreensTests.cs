@@ -35,7 +35,7 @@ using KitList = Renvolix.TELRILIX.Monitoring.Controls.TransportDevice.TransportD
 namespace Monitoring.Tests.App
 {
     /// <summary>
-    /// The main window's sections (issue 15): each list made as MainForm.GetListControl makes it, shown,
+    /// The main window's sections: each list made as MainForm.GetListControl makes it, shown,
     /// against the server stand-in; its editor on a new item as ViewControl.Edit opens it (DialogForm,
     /// edit mode), saved first with the required field empty, then filled.
     /// </summary>

@@ -22,7 +22,7 @@ namespace Monitoring.Tests.App
     using Cache = Renvolix.Monitoring.Core.Cache;
 
     /// <summary>
-    /// The active state written and read under several names (issue 28): the editors' "Активный" is the
+    /// The active state written and read under several names: the editors' "Активный" is the
     /// status the login and the group route wizard ask for, against the server stand-in.
     /// </summary>
     [Collection("Cache")]
