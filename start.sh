@@ -6,7 +6,7 @@ set -u
 cd "$(dirname "$0")"
 port="${PORT:-8731}"
 server=stubs/MonitoringServer/bin/Debug/net48/MonitoringServer.exe
-program=001_RenvolixTELRILIXMonitoring/bin/Debug/net48/Renvolix.TELRILIX.Monitoring.exe
+program=Renvolix.TELRILIX.Monitoring/bin/Debug/net48/Renvolix.TELRILIX.Monitoring.exe
 export MONO_IOMAP=all
 
 if [ ! -f "$program" ]; then

@@ -1,5 +1,5 @@
 // Stand-in for GMap.NET's core (not served by any registry): geographic point and rectangle,
-// written from the callers in 002, 001 and 006.
+// written from the callers in the map control, the program and the reports.
 using System;
 
 namespace GMap.NET

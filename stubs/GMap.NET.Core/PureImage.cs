@@ -1,5 +1,5 @@
 // Stand-in for GMap.NET's core (not served by any registry): the image abstraction through which
-// the core hands tile pictures to the front end (002's WindowsFormsImage/WindowsFormsImageProxy).
+// the core hands tile pictures to the front end (the map control's WindowsFormsImage/WindowsFormsImageProxy).
 using System;
 using System.IO;
 

@@ -36,7 +36,7 @@ namespace Monitoring.Tests.Reports
             Singleton<Gis>.Instance.Url = server.BaseUrl + "search.asmx";
             cache.SetCredentials("admin1", "admin123");
             cache.UserLoginDomain("admin1", "admin123", Guid.Empty, "", "");
-            // Bound by the program's Reports section (001's ReportControl, activated), to the cache.
+            // Bound by the program's Reports section (the program's ReportControl, activated), to the cache.
             Renvolix.TELRILIX.Monitoring.Program.Proxy = Renvolix.TELRILIX.Monitoring.Program.Proxy ?? new Renvolix.TELRILIX.Monitoring.ProxySettings();
             Renvolix.TELRILIX.Monitoring.Program.CurrentUser = cache.CurrentUser;
             section = new Renvolix.TELRILIX.Monitoring.Controls.Report.ReportControl();

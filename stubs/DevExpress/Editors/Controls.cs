@@ -55,7 +55,7 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public ButtonPredefines Kind { get; set; }
-        // Each setter notifies only on a change: handlers of PropertiesChanged set these again (001 BaseControl).
+        // Each setter notifies only on a change: handlers of PropertiesChanged set these again (the program's BaseControl).
         public string Caption { get { return caption; } set { if (caption == (value ?? "")) return; caption = value ?? ""; OnChanged(); } }
         public int Width { get; set; }
         public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; OnChanged(); } }

@@ -1,6 +1,6 @@
 // Stands in for DevExpress (DevExpress.Data, DevExpress.Data.Filtering, DevExpress.XtraEditors.Filtering):
 // the selection-changed event of the grid, the "in" filter criterion and the filter editor's value-editor event.
-// Written from the callers in 001 and 006.
+// Written from the callers in the program and the reports.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // Stands in for DevExpress (DevExpress.XtraEditors.GridLookUpEdit and
 // DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit): a lookup editor whose drop-down is a grid
-// view of Properties.DataSource. Written from the callers in 001.
+// view of Properties.DataSource. Written from the callers in the program.
 using System;
 using System.Drawing;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stands in for DevExpress (DevExpress.XtraGrid.Columns): grid columns, their filters and sort entries.
-// Written from the callers in 001 and 006; a column only describes what the view shows.
+// Written from the callers in the program and the reports; a column only describes what the view shows.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,5 +1,5 @@
 // Stands in for DevExpress (DevExpress.XtraGrid.Menu): the context menu of a grid view, shown as a
-// Windows Forms ContextMenuStrip. Written from the callers in 001.
+// Windows Forms ContextMenuStrip. Written from the callers in the program.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;

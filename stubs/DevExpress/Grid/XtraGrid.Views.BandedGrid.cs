@@ -1,6 +1,6 @@
 // Stands in for DevExpress (DevExpress.XtraGrid.Views.BandedGrid, its ViewInfo, and the empty
 // DevExpress.XtraGrid.Views.Layout namespace): banded grid views. Bands order the columns; a band's
-// header row itself is not drawn. Written from the callers in 001.
+// header row itself is not drawn. Written from the callers in the program.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,5 +1,5 @@
 // Stands in for DevExpress (DevExpress.XtraGrid.Views.Base): the view base class and the event arguments
-// that grid views raise. Written from the callers in 001 and 006.
+// that grid views raise. Written from the callers in the program and the reports.
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,5 +1,5 @@
 // Stands in for DevExpress (DevExpress.XtraGrid.Views.Grid.ViewInfo): hit-testing and the on-screen layout
-// of a grid view, read from the DataGridView that shows it. Written from the callers in 001 and 006.
+// of a grid view, read from the DataGridView that shows it. Written from the callers in the program and the reports.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

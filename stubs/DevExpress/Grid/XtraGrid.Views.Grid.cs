@@ -1,7 +1,7 @@
 // Stands in for DevExpress (DevExpress.XtraGrid.Views.Grid.GridView): the table view of a GridControl.
 // It keeps the row model (filter, sort, groups, focus, selection) and shows it through the control's
 // DataGridView in virtual mode; also its event arguments, options, appearances and enums.
-// Written from the callers in 001 and 006.
+// Written from the callers in the program and the reports.
 using System;
 using System.Collections;
 using System.Collections.Generic;

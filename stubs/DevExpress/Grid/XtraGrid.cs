@@ -1,6 +1,6 @@
 // Stands in for DevExpress (DevExpress.XtraGrid): the grid control. It hosts a Windows Forms DataGridView
 // that its main view fills with rows; the view (Views.Grid) holds the rows, sorting, filtering and selection.
-// Written from the callers in 001 and 006.
+// Written from the callers in the program and the reports.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,5 +1,5 @@
 // Stands in for DevExpress (DevExpress.XtraTreeList, .Columns, .Nodes): a tree of nodes with column values
-// and three-state check boxes, shown in a Windows Forms TreeView. Written from the callers in 001.
+// and three-state check boxes, shown in a Windows Forms TreeView. Written from the callers in the program.
 using System;
 using System.Collections;
 using System.Collections.Generic;

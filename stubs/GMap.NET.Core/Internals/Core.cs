@@ -1,4 +1,4 @@
-// Stand-in for GMap.NET's core (not served by any registry): the map state behind 002's
+// Stand-in for GMap.NET's core (not served by any registry): the map state behind the map control's
 // GMapView - position, zoom, projection to control pixels, the visible tile matrix, dragging and
 // tile loading. Tiles are blank placeholders made here (no network); loading runs on the calling
 // (UI) thread.

@@ -3,7 +3,7 @@ using GMap.NET;
 namespace System.Windows.Forms
 {
     /// <summary>
-    /// Kind of picture a map type shows, for comparing with GMapView.MapType (001 SearchView asks
+    /// Kind of picture a map type shows, for comparing with GMapView.MapType (the program's SearchView asks
     /// whether the map shows the satellite picture).
     /// </summary>
     public sealed class GMapType

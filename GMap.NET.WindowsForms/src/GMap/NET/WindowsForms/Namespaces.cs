@@ -1,4 +1,4 @@
-// The program imports these namespaces of the map control (001 ObjectEdit, GpsLabelActivity)
+// The program imports these namespaces of the map control (the program's ObjectEdit, GpsLabelActivity)
 // without using a type from them; the types below only make the namespaces exist.
 namespace GMap.NET.WindowsForms
 {
