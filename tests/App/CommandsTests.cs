@@ -192,6 +192,10 @@ namespace Monitoring.Tests.App
 
                 Assert.Contains(Other().GetRI_FileLogs(), l => l.FileId == fileId && l.Type == EFileLogType.ImportRetry);
                 Assert.Equal(rows + 1, view.RowCount);
+
+                // Opened a second time while it is open: no error, and the open window stays the one.
+                Assert.Null(Record.Exception(() => new Ui.ImportRoute.MainForm().Dispose()));
+                Assert.Same(window, Ui.ImportRoute.MainForm.activeForm);
                 window.Close();
             }
         }

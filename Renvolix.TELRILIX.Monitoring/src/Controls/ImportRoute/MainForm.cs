@@ -49,11 +49,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.ImportRoute
                 this.MinimumSize = new Size(800, 600);
 
                 activeForm = this;
-            }
 
-            // This line runs in both branches, so in the duplicate-instance case gridViewFileLog
-            // is still null here and the line throws.
-            this.gridViewFileLog.DetailHeight = Int32.MaxValue;
+                this.gridViewFileLog.DetailHeight = Int32.MaxValue;
+            }
         }
 
         protected override void OnLoad(EventArgs e)
