@@ -126,6 +126,8 @@ namespace Renvolix.Locator.TrackMan
 			Fuel result = null;
 			SkolzasheeSrednee movingAverage = null;
 			KalmanFilterSimple1D kalman = null;
+			SkolzasheeSrednee movingAverage2 = null;
+			KalmanFilterSimple1D kalman2 = null;
 
 			var Fuels = new List<KeyValue>();
 			var FuelIns = new List<FuelEvent>();
@@ -134,6 +136,8 @@ namespace Renvolix.Locator.TrackMan
 			double distanceInLitre = 0;
 
 			double? kFuelLast = null;
+			double? kFuelLast1 = null;
+			double? kFuelLast2 = null;
 			for (int i = 0; i < locationList.Count; i++)
 			{
 				var loc = locationList[i];
@@ -162,8 +166,7 @@ namespace Renvolix.Locator.TrackMan
 							double fuelLev = CountAvgPoint > 0 ? Calibrate(marks, loc.FSensor, loc.PositionDate, loc.FuelType, FuelTank) : loc.FSensor;
 
 							// With useHFFilter, readings above the calibrated maximum are dropped.
-							// This path throws if marks is null.
-							if (useHFFilter && marks.Length > 1 && fuelLev > marks.Max(x => x.Value))
+							if (useHFFilter && marks?.Length > 1 && fuelLev > marks.Max(x => x.Value))
 								continue;
 
 							// With useHFFilter, a fall larger than MinFuelOut within an hour of
@@ -183,7 +186,8 @@ namespace Renvolix.Locator.TrackMan
 							{
 								// The first accepted reading seeds both filters without smoothing.
 								// Later readings go through Kalman first, then the moving average.
-								// The same filter pair is shared across all sensor paths.
+								// The same filter pair is shared across all sensor paths but the
+								// second RS485 tank, which has its own.
 								if (movingAverage == null)
 								{
 									movingAverage = new SkolzasheeSrednee(CountAvgPoint);
@@ -240,7 +244,7 @@ namespace Renvolix.Locator.TrackMan
 
 				            double fuelLev = CountAvgPoint > 0 ? Calibrate(marks, loc.FSensor, loc.PositionDate, loc.FuelType, FuelTank) : loc.FSensor;
 
-				            if (useHFFilter && marks.Length > 1 && fuelLev > marks.Max(x => x.Value))
+				            if (useHFFilter && marks?.Length > 1 && fuelLev > marks.Max(x => x.Value))
 				                continue;
 
 				            if ((kFuelLast.HasValue) &&
@@ -311,18 +315,17 @@ namespace Renvolix.Locator.TrackMan
                         if (!string.IsNullOrEmpty(rs485_1) && int.TryParse(rs485_1, out int sensor1))
                         {
                             // Tank 1 uses marks tagged 0 or 1, and tank 2 only marks tagged 2.
-                            // This path requires marks to be non-null.
-                            var marksForCalculate = marks.Where(x => x.TankNumber == 0 || x.TankNumber == 1).ToArray();
+                            var marksForCalculate = marks?.Where(x => x.TankNumber == 0 || x.TankNumber == 1).ToArray();
                             // Passing ft = 0 disables the percentage fallback, so an uncalibrated
                             // value stays raw.
                             var fuel_1 = CountAvgPoint > 0 ? Calibrate(marksForCalculate, sensor1, loc.PositionDate, 0, 0) : sensor1;
 
-                            if (useHFFilter && marks.Length > 1 && fuel_1 > marks.Max(x => x.Value))
+                            if (useHFFilter && marks?.Length > 1 && fuel_1 > marks.Max(x => x.Value))
                                 continue;
 
-                            if ((kFuelLast.HasValue) &&
+                            if ((kFuelLast1.HasValue) &&
                                 useHFFilter &&
-                                (((kFuelLast.Value - MinFuelOut) > (fuel_1)) &&
+                                (((kFuelLast1.Value - MinFuelOut) > (fuel_1)) &&
                                  ((loc.PositionDate.Subtract(locationList[i - 1].PositionDate)).TotalHours < 1)))
                             {
                                 continue;
@@ -340,8 +343,6 @@ namespace Renvolix.Locator.TrackMan
                                 }
                                 else
                                 {
-                                    // Both tanks feed one filter pair, so alternating tank values
-                                    // are smoothed together before being summed.
                                     kalman.Correct(fuel_1);
                                     fuel_1 = kalman.State;
                                     movingAverage.Correct(fuel_1);
@@ -355,15 +356,15 @@ namespace Renvolix.Locator.TrackMan
 
                         if (!string.IsNullOrEmpty(rs485_2) && int.TryParse(rs485_2, out int sensor2))
                         {
-                            var marksForCalculate = marks.Where(x => x.TankNumber == 2).ToArray();
+                            var marksForCalculate = marks?.Where(x => x.TankNumber == 2).ToArray();
                             var fuel_2 = CountAvgPoint > 0 ? Calibrate(marksForCalculate, sensor2, loc.PositionDate, 0, 0) : sensor2;
 
-                            if (useHFFilter && marks.Length > 1 && fuel_2 > marks.Max(x => x.Value))
+                            if (useHFFilter && marks?.Length > 1 && fuel_2 > marks.Max(x => x.Value))
                                 continue;
 
-                            if ((kFuelLast.HasValue) &&
+                            if ((kFuelLast2.HasValue) &&
                                 useHFFilter &&
-                                (((kFuelLast.Value - MinFuelOut) > (fuel_2)) &&
+                                (((kFuelLast2.Value - MinFuelOut) > (fuel_2)) &&
                                  ((loc.PositionDate.Subtract(locationList[i - 1].PositionDate)).TotalHours < 1)))
                             {
                                 continue;
@@ -372,19 +373,19 @@ namespace Renvolix.Locator.TrackMan
 
                             if (CountAvgPoint > 0)
                             {
-                                if (movingAverage == null)
+                                if (movingAverage2 == null)
                                 {
-                                    movingAverage = new SkolzasheeSrednee(CountAvgPoint);
-                                    kalman = new KalmanFilterSimple1D(q, r, 1, 1);
-                                    movingAverage.SetState(fuel_2);
-                                    kalman.SetState(state: fuel_2, covariance: covarince);
+                                    movingAverage2 = new SkolzasheeSrednee(CountAvgPoint);
+                                    kalman2 = new KalmanFilterSimple1D(q, r, 1, 1);
+                                    movingAverage2.SetState(fuel_2);
+                                    kalman2.SetState(state: fuel_2, covariance: covarince);
                                 }
                                 else
                                 {
-                                    kalman.Correct(fuel_2);
-                                    fuel_2 = kalman.State;
-                                    movingAverage.Correct(fuel_2);
-                                    fuel_2 = movingAverage.State;
+                                    kalman2.Correct(fuel_2);
+                                    fuel_2 = kalman2.State;
+                                    movingAverage2.Correct(fuel_2);
+                                    fuel_2 = movingAverage2.State;
                                 }
                             }
 
@@ -408,6 +409,8 @@ namespace Renvolix.Locator.TrackMan
 
                             Fuels.Add(kv);
                             kFuelLast = fuelLev;
+                            kFuelLast1 = fuelLevel1;
+                            kFuelLast2 = fuelLevel2;
                         }
                     }
                 }
@@ -538,7 +541,7 @@ namespace Renvolix.Locator.TrackMan
 											StartLocation = keyValue.Loc,
 											Id = FuelOuts.Count + 1,
 											Capacity = keyValue.Value - keyValue1.Value,
-											Duration = keyValue.Date - keyValue1.Date,
+											Duration = keyValue1.Date - keyValue.Date,
 											StartDate = keyValue.Date,
 											StartValue = keyValue.Value,
 											EndDate = keyValue1.Date,
@@ -581,12 +584,11 @@ namespace Renvolix.Locator.TrackMan
 								// current point, or else by the lowest level seen since j.
 								if (Fuels[i].Loc.Velocity > 2)
 								{
-									// i starts at j, so Fuels[i - 1] is out of range when j is 0
-									// and point 0 is already moving.
-									if (kcurr - Fuels[i - 1].Value > MinFuelOut || kcurr - Fuels[i].Value > MinFuelOut)
+									// i starts at j, where the point before is not part of the drain.
+									if (kcurr - Fuels[Math.Max(i - 1, j)].Value > MinFuelOut || kcurr - Fuels[i].Value > MinFuelOut)
 									{
 										var keyValue = Fuels[j];
-										var keyValue1 = Fuels[i - 1];
+										var keyValue1 = kcurr - Fuels[Math.Max(i - 1, j)].Value > MinFuelOut ? Fuels[i - 1] : Fuels[i];
 
 										FuelOuts.Add(new FuelEvent
 										{
@@ -594,7 +596,7 @@ namespace Renvolix.Locator.TrackMan
 											StartLocation = keyValue.Loc,
 											Id = FuelOuts.Count + 1,
 											Capacity = keyValue.Value - keyValue1.Value,
-											Duration = keyValue.Date - keyValue1.Date,
+											Duration = keyValue1.Date - keyValue.Date,
 											StartDate = keyValue.Date,
 											StartValue = keyValue.Value,
 											EndDate = keyValue1.Date,
@@ -619,7 +621,7 @@ namespace Renvolix.Locator.TrackMan
 												StartLocation = keyValue_cur.Loc,
 												Id = FuelOuts.Count + 1,
 												Capacity = keyValue_cur.Value - keyValue_startcurr.Value,
-												Duration = keyValue_cur.Date - keyValue_startcurr.Date,
+												Duration = keyValue_startcurr.Date - keyValue_cur.Date,
 												StartDate = keyValue_cur.Date,
 												StartValue = keyValue_cur.Value,
 												EndDate = keyValue_startcurr.Date,
@@ -663,11 +665,11 @@ namespace Renvolix.Locator.TrackMan
 					StartFuel = Fuels[0].Value,
 					EndFuel = Fuels[Fuels.Count - 1].Value,
 					MaxSpeed = locationList.Max(x => x.Velocity),
-					AvgSpeed = distanceInLitre / TimeSpan.FromTicks(tracks.Sum(x => x.EndDate.Subtract(x.StartDate).Ticks)).TotalHours,
+					AvgSpeed = distanceInLitre == 0 ? 0 : distanceInLitre / TimeSpan.FromTicks(tracks.Sum(x => x.EndDate.Subtract(x.StartDate).Ticks)).TotalHours,
 					SummaryInFuel = FuelIns.Sum(x => x.Capacity),
 					SummaryOutFuel = FuelOuts_n.Sum(x => x.Capacity),
-					SummaryOut = (Fuels[0].Value - Fuels[Fuels.Count - 1].Value) + (FuelIns.Sum(x => x.Capacity)) + FuelOuts_n.Sum(x => x.Capacity),
-					SummaryOutin100 = ((Fuels[0].Value - Fuels[Fuels.Count - 1].Value) + (FuelIns.Sum(x => x.Capacity)) + FuelOuts_n.Sum(x => x.Capacity)) / distanceInLitre * 100,
+					SummaryOut = (Fuels[0].Value - Fuels[Fuels.Count - 1].Value) + (FuelIns.Sum(x => x.Capacity)) - FuelOuts_n.Sum(x => x.Capacity),
+					SummaryOutin100 = distanceInLitre == 0 ? 0 : ((Fuels[0].Value - Fuels[Fuels.Count - 1].Value) + (FuelIns.Sum(x => x.Capacity)) - FuelOuts_n.Sum(x => x.Capacity)) / distanceInLitre * 100,
 					Fuels = Fuels,
 					FuelIns = FuelIns,
 					FuelOuts = FuelOuts_n,

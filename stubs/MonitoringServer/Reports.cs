@@ -226,7 +226,7 @@ namespace MonitoringServer
         }
 
         /// <summary>Distance, driving time (the legs that move) and speeds of the period; the fuel levels the points carry: fills (a rise of minIn % of
-        /// the tank or more), drains (a fall of minOut % within 3 minutes) and the fuel used, start less end plus both; with minPVolt,
+        /// the tank or more), drains (a fall of minOut % within 3 minutes) and the fuel used, start less end plus the fills less the drains; with minPVolt,
         /// only the levels read while the supply voltage was at least that.</summary>
         public object[] GetFuelsForReports(Guid id, DateTime from, DateTime to, int minIn, int minOut, float? minPVolt)
         {
@@ -249,7 +249,7 @@ namespace MonitoringServer
             {
                 Name = NameOf(id), Distance = km, DrivingTime = driving, MaxSpeed = (double)t.Max(l => l.Location.Speed),
                 AvgSpeed = km / Math.Max(TimeSpan.FromTicks(driving).TotalHours, 1e-9), StartFuel = start, EndFuel = end,
-                SummaryInFuel = filled, SummaryOutFuel = drained, SummaryOut = start - end + filled + drained, SummaryOutin100 = (start - end + filled + drained) / Math.Max(km, 1e-9) * 100,
+                SummaryInFuel = filled, SummaryOutFuel = drained, SummaryOut = start - end + filled - drained, SummaryOutin100 = (start - end + filled - drained) / Math.Max(km, 1e-9) * 100,
                 FuelIns = events(fills), FuelOuts = events(drains),
                 Fuels = fuel.Select(l => new { Date = l.ActionDate, Speed = (double)l.Location.Speed, Value = (double)l.Location.Fuel.Value }).ToArray()
             } };

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Renvolix.Locator.TrackMan;
 using Xunit;
 
@@ -34,7 +35,8 @@ namespace Monitoring.Tests.TrackMan
             public double Mark1;
             public double Value { get; set; }
             public double Mark => Mark1;
-            public int TankNumber => 1;
+            public int Tank = 1;
+            public int TankNumber => Tank;
         }
 
         class Reading : ICalibrateAngle
@@ -115,6 +117,69 @@ namespace Monitoring.Tests.TrackMan
             Assert.Equal(50, fuel.Calibrate(marks, 50), 6);    // at or below the first: the code itself
             // Not calibrated, with a percentage sensor: 55 % of a 60 l tank.
             Assert.Equal(33, fuel.Calibrate(new IFuelMark[0], 55, Start, 1, 60f), 6);
+        }
+
+        // A level gauge: codes 0..1000 read as 0..100 l in the given tank.
+        static IFuelMark[] Gauge(int tank) => new IFuelMark[] { new FuelMark { Mark1 = 0, Value = 0, Tank = tank }, new FuelMark { Mark1 = 1000, Value = 100, Tank = tank } };
+
+        // One point a minute per code, at one place unless moving.
+        static List<IGpsLocation> Levels(params (int code, double velocity)[] points)
+        {
+            var list = new List<IGpsLocation>();
+            for (int i = 0; i < points.Length; i++)
+                list.Add(new Point { LocationID = i + 1, MsgNum = i, PositionDate = Start.AddMinutes(i), Lat = 55.75 + (points[i].velocity > 0 ? i * 0.005 : 0), Lon = 37.6, Velocity = points[i].velocity, FSensor = points[i].code });
+            return list;
+        }
+
+        static (int, double)[] Repeat(int count, int code, double velocity) => Enumerable.Repeat((code, velocity), count).ToArray();
+
+        [Fact]
+        public void GetFuel_DrainsRunFromStartToEnd_AndARiseBeforeAMovingPointIsNoDrain()
+        {
+            // Parked at 100 l, drained to 50 l while parked, then driving off.
+            var drained = Levels(Repeat(10, 1000, 0).Concat(Repeat(10, 500, 0)).Concat(Repeat(10, 500, 33)).ToArray());
+            foreach (bool special in new[] { false, true })
+            {
+                var drain = Assert.Single(new FuelAlgorithm().GetFuel("A", drained, 0, false, null, Gauge(1), 100f, usrednenie: 1, special: special).FuelOuts);
+                Assert.True(drain.EndDate > drain.StartDate && drain.StartValue - drain.EndValue > 40);
+                Assert.Equal(drain.EndDate - drain.StartDate, drain.Duration);
+            }
+
+            // A drain still settling when the vehicle moves off ends at the first moving point; the fuel used leaves it out.
+            var settling = Levels(Repeat(10, 800, 0).Concat(Repeat(1, 550, 0)).Concat(Repeat(5, 550, 33)).ToArray());
+            var fuel = new FuelAlgorithm().GetFuel("A", settling, 0, false, null, Gauge(1), 100f, usrednenie: 1);
+            var settled = Assert.Single(fuel.FuelOuts);
+            Assert.Equal(fuel.StartFuel - fuel.EndFuel - settled.Capacity, fuel.SummaryOut, 6);
+
+            // Parked at 50 l, a moving point reads higher, then a little lower: a rise, not a drain.
+            var risen = Levels(Repeat(10, 500, 0).Concat(new[] { (1000, 33.0), (600, 33.0) }).Concat(Repeat(5, 600, 0)).ToArray());
+            Assert.Empty(new FuelAlgorithm().GetFuel("A", risen, 0, false, null, Gauge(1), 100f, usrednenie: 1).FuelOuts);
+        }
+
+        [Fact]
+        public void GetFuel_TwoTanksAreSmoothedApart_AndTheirSumIsNoSpike_WithOrWithoutMarks()
+        {
+            var points = Levels(Repeat(6, 0, 0));
+            var sensors = new Dictionary<long, string>();
+            foreach (var p in points)
+                sensors[p.LocationID] = "<sensors><rs485_fuel1>400</rs485_fuel1><rs485_fuel2>600</rs485_fuel2></sensors>";
+
+            // Uncalibrated, the codes add up; calibrated, 40 l and 60 l, and the high-frequency filter keeps every point.
+            var raw = new FuelAlgorithm().GetFuel("A", points, 0, false, null, null, 0f, usrednenie: 1, locationsSensorsData: sensors);
+            Assert.All(raw.Fuels, kv => Assert.Equal(1000, kv.Value, 6));
+            var marks = Gauge(1).Concat(Gauge(2)).ToArray();
+            var fuel = new FuelAlgorithm().GetFuel("A", points, 0, false, null, marks, 0f, useHFFilter: true, usrednenie: 1, locationsSensorsData: sensors);
+            Assert.Equal(6, fuel.Fuels.Count);
+            Assert.All(fuel.Fuels, kv => Assert.Equal(100, kv.Value, 6));
+        }
+
+        [Fact]
+        public void GetFuel_WithoutMarksAndWithoutMoving_GivesNoConsumptionPer100Km()
+        {
+            var fuel = new FuelAlgorithm().GetFuel("A", Levels(Repeat(10, 50, 0)), 0, false, null, null, 0f, useHFFilter: true);
+            Assert.Equal(10, fuel.Fuels.Count);
+            Assert.Equal(0, fuel.SummaryOutin100);
+            Assert.Equal(0, fuel.AvgSpeed);
         }
 
         [Fact]
