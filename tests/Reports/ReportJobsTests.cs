@@ -14,6 +14,7 @@ using Renvolix.Monitoring.Reports.Data;
 using Renvolix.Monitoring.Reports.Selectors;
 using Xunit;
 using Location = Renvolix.Monitoring.Reports.Data.Location;
+using MapType = GMap.NET.MapType;
 
 namespace Monitoring.Tests.Reports
 {
@@ -330,6 +331,34 @@ namespace Monitoring.Tests.Reports
                 }));
                 var plain = (PlainReport)Control().BuildReport(type, wizard);
                 Assert.Equal(objects, plain[code].Cast<RoutePoint>().Select(p => p.Name.Split(' ')[0]));
+            }
+        }
+
+        [Fact]
+        public void ReportMap_OnlineWithNoTileServerAddressShowsTheSavedMapType()
+        {
+            // The cache started as after login; DefaultMap saved as the main map saves the user's choice; online mode
+            // with UrlMap at its empty default.
+            cache.Start();
+            cache.SaveSetting(new Renvolix.Monitoring.Core.b2b.Setting { Key = "DefaultMap", Value = (int)MapType.OpenStreetMap });
+            string url = Renvolix.Monitoring.Reports.Map.MapView.UrlMap;
+            bool local = Renvolix.Monitoring.Reports.Map.MapView.LocalMap;
+            Renvolix.Monitoring.Reports.Map.MapView.UrlMap = "";
+            Renvolix.Monitoring.Reports.Map.MapView.LocalMap = false;
+            try
+            {
+                using (var form = new Form())
+                {
+                    var map = new Renvolix.Monitoring.Reports.Map.MapView();
+                    form.Controls.Add(map);
+                    form.Show();
+                    Assert.Equal(MapType.OpenStreetMap, map.MapType);
+                }
+            }
+            finally
+            {
+                Renvolix.Monitoring.Reports.Map.MapView.UrlMap = url;
+                Renvolix.Monitoring.Reports.Map.MapView.LocalMap = local;
             }
         }
 

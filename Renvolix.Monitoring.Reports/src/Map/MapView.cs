@@ -13,7 +13,7 @@ namespace Renvolix.Monitoring.Reports.Map
     {
         /// <summary>
         /// Local tile server address, copied to all five GMaps URL slots in local mode; in OnLoad,
-        /// null or empty skips the rest and forces OpenStreetOsm.
+        /// null or empty in local mode skips the rest and forces OpenStreetOsm.
         /// </summary>
         public static string UrlMap = string.Empty;
         /// <summary>
@@ -118,7 +118,7 @@ namespace Renvolix.Monitoring.Reports.Map
             MaxZoom = 16;
             MinZoom = 3;
             Zoom = 12;
-            if (String.IsNullOrEmpty(UrlMap))
+            if (LocalMap && String.IsNullOrEmpty(UrlMap))
             {
                 MapType = MapType.OpenStreetOsm;
             }
