@@ -114,9 +114,10 @@ namespace Monitoring.Tests.App
             forms.Add(wizard);
             wizard.Show();
             Application.DoEvents();
-            var next = All(wizard).OfType<WizardControl>().Single().Controls.OfType<Button>().ElementAt(1);
+            var buttons = All(wizard).OfType<WizardControl>().Single().Controls.OfType<Button>();
+            var next = buttons.ElementAt(1);
             next.PerformClick();
-            Field<TextEdit>(wizard, "textEditCodePostfix").Text = "GRP";
+            Field<TextEdit>(wizard, "textEditCodePostfix").Text = "OLD";
             next.PerformClick();
 
             // The base route М-001 ticked, the transport А123ВС77 chosen for it (the start is tomorrow).
@@ -124,6 +125,10 @@ namespace Monitoring.Tests.App
             var routes = Field<RouteBaseList>(wizard, "routeBaseList1").GridView;
             int row = Enumerable.Range(0, routes.DataRowCount).Single(i => ((Route)routes.GetRow(i)).Code == "М-001");
             Field<GridCheckMarks>(wizard, "selection").SelectRow(row, true);
+            // Back to the date page after the tick: the suffix set there anew names the route.
+            buttons.ElementAt(0).PerformClick();
+            Field<TextEdit>(wizard, "textEditCodePostfix").Text = "GRP";
+            next.PerformClick();
             next.PerformClick();
             Transport transport = cache.GetTransports(true).Single(t => t.Number == "А123ВС77");
             ((Route)Field<DevExpress.XtraGrid.Views.Grid.GridView>(wizard, "gridView1").GetRow(0)).TransportId = transport.Id;
@@ -133,6 +138,36 @@ namespace Monitoring.Tests.App
             next.PerformClick();
             Assert.Contains(cache.GetRoutesNotStarted(), r => r.Code == "М-001 / GRP" && r.TransportId == transport.Id);
             Assert.DoesNotContain(cache.GetRoutesBase(), r => r.Code == "М-001 / GRP");
+        }
+
+        [Fact]
+        public void GroupCreatedRouteThatTheServerFailsToSaveShowsTheError()
+        {
+            cache.Start();
+            var wizard = new RouteBaseToWorkWizard();
+            forms.Add(wizard);
+            wizard.Show();
+            Application.DoEvents();
+            var next = All(wizard).OfType<WizardControl>().Single().Controls.OfType<Button>().ElementAt(1);
+            next.PerformClick();
+            Field<TextEdit>(wizard, "textEditCodePostfix").Text = "ERR";
+            next.PerformClick();
+            Wait(() => Field<GridCheckMarks>(wizard, "selection") != null);
+            var routes = Field<RouteBaseList>(wizard, "routeBaseList1").GridView;
+            Field<GridCheckMarks>(wizard, "selection").SelectRow(Enumerable.Range(0, routes.DataRowCount).Single(i => ((Route)routes.GetRow(i)).Code == "М-001"), true);
+            next.PerformClick();
+            next.PerformClick();
+
+            // The connection is lost before Готово: the save fails, and the error window must say so.
+            cache.Url = "http://127.0.0.1:1/api.asmx";
+            bool shown = false;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.OfType<Error>().Where(f => f.Visible).ToList().ForEach(f => { shown = true; f.Close(); });
+                timer.Start();
+                next.PerformClick();
+            }
+            Assert.True(shown);
         }
     }
 }

@@ -138,8 +138,8 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
             // коллекция точек маршрута
             List<RoutePoint> points = null;
 
-            // The whole list is rebuilt from scratch on every selection change. Vehicles already
-            // chosen on the next page are lost whenever the selection changes.
+            // The whole list is rebuilt from scratch on every selection change and on every return
+            // from the date page. Vehicles already chosen on the next page are lost then.
             for (int i = 0; i < this.selection.SelectedCount; i++)
             {
                 // определяем базовый маршрут для копирования
@@ -329,6 +329,9 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
 		/// <param name="sender">Источник события</param>
 		/// <param name="e">Аргументы</param>
 		private void wizardControl1_SelectedPageChanged(object sender, WizardPageChangedEventArgs e) {
+			// The date and the suffix may have changed on the date page: the routes take them anew
+			if(e.PrevPage == this.pagePeriod && e.Page == this.pageTransport && this.selection != null)
+				CreateRoutes();
 			if(e.Page == this.completionWizardPage1) {
 				StringBuilder sb = new StringBuilder();
 				sb.AppendFormat("Дата старта: {0:dd.MM.yyyy}\r\n\r\n", this.dateEditStart.DateTime);
@@ -518,7 +521,7 @@ namespace Renvolix.TELRILIX.Monitoring.Controls.Route
                 // The dialog is closed here and again in finally, so it gets closed twice when an
                 // error occurs.
                 wf.Close();
-                new Error("Ошибка создания маршрута", ex);
+                new Error("Ошибка создания маршрута", ex).ShowDialog();
             }
             finally
             {
